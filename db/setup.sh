@@ -1,0 +1,32 @@
+#!/usr/bin/env bash
+# Installs what is missing (PostgreSQL, Mono), starts the server, recreates the role and the
+# database `fenribex`, and loads every part's NNN_FenriBexBusinessEntities/P_Model.sql.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+
+need=()
+command -v pg_ctlcluster >/dev/null || need+=(postgresql)
+command -v mono >/dev/null || need+=(mono-devel)
+[ -f /usr/lib/mono/4.5/System.Data.Entity.dll ] || need+=(libmono-system-data-entity4.0-cil)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+
+ver=$(ls /usr/lib/postgresql | sort -n | tail -1)
+pg_lsclusters -h | grep -q "^$ver main" || pg_createcluster "$ver" main >/dev/null
+pg_ctlcluster "$ver" main start >/dev/null 2>&1 || true
+for i in $(seq 30); do pg_isready -q -h localhost -p 5432 && break; sleep 1; done
+
+export PGOPTIONS="-c client_min_messages=warning"
+psql_admin() { su postgres -c "psql -q -v ON_ERROR_STOP=1 $*"; }
+psql_admin "-c 'DROP DATABASE IF EXISTS fenribex'"
+psql_admin "-c 'DROP ROLE IF EXISTS fenribex'"
+psql_admin "-c \"CREATE ROLE fenribex LOGIN PASSWORD 'fenribex'\""
+psql_admin "-c 'CREATE DATABASE fenribex OWNER fenribex'"
+
+for f in [0-9][0-9][0-9]_FenriBexBusinessEntities/*_Model.sql; do
+  [ -e "$f" ] || continue
+  PGPASSWORD=fenribex psql -q -v ON_ERROR_STOP=1 -h localhost -U fenribex -d fenribex -f "$f" >/dev/null
+done
+echo "database fenribex ready"
