@@ -6,6 +6,18 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_resource_s_resourcetype_id", "s_resourcetype", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_resourcetype), "s_resource", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_resource))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_resourceassignment_s_resource_id", "s_resource", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_resource), "s_resourceassignment", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_resourceassignment))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_resourceunavailable_s_resource_id", "s_resource", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_resource), "s_resourceunavailable", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_resourceunavailable))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_timeexpenseline_s_resourceassignment_id", "s_resourceassignment", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_resourceassignment), "s_timeexpenseline", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_timeexpenseline))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_timeexpenseline_s_timeexpense_id", "s_timeexpense", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_timeexpense), "s_timeexpenseline", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_timeexpenseline))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_timeexpenseline_s_timetype_id", "s_timetype", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_timetype), "s_timeexpenseline", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_timeexpenseline))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.S_NETModel", "FK_s_training_class_s_training_id", "s_training", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.s_training), "s_training_class", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.s_training_class))]
+
+#endregion
+
 namespace FenriBex.BusinessEntities
 {
     #region Contexts

@@ -5,6 +5,20 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_advertisement_w_clickcount_id", "w_clickcount", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.w_clickcount), "w_advertisement", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_advertisement))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_advertisement_w_countercount_id", "w_countercount", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.w_countercount), "w_advertisement", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_advertisement))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_basketline_w_basket_id", "w_basket", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.w_basket), "w_basketline", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_basketline))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_click_w_clickcount_id", "w_clickcount", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.w_clickcount), "w_click", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_click))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_counter_w_countercount_id", "w_countercount", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.w_countercount), "w_counter", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_counter))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_mailmsg_trl_w_mailmsg_id", "w_mailmsg", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(FenriBex.BusinessEntities.w_mailmsg), "w_mailmsg_trl", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_mailmsg_trl))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_mailmsg_w_store_id", "w_store", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(FenriBex.BusinessEntities.w_store), "w_mailmsg", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_mailmsg))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("FenriBex.W_NETModel", "FK_w_store_trl_w_store_id", "w_store", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(FenriBex.BusinessEntities.w_store), "w_store_trl", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FenriBex.BusinessEntities.w_store_trl))]
+
+#endregion
+
 namespace FenriBex.BusinessEntities
 {
     #region Contexts

@@ -1,0 +1,576 @@
+-- Tables of part 011 (R_Entities): the columns of R_Model.ssdl
+CREATE TABLE "r_category" (
+  "r_category_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "help" varchar,
+  "m_product_id" int4,
+  PRIMARY KEY ("r_category_id")
+);
+CREATE TABLE "r_categoryupdates" (
+  "ad_user_id" int4 NOT NULL,
+  "r_category_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "isselfservice" varchar NOT NULL,
+  PRIMARY KEY ("ad_user_id", "r_category_id")
+);
+CREATE TABLE "r_contactinterest" (
+  "r_interestarea_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "subscribedate" timestamp,
+  "optoutdate" timestamp,
+  "ad_user_id" int4 NOT NULL,
+  PRIMARY KEY ("r_interestarea_id", "ad_client_id", "ad_org_id", "isactive", "created", "createdby", "updated", "updatedby", "ad_user_id")
+);
+CREATE TABLE "r_group" (
+  "r_group_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "help" varchar,
+  "m_bom_id" int4,
+  "m_changenotice_id" int4,
+  PRIMARY KEY ("r_group_id")
+);
+CREATE TABLE "r_groupupdates" (
+  "ad_user_id" int4 NOT NULL,
+  "r_group_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "isselfservice" varchar NOT NULL,
+  PRIMARY KEY ("ad_user_id", "r_group_id")
+);
+CREATE TABLE "r_interestarea" (
+  "r_interestarea_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "isselfservice" varchar NOT NULL,
+  "value" varchar NOT NULL,
+  PRIMARY KEY ("r_interestarea_id")
+);
+CREATE TABLE "r_issueknown" (
+  "r_issueknown_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "issuesummary" varchar NOT NULL,
+  "releaseno" varchar NOT NULL,
+  "sourceclassname" varchar,
+  "sourcemethodname" varchar,
+  "loggername" varchar,
+  "lineno" int4,
+  "description" varchar,
+  "issuestatus" varchar,
+  "processing" varchar,
+  "r_issuerecommendation_id" int4,
+  "r_issuestatus_id" int4,
+  "r_request_id" int4,
+  PRIMARY KEY ("r_issueknown_id")
+);
+CREATE TABLE "r_issueproject" (
+  "r_issueproject_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "a_asset_id" int4,
+  "c_project_id" int4,
+  "statisticsinfo" varchar,
+  "profileinfo" varchar,
+  "systemstatus" varchar NOT NULL,
+  PRIMARY KEY ("r_issueproject_id")
+);
+CREATE TABLE "r_issuerecommendation" (
+  "r_issuerecommendation_id" varchar NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "help" varchar,
+  PRIMARY KEY ("r_issuerecommendation_id")
+);
+CREATE TABLE "r_issuesource" (
+  "r_issuesource_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "statisticsinfo" varchar,
+  "profileinfo" varchar,
+  "r_issueproject_id" int4,
+  "r_issuesystem_id" int4,
+  "r_issueuser_id" int4,
+  PRIMARY KEY ("r_issuesource_id")
+);
+CREATE TABLE "r_issuestatus" (
+  "r_issuestatus_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  PRIMARY KEY ("r_issuestatus_id")
+);
+CREATE TABLE "r_issuesystem" (
+  "r_issuesystem_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "dbaddress" varchar NOT NULL,
+  "statisticsinfo" varchar,
+  "profileinfo" varchar,
+  "systemstatus" varchar NOT NULL,
+  "a_asset_id" int4,
+  PRIMARY KEY ("r_issuesystem_id")
+);
+CREATE TABLE "r_issueuser" (
+  "r_issueuser_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "username" varchar NOT NULL,
+  "description" varchar,
+  "ad_user_id" int4,
+  PRIMARY KEY ("r_issueuser_id")
+);
+CREATE TABLE "r_mailtext" (
+  "r_mailtext_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "ishtml" varchar NOT NULL,
+  "mailheader" varchar,
+  "mailtext" varchar NOT NULL,
+  "mailtext2" varchar,
+  "mailtext3" varchar,
+  PRIMARY KEY ("r_mailtext_id")
+);
+CREATE TABLE "r_mailtext_trl" (
+  "r_mailtext_id" int4 NOT NULL,
+  "ad_language" varchar NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "istranslated" varchar NOT NULL,
+  "name" varchar NOT NULL,
+  "mailheader" varchar,
+  "mailtext" varchar NOT NULL,
+  "mailtext2" varchar,
+  "mailtext3" varchar,
+  PRIMARY KEY ("r_mailtext_id", "ad_language")
+);
+CREATE TABLE "r_request" (
+  "r_request_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "documentno" varchar NOT NULL,
+  "priority" varchar NOT NULL,
+  "priorityuser" varchar,
+  "duetype" varchar NOT NULL,
+  "summary" varchar NOT NULL,
+  "confidentialtype" varchar NOT NULL,
+  "isescalated" varchar NOT NULL,
+  "isselfservice" varchar NOT NULL,
+  "salesrep_id" int4,
+  "ad_role_id" int4,
+  "datelastaction" timestamp,
+  "datelastalert" timestamp,
+  "lastresult" varchar,
+  "processed" varchar NOT NULL,
+  "isinvoiced" varchar NOT NULL,
+  "c_bpartner_id" int4,
+  "ad_user_id" int4,
+  "c_campaign_id" int4,
+  "c_order_id" int4,
+  "c_invoice_id" int4,
+  "c_payment_id" int4,
+  "m_product_id" int4,
+  "c_project_id" int4,
+  "a_asset_id" int4,
+  "m_inout_id" int4,
+  "m_rma_id" int4,
+  "ad_table_id" int4,
+  "record_id" int4,
+  "requestamt" numeric NOT NULL,
+  "result" varchar,
+  "confidentialtypeentry" varchar NOT NULL,
+  "nextaction" varchar,
+  "datenextaction" timestamp,
+  "starttime" timestamp,
+  "endtime" timestamp,
+  "qtyspent" numeric,
+  "qtyinvoiced" numeric,
+  "m_productspent_id" int4,
+  "c_activity_id" int4,
+  "startdate" timestamp,
+  "closedate" timestamp,
+  "c_invoicerequest_id" int4,
+  "m_changerequest_id" int4,
+  "taskstatus" varchar,
+  "qtyplan" numeric,
+  "datecompleteplan" timestamp,
+  "datestartplan" timestamp,
+  "m_fixchangenotice_id" int4,
+  "r_category_id" int4,
+  "r_group_id" int4,
+  "r_mailtext_id" int4,
+  "r_requestrelated_id" int4,
+  "r_requesttype_id" int4,
+  "r_resolution_id" int4,
+  "r_standardresponse_id" int4,
+  "r_status_id" int4,
+  PRIMARY KEY ("r_request_id")
+);
+CREATE TABLE "r_requestaction" (
+  "r_requestaction_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "salesrep_id" int4,
+  "ad_role_id" int4,
+  "isescalated" varchar,
+  "isinvoiced" varchar,
+  "confidentialtype" varchar,
+  "isselfservice" varchar,
+  "priority" varchar,
+  "priorityuser" varchar,
+  "c_bpartner_id" int4,
+  "ad_user_id" int4,
+  "c_order_id" int4,
+  "c_invoice_id" int4,
+  "c_payment_id" int4,
+  "m_product_id" int4,
+  "c_project_id" int4,
+  "summary" varchar,
+  "datenextaction" timestamp,
+  "c_activity_id" int4,
+  "a_asset_id" int4,
+  "m_inout_id" int4,
+  "m_rma_id" int4,
+  "nullcolumns" varchar,
+  "taskstatus" varchar,
+  "datecompleteplan" timestamp,
+  "qtyplan" numeric,
+  "qtyspent" numeric,
+  "startdate" timestamp,
+  "enddate" timestamp,
+  "datestartplan" timestamp,
+  "qtyinvoiced" numeric,
+  "m_productspent_id" int4,
+  "r_category_id" int4,
+  "r_group_id" int4,
+  "r_request_id" int4,
+  "r_requesttype_id" int4,
+  "r_resolution_id" int4,
+  "r_status_id" int4,
+  PRIMARY KEY ("r_requestaction_id")
+);
+CREATE TABLE "r_requestprocessor" (
+  "r_requestprocessor_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "frequency" int4 NOT NULL,
+  "frequencytype" varchar NOT NULL,
+  "datelastrun" timestamp,
+  "datenextrun" timestamp,
+  "processing" varchar,
+  "overduealertdays" int4 NOT NULL,
+  "overdueassigndays" int4 NOT NULL,
+  "supervisor_id" int4 NOT NULL,
+  "keeplogdays" int4 NOT NULL,
+  "reminddays" int4 NOT NULL,
+  "inactivityalertdays" int4 NOT NULL,
+  "r_requesttype_id" int4,
+  PRIMARY KEY ("r_requestprocessor_id")
+);
+CREATE TABLE "r_requestprocessor_route" (
+  "r_requestprocessor_route_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "seqno" int4 NOT NULL,
+  "keyword" varchar,
+  "ad_user_id" int4 NOT NULL,
+  "r_requestprocessor_id" int4,
+  "r_requesttype_id" int4,
+  PRIMARY KEY ("r_requestprocessor_route_id")
+);
+CREATE TABLE "r_requestprocessorlog" (
+  "r_requestprocessor_id" int4 NOT NULL,
+  "r_requestprocessorlog_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "iserror" varchar NOT NULL,
+  "summary" varchar,
+  "reference" varchar,
+  "description" varchar,
+  "textmsg" varchar,
+  "binarydata" bytea,
+  PRIMARY KEY ("r_requestprocessor_id", "r_requestprocessorlog_id")
+);
+CREATE TABLE "r_requesttype" (
+  "r_requesttype_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "isdefault" varchar NOT NULL,
+  "isselfservice" varchar NOT NULL,
+  "duedatetolerance" int4 NOT NULL,
+  "isemailwhenoverdue" varchar NOT NULL,
+  "isemailwhendue" varchar NOT NULL,
+  "isinvoiced" varchar,
+  "autoduedatedays" int4,
+  "confidentialtype" varchar NOT NULL,
+  "isautochangerequest" varchar NOT NULL,
+  "isconfidentialinfo" varchar NOT NULL,
+  "r_statuscategory_id" int4 NOT NULL,
+  "isindexed" varchar NOT NULL,
+  PRIMARY KEY ("r_requesttype_id")
+);
+CREATE TABLE "r_requesttypeupdates" (
+  "ad_user_id" int4 NOT NULL,
+  "r_requesttype_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "isselfservice" varchar NOT NULL,
+  PRIMARY KEY ("ad_user_id", "r_requesttype_id")
+);
+CREATE TABLE "r_requestupdate" (
+  "r_requestupdate_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "confidentialtypeentry" varchar NOT NULL,
+  "starttime" timestamp,
+  "endtime" timestamp,
+  "qtyspent" numeric,
+  "qtyinvoiced" numeric,
+  "m_productspent_id" int4,
+  "result" varchar,
+  "r_request_id" int4,
+  PRIMARY KEY ("r_requestupdate_id")
+);
+CREATE TABLE "r_requestupdates" (
+  "ad_user_id" int4 NOT NULL,
+  "r_request_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "isselfservice" varchar NOT NULL,
+  PRIMARY KEY ("ad_user_id", "r_request_id")
+);
+CREATE TABLE "r_resolution" (
+  "r_resolution_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "help" varchar,
+  PRIMARY KEY ("r_resolution_id")
+);
+CREATE TABLE "r_standardresponse" (
+  "r_standardresponse_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "responsetext" varchar NOT NULL,
+  PRIMARY KEY ("r_standardresponse_id")
+);
+CREATE TABLE "r_status" (
+  "r_status_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "help" varchar,
+  "isdefault" varchar NOT NULL,
+  "isopen" varchar NOT NULL,
+  "isclosed" varchar NOT NULL,
+  "value" varchar NOT NULL,
+  "next_status_id" int4,
+  "update_status_id" int4,
+  "timeoutdays" int4,
+  "iswebcanupdate" varchar NOT NULL,
+  "isfinalclose" varchar NOT NULL,
+  "seqno" int4 NOT NULL,
+  "r_statuscategory_id" int4 NOT NULL,
+  PRIMARY KEY ("r_status_id")
+);
+CREATE TABLE "r_statuscategory" (
+  "r_statuscategory_id" int4 NOT NULL,
+  "ad_client_id" int4 NOT NULL,
+  "ad_org_id" int4 NOT NULL,
+  "isactive" varchar NOT NULL,
+  "created" timestamp NOT NULL,
+  "createdby" int4 NOT NULL,
+  "updated" timestamp NOT NULL,
+  "updatedby" int4 NOT NULL,
+  "name" varchar NOT NULL,
+  "description" varchar,
+  "help" varchar,
+  "isdefault" varchar NOT NULL,
+  PRIMARY KEY ("r_statuscategory_id")
+);
+ALTER TABLE "r_categoryupdates" ADD CONSTRAINT "FK_r_categoryupdates_r_category_id" FOREIGN KEY ("r_category_id") REFERENCES "r_category" ("r_category_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_category_id" FOREIGN KEY ("r_category_id") REFERENCES "r_category" ("r_category_id");
+ALTER TABLE "r_requestaction" ADD CONSTRAINT "FK_r_requestaction_r_category_id" FOREIGN KEY ("r_category_id") REFERENCES "r_category" ("r_category_id");
+ALTER TABLE "r_contactinterest" ADD CONSTRAINT "FK_r_contactinterest_r_interestarea_id" FOREIGN KEY ("r_interestarea_id") REFERENCES "r_interestarea" ("r_interestarea_id");
+ALTER TABLE "r_groupupdates" ADD CONSTRAINT "FK_r_groupupdates_r_group_id" FOREIGN KEY ("r_group_id") REFERENCES "r_group" ("r_group_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_group_id" FOREIGN KEY ("r_group_id") REFERENCES "r_group" ("r_group_id");
+ALTER TABLE "r_requestaction" ADD CONSTRAINT "FK_r_requestaction_r_group_id" FOREIGN KEY ("r_group_id") REFERENCES "r_group" ("r_group_id");
+ALTER TABLE "r_issueknown" ADD CONSTRAINT "FK_r_issueknown_r_issuestatus_id" FOREIGN KEY ("r_issuestatus_id") REFERENCES "r_issuestatus" ("r_issuestatus_id");
+ALTER TABLE "r_issueknown" ADD CONSTRAINT "FK_r_issueknown_r_request_id" FOREIGN KEY ("r_request_id") REFERENCES "r_request" ("r_request_id");
+ALTER TABLE "r_issuesource" ADD CONSTRAINT "FK_r_issuesource_r_issueproject_id" FOREIGN KEY ("r_issueproject_id") REFERENCES "r_issueproject" ("r_issueproject_id");
+ALTER TABLE "r_issuesource" ADD CONSTRAINT "FK_r_issuesource_r_issuesystem_id" FOREIGN KEY ("r_issuesystem_id") REFERENCES "r_issuesystem" ("r_issuesystem_id");
+ALTER TABLE "r_issuesource" ADD CONSTRAINT "FK_r_issuesource_r_issueuser_id" FOREIGN KEY ("r_issueuser_id") REFERENCES "r_issueuser" ("r_issueuser_id");
+ALTER TABLE "r_mailtext_trl" ADD CONSTRAINT "FK_r_mailtext_trl_r_mailtext_id" FOREIGN KEY ("r_mailtext_id") REFERENCES "r_mailtext" ("r_mailtext_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_mailtext_id" FOREIGN KEY ("r_mailtext_id") REFERENCES "r_mailtext" ("r_mailtext_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_requestrelated_id" FOREIGN KEY ("r_requestrelated_id") REFERENCES "r_request" ("r_request_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_requesttype_id" FOREIGN KEY ("r_requesttype_id") REFERENCES "r_requesttype" ("r_requesttype_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_resolution_id" FOREIGN KEY ("r_resolution_id") REFERENCES "r_resolution" ("r_resolution_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_standardresponse_id" FOREIGN KEY ("r_standardresponse_id") REFERENCES "r_standardresponse" ("r_standardresponse_id");
+ALTER TABLE "r_request" ADD CONSTRAINT "FK_r_request_r_status_id" FOREIGN KEY ("r_status_id") REFERENCES "r_status" ("r_status_id");
+ALTER TABLE "r_requestaction" ADD CONSTRAINT "FK_r_requestaction_r_request_id" FOREIGN KEY ("r_request_id") REFERENCES "r_request" ("r_request_id");
+ALTER TABLE "r_requestupdate" ADD CONSTRAINT "FK_r_requestupdate_r_request_id" FOREIGN KEY ("r_request_id") REFERENCES "r_request" ("r_request_id");
+ALTER TABLE "r_requestupdates" ADD CONSTRAINT "FK_r_requestupdates_r_request_id" FOREIGN KEY ("r_request_id") REFERENCES "r_request" ("r_request_id");
+ALTER TABLE "r_requestaction" ADD CONSTRAINT "FK_r_requestaction_r_requesttype_id" FOREIGN KEY ("r_requesttype_id") REFERENCES "r_requesttype" ("r_requesttype_id");
+ALTER TABLE "r_requestaction" ADD CONSTRAINT "FK_r_requestaction_r_resolution_id" FOREIGN KEY ("r_resolution_id") REFERENCES "r_resolution" ("r_resolution_id");
+ALTER TABLE "r_requestaction" ADD CONSTRAINT "FK_r_requestaction_r_status_id" FOREIGN KEY ("r_status_id") REFERENCES "r_status" ("r_status_id");
+ALTER TABLE "r_requestprocessor_route" ADD CONSTRAINT "FK_r_requestprocessor_route_r_requestprocessor_id" FOREIGN KEY ("r_requestprocessor_id") REFERENCES "r_requestprocessor" ("r_requestprocessor_id");
+ALTER TABLE "r_requestprocessorlog" ADD CONSTRAINT "FK_r_requestprocessorlog_r_requestprocessor_id" FOREIGN KEY ("r_requestprocessor_id") REFERENCES "r_requestprocessor" ("r_requestprocessor_id");
+ALTER TABLE "r_requestprocessor_route" ADD CONSTRAINT "FK_r_requestprocessor_route_r_requesttype_id" FOREIGN KEY ("r_requesttype_id") REFERENCES "r_requesttype" ("r_requesttype_id");
+ALTER TABLE "r_requesttypeupdates" ADD CONSTRAINT "FK_r_requesttypeupdates_r_requesttype_id" FOREIGN KEY ("r_requesttype_id") REFERENCES "r_requesttype" ("r_requesttype_id");
