@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Installs what is missing (PostgreSQL, Mono), starts the server, recreates the role and the
+# Installs what is missing (PostgreSQL, Mono), starts the server, makes sure of the role, recreates the
 # database `fenribex`, and loads every part's NNN_FenriBexBusinessEntities/P_Model.sql.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -21,8 +21,11 @@ for i in $(seq 30); do pg_isready -q -h localhost -p 5432 && break; sleep 1; don
 export PGOPTIONS="-c client_min_messages=warning"
 psql_admin() { su postgres -c "psql -q -v ON_ERROR_STOP=1 $*"; }
 psql_admin "-c 'DROP DATABASE IF EXISTS fenribex'"
-psql_admin "-c 'DROP ROLE IF EXISTS fenribex'"
-psql_admin "-c \"CREATE ROLE fenribex LOGIN PASSWORD 'fenribex'\""
+if su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'fenribex'\"" | grep -q 1; then
+  psql_admin "-c \"ALTER ROLE fenribex LOGIN PASSWORD 'fenribex'\""
+else
+  psql_admin "-c \"CREATE ROLE fenribex LOGIN PASSWORD 'fenribex'\""
+fi
 psql_admin "-c 'CREATE DATABASE fenribex OWNER fenribex'"
 
 for f in [0-9][0-9][0-9]_FenriBexBusinessEntities/*_Model.sql; do

@@ -5,8 +5,6 @@ using Xunit;
 namespace FenriBex.BusinessEntities.Tests
 {
     // Part 001 (A): an asset and its changes, a depreciation and a group account through A_Entities.
-    // Not run beside ContextWalkTests (xunit's collection name of that class): its walk loads and deletes every row of A's tables.
-    [Collection("Test collection for FenriBex.BusinessEntities.Tests.ContextWalkTests")]
     public class AJobTests
     {
         static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 0, 0);

@@ -33,7 +33,7 @@ namespace FenriBex.BusinessEntities.Tests
             var sets = contextType.GetProperties().Where(p => p.PropertyType.IsGenericType
                 && p.PropertyType.GetGenericTypeDefinition() == typeof(ObjectQuery<>)).ToList();
             Assert.NotEmpty(sets);
-            var keys = new List<EntityKey>();
+            var added = new List<EntityObject>();
             using (var ctx = (ObjectContext)Activator.CreateInstance(contextType))
             {
                 foreach (var set in sets)
@@ -48,11 +48,11 @@ namespace FenriBex.BusinessEntities.Tests
                             p.SetValue(entity, Value(p.PropertyType, attr.EntityKeyProperty), null);
                     }
                     contextType.GetMethod("AddTo" + set.Name).Invoke(ctx, new object[] { entity });
+                    added.Add(entity);
                 }
                 ctx.SaveChanges();
-                keys.AddRange(ctx.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged)
-                    .Where(e => !e.IsRelationship).Select(e => e.EntityKey));
             }
+            var keys = added.Select(e => e.EntityKey).ToList();
             using (var ctx = (ObjectContext)Activator.CreateInstance(contextType))
             {
                 foreach (var key in keys)
@@ -64,7 +64,6 @@ namespace FenriBex.BusinessEntities.Tests
                 object found;
                 Assert.DoesNotContain(keys, k => ctx.TryGetObjectByKey(k, out found));
             }
-            Assert.Equal(sets.Count, keys.Count);
         }
 
         static object Value(Type type, bool isKey)
