@@ -5,9 +5,6 @@ using Xunit;
 namespace FenriBex.BusinessEntities.Tests
 {
     // Part 011 (R): a request category and its update subscriptions through R_Entities.
-    // Not run beside the other tests: ContextWalkTests reads every row of R_Entities' sets into its
-    // context and deletes them all, so rows of this test in flight at that moment would go too.
-    [Collection("R job")]
     public class RJobTests
     {
         static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 0, 0);
@@ -101,10 +98,5 @@ namespace FenriBex.BusinessEntities.Tests
             return r_request.Creater_request(id, 11, 0, "Y", Now, 100, Now, 100, id.ToString(), "5", "5", summary,
                 "C", "N", "N", "N", "N", 0m, "C");
         }
-    }
-
-    [CollectionDefinition("R job", DisableParallelization = true)]
-    public class RJobCollection
-    {
     }
 }
