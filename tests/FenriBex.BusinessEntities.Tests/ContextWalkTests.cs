@@ -39,7 +39,7 @@ namespace FenriBex.BusinessEntities.Tests
                 foreach (var set in sets)
                 {
                     var entityType = set.PropertyType.GetGenericArguments()[0];
-                    ((IEnumerable<object>)set.GetValue(ctx, null)).Count();
+                    ((IQueryable<object>)set.GetValue(ctx, null)).Count();
                     var entity = (EntityObject)Activator.CreateInstance(entityType);
                     foreach (var p in entityType.GetProperties())
                     {
