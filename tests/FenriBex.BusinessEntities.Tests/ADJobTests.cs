@@ -5,12 +5,7 @@ using Xunit;
 
 namespace FenriBex.BusinessEntities.Tests
 {
-    // Runs apart from the parallel tests: the context walk reads every row of AD_Entities' sets.
-    [CollectionDefinition("AD job", DisableParallelization = true)]
-    public class ADJobCollection { }
-
     // Part 002 (AD): a workflow and its nodes, a client and its one-to-one info, through AD_Entities.
-    [Collection("AD job")]
     public class ADJobTests
     {
         static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 0, 0);
