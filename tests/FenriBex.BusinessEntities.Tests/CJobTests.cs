@@ -4,16 +4,8 @@ using Xunit;
 
 namespace FenriBex.BusinessEntities.Tests
 {
-    // The walk of C_Entities reads every row of its sets into its own context and deletes what it
-    // read, so these tests run alone, after the parallel ones.
-    [CollectionDefinition("C job", DisableParallelization = true)]
-    public class CJobCollection
-    {
-    }
-
     // Part 004 (C): a partner's order with its lines, and an accounting schema with its GL
     // settings (one-to-one), through C_Entities.
-    [Collection("C job")]
     public class CJobTests
     {
         static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 0, 0);
