@@ -40,15 +40,11 @@ namespace PostgreSqlEntityProvider
             switch (kind)
             {
                 case PrimitiveTypeKind.Int32: return "int4";
-                case PrimitiveTypeKind.Int64: return "int8";
-                case PrimitiveTypeKind.Int16: return "int2";
                 case PrimitiveTypeKind.Decimal: return "numeric";
                 case PrimitiveTypeKind.String: return "varchar";
                 case PrimitiveTypeKind.DateTime: return "timestamp";
                 case PrimitiveTypeKind.Binary: return "bytea";
                 case PrimitiveTypeKind.Boolean: return "bool";
-                case PrimitiveTypeKind.Double: return "float8";
-                case PrimitiveTypeKind.Single: return "float4";
                 default: return null;
             }
         }
@@ -216,11 +212,6 @@ namespace PostgreSqlEntityProvider
             {
                 return Join(join);
             }
-            var crossJoin = e as DbCrossJoinExpression;
-            if (crossJoin != null)
-            {
-                return CrossJoin(crossJoin);
-            }
             var groupBy = e as DbGroupByExpression;
             if (groupBy != null)
             {
@@ -244,7 +235,6 @@ namespace PostgreSqlEntityProvider
             {
                 case DbExpressionKind.InnerJoin: keyword = " INNER JOIN "; break;
                 case DbExpressionKind.LeftOuterJoin: keyword = " LEFT OUTER JOIN "; break;
-                case DbExpressionKind.FullOuterJoin: keyword = " FULL OUTER JOIN "; break;
                 default: throw new NotSupportedException("The join " + join.ExpressionKind + " is not supported.");
             }
             var left = SourceOf(join.Left);
@@ -259,17 +249,6 @@ namespace PostgreSqlEntityProvider
             AddColumns(select, right);
             Unbind(right);
             Unbind(left);
-            return Build(select);
-        }
-
-        private Relation CrossJoin(DbCrossJoinExpression crossJoin)
-        {
-            var inputs = crossJoin.Inputs.Select(SourceOf).ToList();
-            var select = new Select { From = string.Join(" CROSS JOIN ", inputs.Select(input => input.Relation.From + " AS " + input.Alias)) };
-            foreach (var input in inputs)
-            {
-                AddColumns(select, input);
-            }
             return Build(select);
         }
 
@@ -308,16 +287,12 @@ namespace PostgreSqlEntityProvider
             string name;
             switch (function.Function.Name)
             {
-                case "Count":
-                case "BigCount": name = "COUNT"; break;
-                case "Sum": name = "SUM"; break;
-                case "Min": name = "MIN"; break;
+                case "Count": name = "COUNT"; break;
                 case "Max": name = "MAX"; break;
-                case "Avg": name = "AVG"; break;
                 default: throw new NotSupportedException("The aggregate " + function.Function.Name + " is not supported.");
             }
             var arguments = string.Join(", ", function.Arguments.Select(Sql));
-            // PostgreSQL answers COUNT with int8 and SUM of int4 with int8: give EF the type it expects.
+            // PostgreSQL answers COUNT with int8: give EF the type it expects.
             return "CAST(" + name + "(" + (function.Distinct ? "DISTINCT " : "") + arguments + ") AS " + TypeName(function.ResultType) + ")";
         }
 
@@ -479,13 +454,6 @@ namespace PostgreSqlEntityProvider
                     return Case((DbCaseExpression)e);
                 case DbExpressionKind.Cast:
                     return "CAST(" + Sql(((DbCastExpression)e).Argument) + " AS " + TypeName(e.ResultType) + ")";
-                case DbExpressionKind.Plus:
-                case DbExpressionKind.Minus:
-                case DbExpressionKind.Multiply:
-                case DbExpressionKind.Divide:
-                case DbExpressionKind.Modulo:
-                case DbExpressionKind.UnaryMinus:
-                    return Arithmetic((DbArithmeticExpression)e);
                 case DbExpressionKind.Element:
                     return "(" + Query(RelationOf(((DbElementExpression)e).Argument)) + ")";
                 case DbExpressionKind.IsEmpty:
@@ -520,24 +488,6 @@ namespace PostgreSqlEntityProvider
             }
             sql.Append(" ELSE ").Append(Sql(e.Else)).Append(" END");
             return sql.ToString();
-        }
-
-        private string Arithmetic(DbArithmeticExpression e)
-        {
-            if (e.ExpressionKind == DbExpressionKind.UnaryMinus)
-            {
-                return "(-" + Sql(e.Arguments[0]) + ")";
-            }
-            string op;
-            switch (e.ExpressionKind)
-            {
-                case DbExpressionKind.Plus: op = " + "; break;
-                case DbExpressionKind.Minus: op = " - "; break;
-                case DbExpressionKind.Multiply: op = " * "; break;
-                case DbExpressionKind.Divide: op = " / "; break;
-                default: op = " % "; break;
-            }
-            return "(" + Sql(e.Arguments[0]) + op + Sql(e.Arguments[1]) + ")";
         }
 
         private string Constant(DbConstantExpression e)
@@ -577,15 +527,11 @@ namespace PostgreSqlEntityProvider
             switch (kind)
             {
                 case PrimitiveTypeKind.Int32: return NpgsqlDbType.Integer;
-                case PrimitiveTypeKind.Int64: return NpgsqlDbType.Bigint;
-                case PrimitiveTypeKind.Int16: return NpgsqlDbType.Smallint;
                 case PrimitiveTypeKind.Decimal: return NpgsqlDbType.Numeric;
                 case PrimitiveTypeKind.String: return NpgsqlDbType.Varchar;
                 case PrimitiveTypeKind.DateTime: return NpgsqlDbType.Timestamp;
                 case PrimitiveTypeKind.Binary: return NpgsqlDbType.Bytea;
                 case PrimitiveTypeKind.Boolean: return NpgsqlDbType.Boolean;
-                case PrimitiveTypeKind.Double: return NpgsqlDbType.Double;
-                case PrimitiveTypeKind.Single: return NpgsqlDbType.Real;
                 default: throw new NotSupportedException("The type " + kind + " is not supported.");
             }
         }
