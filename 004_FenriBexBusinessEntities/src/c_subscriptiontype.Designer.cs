@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_subscriptiontype_id");
-                _c_subscriptiontype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_subscriptiontype_id");
+                if (_c_subscriptiontype_id != value)
+                {
+                    ReportPropertyChanging("c_subscriptiontype_id");
+                    _c_subscriptiontype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_subscriptiontype_id");
+                }
             }
         }
         private global::System.Int32 _c_subscriptiontype_id;
