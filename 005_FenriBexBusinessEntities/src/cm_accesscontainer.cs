@@ -51,11 +51,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // The order of Changing, assignment and Changed must stay the same, because change
-                // tracking records the original value during the first call.
-                this.ReportPropertyChanging("cm_accessprofile_id");
-                this._cm_accessprofile_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_accessprofile_id");
+                if (_cm_accessprofile_id != value)
+                {
+                    // The order of Changing, assignment and Changed must stay the same, because change
+                    // tracking records the original value during the first call.
+                    this.ReportPropertyChanging("cm_accessprofile_id");
+                    this._cm_accessprofile_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_accessprofile_id");
+                }
             }
         }
         private global::System.Int32 _cm_accessprofile_id;
@@ -74,9 +77,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_container_id");
-                this._cm_container_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_container_id");
+                if (_cm_container_id != value)
+                {
+                    this.ReportPropertyChanging("cm_container_id");
+                    this._cm_container_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_container_id");
+                }
             }
         }
         private global::System.Int32 _cm_container_id;
