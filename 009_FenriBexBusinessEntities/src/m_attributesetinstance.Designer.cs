@@ -42,9 +42,11 @@ namespace FenriBex.BusinessEntities {
                 return _m_attributesetinstance_id;
             }
             set {
-                this.ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributesetinstance_id");
+                if (_m_attributesetinstance_id != value) {
+                    this.ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributesetinstance_id");
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;
