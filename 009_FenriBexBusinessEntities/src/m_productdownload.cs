@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_productdownload_id");
-                _m_productdownload_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_productdownload_id");
+                if (_m_productdownload_id != value)
+                {
+                    ReportPropertyChanging("m_productdownload_id");
+                    _m_productdownload_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_productdownload_id");
+                }
             }
         }
         private global::System.Int32 _m_productdownload_id;
