@@ -82,9 +82,11 @@ namespace FenriBex.BusinessEntities {
                 return _a_asset_change_id;
             }
             set {
-                this.ReportPropertyChanging("a_asset_change_id");
-                this._a_asset_change_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_change_id");
+                if (_a_asset_change_id != value) {
+                    this.ReportPropertyChanging("a_asset_change_id");
+                    this._a_asset_change_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_change_id");
+                }
             }
         }
         
@@ -473,9 +475,11 @@ namespace FenriBex.BusinessEntities {
                 return _a_asset_change_id;
             }
             set {
-                this.ReportPropertyChanging("a_asset_change_id");
-                this._a_asset_change_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_change_id");
+                if (_a_asset_change_id != value) {
+                    this.ReportPropertyChanging("a_asset_change_id");
+                    this._a_asset_change_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_change_id");
+                }
             }
         }
         
@@ -486,9 +490,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_acctschema_id;
             }
             set {
-                this.ReportPropertyChanging("c_acctschema_id");
-                this._c_acctschema_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value) {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    this._c_acctschema_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         

@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("a_asset_group_id");
-                _a_asset_group_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_group_id");
+                if (_a_asset_group_id != value)
+                {
+                    this.ReportPropertyChanging("a_asset_group_id");
+                    _a_asset_group_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_group_id");
+                }
             }
         }
         private global::System.Int32 _a_asset_group_id;
@@ -83,9 +86,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -464,9 +470,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("a_asset_retirement_id");
-                _a_asset_retirement_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_retirement_id");
+                if (_a_asset_retirement_id != value)
+                {
+                    this.ReportPropertyChanging("a_asset_retirement_id");
+                    _a_asset_retirement_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_retirement_id");
+                }
             }
         }
         private global::System.Int32 _a_asset_retirement_id;
@@ -789,9 +798,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("a_asset_use_id");
-                _a_asset_use_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_use_id");
+                if (_a_asset_use_id != value)
+                {
+                    this.ReportPropertyChanging("a_asset_use_id");
+                    _a_asset_use_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_use_id");
+                }
             }
         }
         private global::System.Int32 _a_asset_use_id;

@@ -66,11 +66,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ona_registrationattribute_idChanging(value);
-                this.ReportPropertyChanging("a_registrationattribute_id");
-                this._a_registrationattribute_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_registrationattribute_id");
-                this.Ona_registrationattribute_idChanged();
+                if (_a_registrationattribute_id != value)
+                {
+                    this.Ona_registrationattribute_idChanging(value);
+                    this.ReportPropertyChanging("a_registrationattribute_id");
+                    this._a_registrationattribute_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_registrationattribute_id");
+                    this.Ona_registrationattribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _a_registrationattribute_id;
@@ -516,11 +519,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ona_registrationattribute_idChanging(value);
-                this.ReportPropertyChanging("a_registrationattribute_id");
-                this._a_registrationattribute_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_registrationattribute_id");
-                this.Ona_registrationattribute_idChanged();
+                if (_a_registrationattribute_id != value)
+                {
+                    this.Ona_registrationattribute_idChanging(value);
+                    this.ReportPropertyChanging("a_registrationattribute_id");
+                    this._a_registrationattribute_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_registrationattribute_id");
+                    this.Ona_registrationattribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _a_registrationattribute_id;
@@ -540,11 +546,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_product_idChanging(value);
-                this.ReportPropertyChanging("m_product_id");
-                this._m_product_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_product_id");
-                this.Onm_product_idChanged();
+                if (_m_product_id != value)
+                {
+                    this.Onm_product_idChanging(value);
+                    this.ReportPropertyChanging("m_product_id");
+                    this._m_product_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_product_id");
+                    this.Onm_product_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_product_id;
@@ -844,11 +853,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ona_registration_idChanging(value);
-                this.ReportPropertyChanging("a_registration_id");
-                this._a_registration_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_registration_id");
-                this.Ona_registration_idChanged();
+                if (_a_registration_id != value)
+                {
+                    this.Ona_registration_idChanging(value);
+                    this.ReportPropertyChanging("a_registration_id");
+                    this._a_registration_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_registration_id");
+                    this.Ona_registration_idChanged();
+                }
             }
         }
         private global::System.Int32 _a_registration_id;
@@ -868,11 +880,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ona_registrationattribute_idChanging(value);
-                this.ReportPropertyChanging("a_registrationattribute_id");
-                this._a_registrationattribute_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_registrationattribute_id");
-                this.Ona_registrationattribute_idChanged();
+                if (_a_registrationattribute_id != value)
+                {
+                    this.Ona_registrationattribute_idChanging(value);
+                    this.ReportPropertyChanging("a_registrationattribute_id");
+                    this._a_registrationattribute_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_registrationattribute_id");
+                    this.Ona_registrationattribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _a_registrationattribute_id;

@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("a_depreciation_id");
-                _a_depreciation_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("a_depreciation_id");
+                if (_a_depreciation_id != value)
+                {
+                    ReportPropertyChanging("a_depreciation_id");
+                    _a_depreciation_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("a_depreciation_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("a_registration_id");
-                _a_registration_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("a_registration_id");
+                if (_a_registration_id != value)
+                {
+                    ReportPropertyChanging("a_registration_id");
+                    _a_registration_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("a_registration_id");
+                }
             }
         }
     }

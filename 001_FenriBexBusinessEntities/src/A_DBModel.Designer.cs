@@ -36,9 +36,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("a_asset_id");
-                _a_asset_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("a_asset_id");
+                if (_a_asset_id != value)
+                {
+                    ReportPropertyChanging("a_asset_id");
+                    _a_asset_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("a_asset_id");
+                }
             }
         }
         private int _a_asset_id;
@@ -53,9 +56,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private int _c_acctschema_id;
@@ -361,9 +367,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("a_asset_addition_id");
-                _a_asset_addition_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("a_asset_addition_id");
+                if (_a_asset_addition_id != value)
+                {
+                    ReportPropertyChanging("a_asset_addition_id");
+                    _a_asset_addition_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("a_asset_addition_id");
+                }
             }
         }
         private int _a_asset_addition_id;

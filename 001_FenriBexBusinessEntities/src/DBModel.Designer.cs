@@ -55,9 +55,11 @@ namespace FenriBex.BusinessEntities {
                 return _a_asset_delivery_id;
             }
             set {
-                this.ReportPropertyChanging("a_asset_delivery_id");
-                this._a_asset_delivery_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_delivery_id");
+                if (_a_asset_delivery_id != value) {
+                    this.ReportPropertyChanging("a_asset_delivery_id");
+                    this._a_asset_delivery_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_delivery_id");
+                }
             }
         }
         [EdmScalarPropertyAttribute(IsNullable=false)]
@@ -396,9 +398,11 @@ namespace FenriBex.BusinessEntities {
                 return _a_asset_group_id;
             }
             set {
-                this.ReportPropertyChanging("a_asset_group_id");
-                this._a_asset_group_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("a_asset_group_id");
+                if (_a_asset_group_id != value) {
+                    this.ReportPropertyChanging("a_asset_group_id");
+                    this._a_asset_group_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("a_asset_group_id");
+                }
             }
         }
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -72,11 +72,14 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    a_assetIdChanging(value);
-                    ReportPropertyChanging("a_asset_id");
-                    _a_asset_id = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("a_asset_id");
-                    a_assetIdChanged();
+                    if (_a_asset_id != value)
+                    {
+                        a_assetIdChanging(value);
+                        ReportPropertyChanging("a_asset_id");
+                        _a_asset_id = StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("a_asset_id");
+                        a_assetIdChanged();
+                    }
                 }
             }
             private global::System.Int32 _a_asset_id;

@@ -46,12 +46,15 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // Changing and Changed bracket every write so the ObjectStateManager records the
-                // original value. Skipping either leaves the change untracked, and SaveChanges
-                // would not persist it.
-                this.ReportPropertyChanging("ad_wf_responsible_id");
-                this._ad_wf_responsible_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_wf_responsible_id");
+                if (_ad_wf_responsible_id != value)
+                {
+                    // Changing and Changed bracket every write so the ObjectStateManager records the
+                    // original value. Skipping either leaves the change untracked, and SaveChanges
+                    // would not persist it.
+                    this.ReportPropertyChanging("ad_wf_responsible_id");
+                    this._ad_wf_responsible_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_wf_responsible_id");
+                }
             }
         }
         /// <summary>

@@ -52,11 +52,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				Onad_ldapaccess_idChanging(value);
-				ReportPropertyChanging("ad_ldapaccess_id");
-				_ad_ldapaccess_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("ad_ldapaccess_id");
-				Onad_ldapaccess_idChanged();
+				if (_ad_ldapaccess_id != value)
+				{
+    				Onad_ldapaccess_idChanging(value);
+    				ReportPropertyChanging("ad_ldapaccess_id");
+    				_ad_ldapaccess_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("ad_ldapaccess_id");
+    				Onad_ldapaccess_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _ad_ldapaccess_id;
@@ -463,11 +466,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				Onad_ldapprocessor_idChanging(value);
-				ReportPropertyChanging("ad_ldapprocessor_id");
-				_ad_ldapprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("ad_ldapprocessor_id");
-				Onad_ldapprocessor_idChanged();
+				if (_ad_ldapprocessor_id != value)
+				{
+    				Onad_ldapprocessor_idChanging(value);
+    				ReportPropertyChanging("ad_ldapprocessor_id");
+    				_ad_ldapprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("ad_ldapprocessor_id");
+    				Onad_ldapprocessor_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _ad_ldapprocessor_id;
@@ -948,11 +954,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				Onad_ldapprocessor_idChanging(value);
-				ReportPropertyChanging("ad_ldapprocessor_id");
-				_ad_ldapprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("ad_ldapprocessor_id");
-				Onad_ldapprocessor_idChanged();
+				if (_ad_ldapprocessor_id != value)
+				{
+    				Onad_ldapprocessor_idChanging(value);
+    				ReportPropertyChanging("ad_ldapprocessor_id");
+    				_ad_ldapprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("ad_ldapprocessor_id");
+    				Onad_ldapprocessor_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _ad_ldapprocessor_id;
@@ -972,11 +981,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				Onad_ldapprocessorlog_idChanging(value);
-				ReportPropertyChanging("ad_ldapprocessorlog_id");
-				_ad_ldapprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("ad_ldapprocessorlog_id");
-				Onad_ldapprocessorlog_idChanged();
+				if (_ad_ldapprocessorlog_id != value)
+				{
+    				Onad_ldapprocessorlog_idChanging(value);
+    				ReportPropertyChanging("ad_ldapprocessorlog_id");
+    				_ad_ldapprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("ad_ldapprocessorlog_id");
+    				Onad_ldapprocessorlog_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _ad_ldapprocessorlog_id;

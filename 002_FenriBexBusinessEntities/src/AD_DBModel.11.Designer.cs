@@ -65,9 +65,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_menu_id");
-                this._ad_menu_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_menu_id");
+                if (_ad_menu_id != value)
+                {
+                    this.ReportPropertyChanging("ad_menu_id");
+                    this._ad_menu_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_menu_id");
+                }
             }
         }
         private global::System.Int32 _ad_menu_id;
@@ -690,9 +693,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_menu_id");
-                this._ad_menu_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_menu_id");
+                if (_ad_menu_id != value)
+                {
+                    this.ReportPropertyChanging("ad_menu_id");
+                    this._ad_menu_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_menu_id");
+                }
             }
         }
         private global::System.Int32 _ad_menu_id;
@@ -710,9 +716,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

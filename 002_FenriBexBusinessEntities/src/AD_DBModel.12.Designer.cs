@@ -43,9 +43,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_message_id;
             }
             set {
-                ReportPropertyChanging("ad_message_id");
-                _ad_message_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_message_id");
+                if (_ad_message_id != value) {
+                    ReportPropertyChanging("ad_message_id");
+                    _ad_message_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_message_id");
+                }
             }
         }
         [EdmScalarPropertyAttribute(IsNullable=false)]
@@ -313,9 +315,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_message_id;
             }
             set {
-                this.ReportPropertyChanging("ad_message_id");
-                _ad_message_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_message_id");
+                if (_ad_message_id != value) {
+                    this.ReportPropertyChanging("ad_message_id");
+                    _ad_message_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_message_id");
+                }
             }
         }
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -325,9 +329,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         [EdmScalarPropertyAttribute(IsNullable=false)]

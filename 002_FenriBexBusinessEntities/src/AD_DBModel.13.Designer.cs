@@ -92,9 +92,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_migrationscript_id");
-                _ad_migrationscript_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_migrationscript_id");
+                if (_ad_migrationscript_id != value)
+                {
+                    ReportPropertyChanging("ad_migrationscript_id");
+                    _ad_migrationscript_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_migrationscript_id");
+                }
             }
         }
         private global::System.Int32 _ad_migrationscript_id;
@@ -521,9 +524,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_modelvalidator_id");
-                _ad_modelvalidator_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_modelvalidator_id");
+                if (_ad_modelvalidator_id != value)
+                {
+                    ReportPropertyChanging("ad_modelvalidator_id");
+                    _ad_modelvalidator_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_modelvalidator_id");
+                }
             }
         }
         private global::System.Int32 _ad_modelvalidator_id;
@@ -816,9 +822,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_modification_id");
-                _ad_modification_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_modification_id");
+                if (_ad_modification_id != value)
+                {
+                    ReportPropertyChanging("ad_modification_id");
+                    _ad_modification_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_modification_id");
+                }
             }
         }
         private global::System.Int32 _ad_modification_id;

@@ -29,9 +29,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_org_id;
             }
             set {
-                this.ReportPropertyChanging("ad_org_id");
-                _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_org_id");
+                if (_ad_org_id != value) {
+                    this.ReportPropertyChanging("ad_org_id");
+                    _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_org_id");
+                }
             }
         }
         private int _ad_org_id;
@@ -320,9 +322,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_orgtype_id;
             }
             set {
-                this.ReportPropertyChanging("ad_orgtype_id");
-                _ad_orgtype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_orgtype_id");
+                if (_ad_orgtype_id != value) {
+                    this.ReportPropertyChanging("ad_orgtype_id");
+                    _ad_orgtype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_orgtype_id");
+                }
             }
         }
         private int _ad_orgtype_id;
@@ -524,9 +528,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_package_exp_id;
             }
             set {
-                this.ReportPropertyChanging("ad_package_exp_id");
-                _ad_package_exp_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_package_exp_id");
+                if (_ad_package_exp_id != value) {
+                    this.ReportPropertyChanging("ad_package_exp_id");
+                    _ad_package_exp_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_package_exp_id");
+                }
             }
         }
         private int _ad_package_exp_id;

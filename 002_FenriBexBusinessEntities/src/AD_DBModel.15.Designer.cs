@@ -30,9 +30,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_package_exp_detail_id;
             }
             set {
-                this.ReportPropertyChanging("ad_package_exp_detail_id");
-                this._ad_package_exp_detail_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_package_exp_detail_id");
+                if (_ad_package_exp_detail_id != value) {
+                    this.ReportPropertyChanging("ad_package_exp_detail_id");
+                    this._ad_package_exp_detail_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_package_exp_detail_id");
+                }
             }
         }
         private int _ad_package_exp_detail_id;
@@ -582,9 +584,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_package_imp_id;
             }
             set {
-                this.ReportPropertyChanging("ad_package_imp_id");
-                this._ad_package_imp_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_package_imp_id");
+                if (_ad_package_imp_id != value) {
+                    this.ReportPropertyChanging("ad_package_imp_id");
+                    this._ad_package_imp_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_package_imp_id");
+                }
             }
         }
         private int _ad_package_imp_id;

@@ -60,11 +60,14 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    Onad_printcolor_idChanging(value);
-                    ReportPropertyChanging("ad_printcolor_id");
-                    _ad_printcolor_id = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("ad_printcolor_id");
-                    Onad_printcolor_idChanged();
+                    if (_ad_printcolor_id != value)
+                    {
+                        Onad_printcolor_idChanging(value);
+                        ReportPropertyChanging("ad_printcolor_id");
+                        _ad_printcolor_id = StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("ad_printcolor_id");
+                        Onad_printcolor_idChanged();
+                    }
                 }
             }
             private global::System.Int32 _ad_printcolor_id;
@@ -531,11 +534,14 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    Onad_printfont_idChanging(value);
-                    ReportPropertyChanging("ad_printfont_id");
-                    _ad_printfont_id = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("ad_printfont_id");
-                    Onad_printfont_idChanged();
+                    if (_ad_printfont_id != value)
+                    {
+                        Onad_printfont_idChanging(value);
+                        ReportPropertyChanging("ad_printfont_id");
+                        _ad_printfont_id = StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("ad_printfont_id");
+                        Onad_printfont_idChanged();
+                    }
                 }
             }
             private global::System.Int32 _ad_printfont_id;

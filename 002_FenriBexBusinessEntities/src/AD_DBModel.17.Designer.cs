@@ -54,9 +54,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_printformatitem_id");
-                _ad_printformatitem_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printformatitem_id");
+                if (_ad_printformatitem_id != value)
+                {
+                    this.ReportPropertyChanging("ad_printformatitem_id");
+                    _ad_printformatitem_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printformatitem_id");
+                }
             }
         }
         private global::System.Int32 _ad_printformatitem_id;
@@ -74,9 +77,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -418,9 +424,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_printgraph_id");
-                _ad_printgraph_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printgraph_id");
+                if (_ad_printgraph_id != value)
+                {
+                    this.ReportPropertyChanging("ad_printgraph_id");
+                    _ad_printgraph_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printgraph_id");
+                }
             }
         }
         private global::System.Int32 _ad_printgraph_id;

@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_printlabel_id");
-                this._ad_printlabel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printlabel_id");
+                if (_ad_printlabel_id != value)
+                {
+                    this.ReportPropertyChanging("ad_printlabel_id");
+                    this._ad_printlabel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printlabel_id");
+                }
             }
         }
         private global::System.Int32 _ad_printlabel_id;
@@ -493,9 +496,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_printlabelline_id");
-                this._ad_printlabelline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printlabelline_id");
+                if (_ad_printlabelline_id != value)
+                {
+                    this.ReportPropertyChanging("ad_printlabelline_id");
+                    this._ad_printlabelline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printlabelline_id");
+                }
             }
         }
         private global::System.Int32 _ad_printlabelline_id;

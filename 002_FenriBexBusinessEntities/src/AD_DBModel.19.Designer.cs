@@ -52,9 +52,11 @@ namespace FenriBex.BusinessEntities {
                 return this._ad_printlabelline_id;
             }
             set {
-                this.ReportPropertyChanging("ad_printlabelline_id");
-                this._ad_printlabelline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printlabelline_id");
+                if (_ad_printlabelline_id != value) {
+                    this.ReportPropertyChanging("ad_printlabelline_id");
+                    this._ad_printlabelline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printlabelline_id");
+                }
             }
         }
 
@@ -65,9 +67,11 @@ namespace FenriBex.BusinessEntities {
                 return this._ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
 
@@ -314,9 +318,11 @@ namespace FenriBex.BusinessEntities {
                 return this._ad_printpaper_id;
             }
             set {
-                this.ReportPropertyChanging("ad_printpaper_id");
-                this._ad_printpaper_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printpaper_id");
+                if (_ad_printpaper_id != value) {
+                    this.ReportPropertyChanging("ad_printpaper_id");
+                    this._ad_printpaper_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printpaper_id");
+                }
             }
         }
 

@@ -62,11 +62,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_alertprocessor_idChanging(value);
-                this.ReportPropertyChanging("ad_alertprocessor_id");
-                _ad_alertprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_alertprocessor_id");
-                this.Onad_alertprocessor_idChanged();
+                if (_ad_alertprocessor_id != value)
+                {
+                    this.Onad_alertprocessor_idChanging(value);
+                    this.ReportPropertyChanging("ad_alertprocessor_id");
+                    _ad_alertprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_alertprocessor_id");
+                    this.Onad_alertprocessor_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_alertprocessor_id;
@@ -574,11 +577,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_alertprocessor_idChanging(value);
-                this.ReportPropertyChanging("ad_alertprocessor_id");
-                _ad_alertprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_alertprocessor_id");
-                this.Onad_alertprocessor_idChanged();
+                if (_ad_alertprocessor_id != value)
+                {
+                    this.Onad_alertprocessor_idChanging(value);
+                    this.ReportPropertyChanging("ad_alertprocessor_id");
+                    _ad_alertprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_alertprocessor_id");
+                    this.Onad_alertprocessor_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_alertprocessor_id;
@@ -598,11 +604,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_alertprocessorlog_idChanging(value);
-                this.ReportPropertyChanging("ad_alertprocessorlog_id");
-                _ad_alertprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_alertprocessorlog_id");
-                this.Onad_alertprocessorlog_idChanged();
+                if (_ad_alertprocessorlog_id != value)
+                {
+                    this.Onad_alertprocessorlog_idChanging(value);
+                    this.ReportPropertyChanging("ad_alertprocessorlog_id");
+                    _ad_alertprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_alertprocessorlog_id");
+                    this.Onad_alertprocessorlog_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_alertprocessorlog_id;
@@ -1014,11 +1023,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_alertrecipient_idChanging(value);
-                this.ReportPropertyChanging("ad_alertrecipient_id");
-                _ad_alertrecipient_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_alertrecipient_id");
-                this.Onad_alertrecipient_idChanged();
+                if (_ad_alertrecipient_id != value)
+                {
+                    this.Onad_alertrecipient_idChanging(value);
+                    this.ReportPropertyChanging("ad_alertrecipient_id");
+                    _ad_alertrecipient_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_alertrecipient_id");
+                    this.Onad_alertrecipient_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_alertrecipient_id;

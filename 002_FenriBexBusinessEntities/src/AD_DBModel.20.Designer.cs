@@ -51,9 +51,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_ref_list_id");
-                this._ad_ref_list_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_ref_list_id");
+                if (_ad_ref_list_id != value)
+                {
+                    this.ReportPropertyChanging("ad_ref_list_id");
+                    this._ad_ref_list_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_ref_list_id");
+                }
             }
         }
         private global::System.Int32 _ad_ref_list_id;
@@ -479,9 +482,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_ref_list_id");
-                _ad_ref_list_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_ref_list_id");
+                if (_ad_ref_list_id != value)
+                {
+                    ReportPropertyChanging("ad_ref_list_id");
+                    _ad_ref_list_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_ref_list_id");
+                }
             }
         }
         private global::System.Int32 _ad_ref_list_id;
@@ -499,9 +505,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

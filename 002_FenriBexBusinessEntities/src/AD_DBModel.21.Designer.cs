@@ -63,11 +63,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_reference_idChanging(value);
-                ReportPropertyChanging("ad_reference_id");
-                _ad_reference_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_reference_id");
-                this.Onad_reference_idChanged();
+                if (_ad_reference_id != value)
+                {
+                    this.Onad_reference_idChanging(value);
+                    ReportPropertyChanging("ad_reference_id");
+                    _ad_reference_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_reference_id");
+                    this.Onad_reference_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_reference_id;
@@ -737,11 +740,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_reference_idChanging(value);
-                ReportPropertyChanging("ad_reference_id");
-                _ad_reference_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_reference_id");
-                this.Onad_reference_idChanged();
+                if (_ad_reference_id != value)
+                {
+                    this.Onad_reference_idChanging(value);
+                    ReportPropertyChanging("ad_reference_id");
+                    _ad_reference_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_reference_id");
+                    this.Onad_reference_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_reference_id;
@@ -761,11 +767,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    this.Onad_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;

@@ -72,9 +72,11 @@ namespace FenriBex.BusinessEntities
                 return this._ad_replication_id;
             }
             set {
-                this.ReportPropertyChanging("ad_replication_id");
-                this._ad_replication_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_replication_id");
+                if (_ad_replication_id != value) {
+                    this.ReportPropertyChanging("ad_replication_id");
+                    this._ad_replication_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_replication_id");
+                }
             }
         }
 
@@ -509,9 +511,11 @@ namespace FenriBex.BusinessEntities
                 return this._ad_registration_id;
             }
             set {
-                this.ReportPropertyChanging("ad_registration_id");
-                this._ad_registration_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_registration_id");
+                if (_ad_registration_id != value) {
+                    this.ReportPropertyChanging("ad_registration_id");
+                    this._ad_registration_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_registration_id");
+                }
             }
         }
 
@@ -522,9 +526,11 @@ namespace FenriBex.BusinessEntities
                 return this._ad_client_id;
             }
             set {
-                this.ReportPropertyChanging("ad_client_id");
-                this._ad_client_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_client_id");
+                if (_ad_client_id != value) {
+                    this.ReportPropertyChanging("ad_client_id");
+                    this._ad_client_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_client_id");
+                }
             }
         }
 
@@ -538,9 +544,11 @@ namespace FenriBex.BusinessEntities
                 return this._ad_system_id;
             }
             set {
-                this.ReportPropertyChanging("ad_system_id");
-                this._ad_system_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_system_id");
+                if (_ad_system_id != value) {
+                    this.ReportPropertyChanging("ad_system_id");
+                    this._ad_system_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_system_id");
+                }
             }
         }
 

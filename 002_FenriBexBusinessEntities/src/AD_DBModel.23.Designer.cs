@@ -48,9 +48,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_replication_log_id;
             }
             set {
-                this.ReportPropertyChanging("ad_replication_log_id");
-                _ad_replication_log_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_replication_log_id");
+                if (_ad_replication_log_id != value) {
+                    this.ReportPropertyChanging("ad_replication_log_id");
+                    _ad_replication_log_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_replication_log_id");
+                }
             }
         }
     
@@ -290,9 +292,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_replication_run_id;
             }
             set {
-                this.ReportPropertyChanging("ad_replication_run_id");
-                _ad_replication_run_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_replication_run_id");
+                if (_ad_replication_run_id != value) {
+                    this.ReportPropertyChanging("ad_replication_run_id");
+                    _ad_replication_run_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_replication_run_id");
+                }
             }
         }
     
@@ -533,9 +537,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_replicationstrategy_id;
             }
             set {
-                this.ReportPropertyChanging("ad_replicationstrategy_id");
-                _ad_replicationstrategy_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_replicationstrategy_id");
+                if (_ad_replicationstrategy_id != value) {
+                    this.ReportPropertyChanging("ad_replicationstrategy_id");
+                    _ad_replicationstrategy_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_replicationstrategy_id");
+                }
             }
         }
     

@@ -56,11 +56,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_replicationtable_idChanging(value);
-                this.ReportPropertyChanging("ad_replicationtable_id");
-                _ad_replicationtable_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_replicationtable_id");
-                this.Onad_replicationtable_idChanged();
+                if (_ad_replicationtable_id != value)
+                {
+                    this.Onad_replicationtable_idChanging(value);
+                    this.ReportPropertyChanging("ad_replicationtable_id");
+                    _ad_replicationtable_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_replicationtable_id");
+                    this.Onad_replicationtable_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_replicationtable_id;
@@ -441,11 +444,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_reportview_idChanging(value);
-                this.ReportPropertyChanging("ad_reportview_id");
-                _ad_reportview_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_reportview_id");
-                this.Onad_reportview_idChanged();
+                if (_ad_reportview_id != value)
+                {
+                    this.Onad_reportview_idChanging(value);
+                    this.ReportPropertyChanging("ad_reportview_id");
+                    _ad_reportview_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_reportview_id");
+                    this.Onad_reportview_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_reportview_id;
@@ -904,11 +910,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_reportview_col_idChanging(value);
-                this.ReportPropertyChanging("ad_reportview_col_id");
-                _ad_reportview_col_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_reportview_col_id");
-                this.Onad_reportview_col_idChanged();
+                if (_ad_reportview_col_id != value)
+                {
+                    this.Onad_reportview_col_idChanging(value);
+                    this.ReportPropertyChanging("ad_reportview_col_id");
+                    _ad_reportview_col_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_reportview_col_id");
+                    this.Onad_reportview_col_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_reportview_col_id;

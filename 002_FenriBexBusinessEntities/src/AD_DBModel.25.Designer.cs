@@ -69,11 +69,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_scheduler_idChanging(value);
-                ReportPropertyChanging("ad_scheduler_id");
-                _ad_scheduler_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_scheduler_id");
-                Onad_scheduler_idChanged();
+                if (_ad_scheduler_id != value)
+                {
+                    Onad_scheduler_idChanging(value);
+                    ReportPropertyChanging("ad_scheduler_id");
+                    _ad_scheduler_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_scheduler_id");
+                    Onad_scheduler_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_scheduler_id;
@@ -712,11 +715,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_scheduler_idChanging(value);
-                ReportPropertyChanging("ad_scheduler_id");
-                _ad_scheduler_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_scheduler_id");
-                Onad_scheduler_idChanged();
+                if (_ad_scheduler_id != value)
+                {
+                    Onad_scheduler_idChanging(value);
+                    ReportPropertyChanging("ad_scheduler_id");
+                    _ad_scheduler_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_scheduler_id");
+                    Onad_scheduler_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_scheduler_id;
@@ -736,11 +742,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_process_para_idChanging(value);
-                ReportPropertyChanging("ad_process_para_id");
-                _ad_process_para_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_process_para_id");
-                Onad_process_para_idChanged();
+                if (_ad_process_para_id != value)
+                {
+                    Onad_process_para_idChanging(value);
+                    ReportPropertyChanging("ad_process_para_id");
+                    _ad_process_para_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_process_para_id");
+                    Onad_process_para_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_process_para_id;

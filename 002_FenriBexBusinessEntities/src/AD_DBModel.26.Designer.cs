@@ -58,9 +58,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_scheduler_id");
-                _ad_scheduler_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_scheduler_id");
+                if (_ad_scheduler_id != value)
+                {
+                    this.ReportPropertyChanging("ad_scheduler_id");
+                    _ad_scheduler_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_scheduler_id");
+                }
             }
         }
         private global::System.Int32 _ad_scheduler_id;
@@ -78,9 +81,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_schedulerlog_id");
-                _ad_schedulerlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_schedulerlog_id");
+                if (_ad_schedulerlog_id != value)
+                {
+                    this.ReportPropertyChanging("ad_schedulerlog_id");
+                    _ad_schedulerlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_schedulerlog_id");
+                }
             }
         }
         private global::System.Int32 _ad_schedulerlog_id;
@@ -442,9 +448,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_schedulerrecipient_id");
-                _ad_schedulerrecipient_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_schedulerrecipient_id");
+                if (_ad_schedulerrecipient_id != value)
+                {
+                    this.ReportPropertyChanging("ad_schedulerrecipient_id");
+                    _ad_schedulerrecipient_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_schedulerrecipient_id");
+                }
             }
         }
         private global::System.Int32 _ad_schedulerrecipient_id;

@@ -60,11 +60,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                On_ad_sequence_idChanging(value);
-                ReportPropertyChanging("ad_sequence_id");
-                _ad_sequence_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_sequence_id");
-                On_ad_sequence_idChanged();
+                if (_ad_sequence_id != value)
+                {
+                    On_ad_sequence_idChanging(value);
+                    ReportPropertyChanging("ad_sequence_id");
+                    _ad_sequence_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_sequence_id");
+                    On_ad_sequence_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_sequence_id;
@@ -84,11 +87,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oncalendaryear_Char_Changing(value);
-                ReportPropertyChanging("calendaryear");
-                _calendaryear = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("calendaryear");
-                Oncalendaryear_CharChanged();
+                if (_calendaryear != value)
+                {
+                    Oncalendaryear_Char_Changing(value);
+                    ReportPropertyChanging("calendaryear");
+                    _calendaryear = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("calendaryear");
+                    Oncalendaryear_CharChanged();
+                }
             }
         }
         private global::System.String _calendaryear;
@@ -414,11 +420,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_session_idChanging(value);
-                ReportPropertyChanging("ad_session_id");
-                _ad_session_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_session_id");
-                Onad_session_idChanged();
+                if (_ad_session_id != value)
+                {
+                    Onad_session_idChanging(value);
+                    ReportPropertyChanging("ad_session_id");
+                    _ad_session_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_session_id");
+                    Onad_session_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_session_id;
@@ -821,11 +830,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_sysconfig_idChanging(value);
-                ReportPropertyChanging("ad_sysconfig_id");
-                _ad_sysconfig_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_sysconfig_id");
-                Onad_sysconfig_idChanged();
+                if (_ad_sysconfig_id != value)
+                {
+                    Onad_sysconfig_idChanging(value);
+                    ReportPropertyChanging("ad_sysconfig_id");
+                    _ad_sysconfig_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_sysconfig_id");
+                    Onad_sysconfig_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_sysconfig_id;

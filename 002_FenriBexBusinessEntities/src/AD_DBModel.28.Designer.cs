@@ -38,9 +38,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_role_id;
             }
             set {
-                this.ReportPropertyChanging("ad_role_id");
-                _ad_role_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_role_id");
+                if (_ad_role_id != value) {
+                    this.ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_role_id");
+                }
             }
         }
         [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -50,9 +52,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_table_id;
             }
             set {
-                this.ReportPropertyChanging("ad_table_id");
-                _ad_table_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_table_id");
+                if (_ad_table_id != value) {
+                    this.ReportPropertyChanging("ad_table_id");
+                    _ad_table_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_table_id");
+                }
             }
         }
         [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -62,9 +66,11 @@ namespace FenriBex.BusinessEntities {
                 return _accesstyperule;
             }
             set {
-                this.ReportPropertyChanging("accesstyperule");
-                _accesstyperule = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("accesstyperule");
+                if (_accesstyperule != value) {
+                    this.ReportPropertyChanging("accesstyperule");
+                    _accesstyperule = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("accesstyperule");
+                }
             }
         }
         [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
@@ -331,9 +337,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_table_scriptvalidator_id;
             }
             set {
-                this.ReportPropertyChanging("ad_table_scriptvalidator_id");
-                _ad_table_scriptvalidator_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_table_scriptvalidator_id");
+                if (_ad_table_scriptvalidator_id != value) {
+                    this.ReportPropertyChanging("ad_table_scriptvalidator_id");
+                    _ad_table_scriptvalidator_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_table_scriptvalidator_id");
+                }
             }
         }
         [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
@@ -506,9 +514,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_table_id;
             }
             set {
-                this.ReportPropertyChanging("ad_table_id");
-                _ad_table_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_table_id");
+                if (_ad_table_id != value) {
+                    this.ReportPropertyChanging("ad_table_id");
+                    _ad_table_id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_table_id");
+                }
             }
         }
         [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -518,9 +528,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]

@@ -49,9 +49,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_task_id");
-                _ad_task_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_task_id");
+                if (_ad_task_id != value)
+                {
+                    this.ReportPropertyChanging("ad_task_id");
+                    _ad_task_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_task_id");
+                }
             }
         }
         private global::System.Int32 _ad_task_id;
@@ -533,9 +536,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_task_id");
-                _ad_task_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_task_id");
+                if (_ad_task_id != value)
+                {
+                    this.ReportPropertyChanging("ad_task_id");
+                    _ad_task_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_task_id");
+                }
             }
         }
         private global::System.Int32 _ad_task_id;
@@ -552,9 +558,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_role_id");
-                _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_role_id");
+                if (_ad_role_id != value)
+                {
+                    this.ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_role_id");
+                }
             }
         }
         private global::System.Int32 _ad_role_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_attachmentnote_idChanging(value);
-                ReportPropertyChanging("ad_attachmentnote_id");
-                _ad_attachmentnote_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_attachmentnote_id");
-                Onad_attachmentnote_idChanged();
+                if (_ad_attachmentnote_id != value)
+                {
+                    Onad_attachmentnote_idChanging(value);
+                    ReportPropertyChanging("ad_attachmentnote_id");
+                    _ad_attachmentnote_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_attachmentnote_id");
+                    Onad_attachmentnote_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_attachmentnote_id;
@@ -444,11 +447,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_attribute_idChanging(value);
-                ReportPropertyChanging("ad_attribute_id");
-                _ad_attribute_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_attribute_id");
-                Onad_attribute_idChanged();
+                if (_ad_attribute_id != value)
+                {
+                    Onad_attribute_idChanging(value);
+                    ReportPropertyChanging("ad_attribute_id");
+                    _ad_attribute_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_attribute_id");
+                    Onad_attribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_attribute_id;

@@ -56,9 +56,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_user_id");
-                _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_user_id");
+                if (_ad_user_id != value)
+                {
+                    ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_user_id");
+                }
             }
         }
         private global::System.Int32 _ad_user_id;
@@ -78,11 +81,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_org_idChanging(value);
-                ReportPropertyChanging("ad_org_id");
-                _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_org_id");
-                Onad_org_idChanged();
+                if (_ad_org_id != value)
+                {
+                    Onad_org_idChanging(value);
+                    ReportPropertyChanging("ad_org_id");
+                    _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_org_id");
+                    Onad_org_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_org_id;
@@ -391,9 +397,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_user_id");
-                _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_user_id");
+                if (_ad_user_id != value)
+                {
+                    ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_user_id");
+                }
             }
         }
         private global::System.Int32 _ad_user_id;
@@ -413,11 +422,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_role_idChanging(value);
-                ReportPropertyChanging("ad_role_id");
-                _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_role_id");
-                Onad_role_idChanged();
+                if (_ad_role_id != value)
+                {
+                    Onad_role_idChanging(value);
+                    ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_role_id");
+                    Onad_role_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_role_id;
@@ -758,9 +770,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_user_substitute_id");
-                _ad_user_substitute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_user_substitute_id");
+                if (_ad_user_substitute_id != value)
+                {
+                    ReportPropertyChanging("ad_user_substitute_id");
+                    _ad_user_substitute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_user_substitute_id");
+                }
             }
         }
         private global::System.Int32 _ad_user_substitute_id;

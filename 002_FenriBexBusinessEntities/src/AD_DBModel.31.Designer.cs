@@ -51,9 +51,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_userbpaccess_id");
-                _ad_userbpaccess_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_userbpaccess_id");
+                if (_ad_userbpaccess_id != value)
+                {
+                    ReportPropertyChanging("ad_userbpaccess_id");
+                    _ad_userbpaccess_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_userbpaccess_id");
+                }
             }
         }
         private global::System.Int32 _ad_userbpaccess_id;
@@ -374,9 +377,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_userdef_field_id");
-                _ad_userdef_field_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_userdef_field_id");
+                if (_ad_userdef_field_id != value)
+                {
+                    ReportPropertyChanging("ad_userdef_field_id");
+                    _ad_userdef_field_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_userdef_field_id");
+                }
             }
         }
         private global::System.Int32 _ad_userdef_field_id;

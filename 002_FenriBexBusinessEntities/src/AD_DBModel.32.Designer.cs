@@ -69,11 +69,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_userdef_tab_idChanging(value);
-                ReportPropertyChanging("ad_userdef_tab_id");
-                _ad_userdef_tab_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_userdef_tab_id");
-                Onad_userdef_tab_idChanged();
+                if (_ad_userdef_tab_id != value)
+                {
+                    Onad_userdef_tab_idChanging(value);
+                    ReportPropertyChanging("ad_userdef_tab_id");
+                    _ad_userdef_tab_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_userdef_tab_id");
+                    Onad_userdef_tab_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_userdef_tab_id;
@@ -557,11 +560,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_userdef_win_idChanging(value);
-                ReportPropertyChanging("ad_userdef_win_id");
-                _ad_userdef_win_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_userdef_win_id");
-                Onad_userdef_win_idChanged();
+                if (_ad_userdef_win_id != value)
+                {
+                    Onad_userdef_win_idChanging(value);
+                    ReportPropertyChanging("ad_userdef_win_id");
+                    _ad_userdef_win_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_userdef_win_id");
+                    Onad_userdef_win_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_userdef_win_id;

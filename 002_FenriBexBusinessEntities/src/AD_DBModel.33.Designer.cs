@@ -60,9 +60,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_wf_node_para_id");
-                _ad_wf_node_para_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_wf_node_para_id");
+                if (_ad_wf_node_para_id != value)
+                {
+                    this.ReportPropertyChanging("ad_wf_node_para_id");
+                    _ad_wf_node_para_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_wf_node_para_id");
+                }
             }
         }
         private global::System.Int32 _ad_wf_node_para_id;
@@ -422,9 +425,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -442,9 +448,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_wf_node_id");
-                _ad_wf_node_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_wf_node_id");
+                if (_ad_wf_node_id != value)
+                {
+                    this.ReportPropertyChanging("ad_wf_node_id");
+                    _ad_wf_node_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_wf_node_id");
+                }
             }
         }
         private global::System.Int32 _ad_wf_node_id;

@@ -46,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_window_id");
-                _ad_window_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_window_id");
+                if (_ad_window_id != value)
+                {
+                    this.ReportPropertyChanging("ad_window_id");
+                    _ad_window_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_window_id");
+                }
             }
         }
         private global::System.Int32 _ad_window_id;
@@ -66,9 +69,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_role_id");
-                _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_role_id");
+                if (_ad_role_id != value)
+                {
+                    this.ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_role_id");
+                }
             }
         }
         private global::System.Int32 _ad_role_id;
@@ -397,9 +403,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_window_id");
-                _ad_window_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_window_id");
+                if (_ad_window_id != value)
+                {
+                    this.ReportPropertyChanging("ad_window_id");
+                    _ad_window_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_window_id");
+                }
             }
         }
         private global::System.Int32 _ad_window_id;
@@ -417,9 +426,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

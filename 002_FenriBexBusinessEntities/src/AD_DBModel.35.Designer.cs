@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_workbench_id");
-                _ad_workbench_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_workbench_id");
+                if (_ad_workbench_id != value)
+                {
+                    ReportPropertyChanging("ad_workbench_id");
+                    _ad_workbench_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_workbench_id");
+                }
             }
         }
         private global::System.Int32 _ad_workbench_id;
@@ -542,9 +545,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_workbench_id");
-                _ad_workbench_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_workbench_id");
+                if (_ad_workbench_id != value)
+                {
+                    ReportPropertyChanging("ad_workbench_id");
+                    _ad_workbench_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_workbench_id");
+                }
             }
         }
         private global::System.Int32 _ad_workbench_id;
@@ -562,9 +568,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

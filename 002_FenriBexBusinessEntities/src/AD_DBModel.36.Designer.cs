@@ -50,9 +50,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_workflow_id");
-                this._ad_workflow_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_workflow_id");
+                if (_ad_workflow_id != value)
+                {
+                    this.ReportPropertyChanging("ad_workflow_id");
+                    this._ad_workflow_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_workflow_id");
+                }
             }
         }
         private global::System.Int32 _ad_workflow_id;
@@ -66,9 +69,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_role_id");
-                this._ad_role_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_role_id");
+                if (_ad_role_id != value)
+                {
+                    this.ReportPropertyChanging("ad_role_id");
+                    this._ad_role_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_role_id");
+                }
             }
         }
         private global::System.Int32 _ad_role_id;
@@ -359,9 +365,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_workflow_id");
-                this._ad_workflow_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_workflow_id");
+                if (_ad_workflow_id != value)
+                {
+                    this.ReportPropertyChanging("ad_workflow_id");
+                    this._ad_workflow_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_workflow_id");
+                }
             }
         }
         private global::System.Int32 _ad_workflow_id;
@@ -377,9 +386,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_workflowprocessor_id");
-                _ad_workflowprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_workflowprocessor_id");
+                if (_ad_workflowprocessor_id != value)
+                {
+                    this.ReportPropertyChanging("ad_workflowprocessor_id");
+                    _ad_workflowprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_workflowprocessor_id");
+                }
             }
         }
         private global::System.Int32 _ad_workflowprocessor_id;
@@ -567,9 +570,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_workflowprocessor_id");
-                _ad_workflowprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_workflowprocessor_id");
+                if (_ad_workflowprocessor_id != value)
+                {
+                    this.ReportPropertyChanging("ad_workflowprocessor_id");
+                    _ad_workflowprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_workflowprocessor_id");
+                }
             }
         }
         private global::System.Int32 _ad_workflowprocessor_id;
@@ -587,9 +593,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_workflowprocessorlog_id");
-                _ad_workflowprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_workflowprocessorlog_id");
+                if (_ad_workflowprocessorlog_id != value)
+                {
+                    this.ReportPropertyChanging("ad_workflowprocessorlog_id");
+                    _ad_workflowprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_workflowprocessorlog_id");
+                }
             }
         }
         private global::System.Int32 _ad_workflowprocessorlog_id;

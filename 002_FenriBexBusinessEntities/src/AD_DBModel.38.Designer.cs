@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_alertrule_id");
-                _ad_alertrule_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_alertrule_id");
+                if (_ad_alertrule_id != value)
+                {
+                    ReportPropertyChanging("ad_alertrule_id");
+                    _ad_alertrule_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_alertrule_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_archive_id");
-                _ad_archive_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_archive_id");
+                if (_ad_archive_id != value)
+                {
+                    ReportPropertyChanging("ad_archive_id");
+                    _ad_archive_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_archive_id");
+                }
             }
         }
     }
@@ -66,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_attachment_id");
-                _ad_attachment_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_attachment_id");
+                if (_ad_attachment_id != value)
+                {
+                    ReportPropertyChanging("ad_attachment_id");
+                    _ad_attachment_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_attachment_id");
+                }
             }
         }
     }
@@ -89,9 +98,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_attribute_value_id");
-                _ad_attribute_value_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_attribute_value_id");
+                if (_ad_attribute_value_id != value)
+                {
+                    ReportPropertyChanging("ad_attribute_value_id");
+                    _ad_attribute_value_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_attribute_value_id");
+                }
             }
         }
     }
@@ -112,9 +124,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_changelog_id");
-                _ad_changelog_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_changelog_id");
+                if (_ad_changelog_id != value)
+                {
+                    ReportPropertyChanging("ad_changelog_id");
+                    _ad_changelog_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_changelog_id");
+                }
             }
         }
     }
@@ -135,9 +150,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_clientshare_id");
-                _ad_clientshare_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_clientshare_id");
+                if (_ad_clientshare_id != value)
+                {
+                    ReportPropertyChanging("ad_clientshare_id");
+                    _ad_clientshare_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_clientshare_id");
+                }
             }
         }
     }
@@ -158,9 +176,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_color_id");
-                _ad_color_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_color_id");
+                if (_ad_color_id != value)
+                {
+                    ReportPropertyChanging("ad_color_id");
+                    _ad_color_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_color_id");
+                }
             }
         }
     }
@@ -181,9 +202,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_entitytype_id");
-                _ad_entitytype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_entitytype_id");
+                if (_ad_entitytype_id != value)
+                {
+                    ReportPropertyChanging("ad_entitytype_id");
+                    _ad_entitytype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_entitytype_id");
+                }
             }
         }
     }
@@ -204,9 +228,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_error_id");
-                _ad_error_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_error_id");
+                if (_ad_error_id != value)
+                {
+                    ReportPropertyChanging("ad_error_id");
+                    _ad_error_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_error_id");
+                }
             }
         }
     }
@@ -227,9 +254,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_find_id");
-                _ad_find_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_find_id");
+                if (_ad_find_id != value)
+                {
+                    ReportPropertyChanging("ad_find_id");
+                    _ad_find_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_find_id");
+                }
             }
         }
     }
@@ -250,9 +280,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_form_id");
-                _ad_form_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_form_id");
+                if (_ad_form_id != value)
+                {
+                    ReportPropertyChanging("ad_form_id");
+                    _ad_form_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_form_id");
+                }
             }
         }
     }
@@ -273,9 +306,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_form_access_id");
-                _ad_form_access_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_form_access_id");
+                if (_ad_form_access_id != value)
+                {
+                    ReportPropertyChanging("ad_form_access_id");
+                    _ad_form_access_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_form_access_id");
+                }
             }
         }
     }
@@ -296,9 +332,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_impformat_row_id");
-                _ad_impformat_row_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_impformat_row_id");
+                if (_ad_impformat_row_id != value)
+                {
+                    ReportPropertyChanging("ad_impformat_row_id");
+                    _ad_impformat_row_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_impformat_row_id");
+                }
             }
         }
     }
@@ -319,9 +358,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_infocolumn_id");
-                _ad_infocolumn_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_infocolumn_id");
+                if (_ad_infocolumn_id != value)
+                {
+                    ReportPropertyChanging("ad_infocolumn_id");
+                    _ad_infocolumn_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_infocolumn_id");
+                }
             }
         }
     }
@@ -342,9 +384,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_package_exp_common_id");
-                _ad_package_exp_common_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_package_exp_common_id");
+                if (_ad_package_exp_common_id != value)
+                {
+                    ReportPropertyChanging("ad_package_exp_common_id");
+                    _ad_package_exp_common_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_package_exp_common_id");
+                }
             }
         }
     }
@@ -365,9 +410,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_package_imp_backup_id");
-                _ad_package_imp_backup_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_package_imp_backup_id");
+                if (_ad_package_imp_backup_id != value)
+                {
+                    ReportPropertyChanging("ad_package_imp_backup_id");
+                    _ad_package_imp_backup_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_package_imp_backup_id");
+                }
             }
         }
     }
@@ -388,9 +436,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_package_imp_detail_id");
-                _ad_package_imp_detail_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_package_imp_detail_id");
+                if (_ad_package_imp_detail_id != value)
+                {
+                    ReportPropertyChanging("ad_package_imp_detail_id");
+                    _ad_package_imp_detail_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_package_imp_detail_id");
+                }
             }
         }
     }
@@ -411,9 +462,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_package_imp_inst_id");
-                _ad_package_imp_inst_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_package_imp_inst_id");
+                if (_ad_package_imp_inst_id != value)
+                {
+                    ReportPropertyChanging("ad_package_imp_inst_id");
+                    _ad_package_imp_inst_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_package_imp_inst_id");
+                }
             }
         }
     }
@@ -434,9 +488,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_package_imp_proc_id");
-                _ad_package_imp_proc_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_package_imp_proc_id");
+                if (_ad_package_imp_proc_id != value)
+                {
+                    ReportPropertyChanging("ad_package_imp_proc_id");
+                    _ad_package_imp_proc_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_package_imp_proc_id");
+                }
             }
         }
     }
@@ -457,9 +514,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_pinstance_id");
-                _ad_pinstance_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_pinstance_id");
+                if (_ad_pinstance_id != value)
+                {
+                    ReportPropertyChanging("ad_pinstance_id");
+                    _ad_pinstance_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_pinstance_id");
+                }
             }
         }
     }
@@ -480,9 +540,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_pinstance_log_id");
-                _ad_pinstance_log_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_pinstance_log_id");
+                if (_ad_pinstance_log_id != value)
+                {
+                    ReportPropertyChanging("ad_pinstance_log_id");
+                    _ad_pinstance_log_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_pinstance_log_id");
+                }
             }
         }
     }
@@ -503,9 +566,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_pinstance_para_id");
-                _ad_pinstance_para_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_pinstance_para_id");
+                if (_ad_pinstance_para_id != value)
+                {
+                    ReportPropertyChanging("ad_pinstance_para_id");
+                    _ad_pinstance_para_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_pinstance_para_id");
+                }
             }
         }
     }
@@ -526,9 +592,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_preference_id");
-                _ad_preference_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_preference_id");
+                if (_ad_preference_id != value)
+                {
+                    ReportPropertyChanging("ad_preference_id");
+                    _ad_preference_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_preference_id");
+                }
             }
         }
     }
@@ -549,9 +618,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_private_access_id");
-                _ad_private_access_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_private_access_id");
+                if (_ad_private_access_id != value)
+                {
+                    ReportPropertyChanging("ad_private_access_id");
+                    _ad_private_access_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_private_access_id");
+                }
             }
         }
     }
@@ -572,9 +644,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_process_access_id");
-                _ad_process_access_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_process_access_id");
+                if (_ad_process_access_id != value)
+                {
+                    ReportPropertyChanging("ad_process_access_id");
+                    _ad_process_access_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_process_access_id");
+                }
             }
         }
     }
@@ -595,9 +670,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_process_para_trl_id");
-                _ad_process_para_trl_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_process_para_trl_id");
+                if (_ad_process_para_trl_id != value)
+                {
+                    ReportPropertyChanging("ad_process_para_trl_id");
+                    _ad_process_para_trl_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_process_para_trl_id");
+                }
             }
         }
     }
@@ -618,9 +696,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_process_trl_id");
-                _ad_process_trl_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_process_trl_id");
+                if (_ad_process_trl_id != value)
+                {
+                    ReportPropertyChanging("ad_process_trl_id");
+                    _ad_process_trl_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_process_trl_id");
+                }
             }
         }
     }
@@ -641,9 +722,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_record_access_id");
-                _ad_record_access_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_record_access_id");
+                if (_ad_record_access_id != value)
+                {
+                    ReportPropertyChanging("ad_record_access_id");
+                    _ad_record_access_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_record_access_id");
+                }
             }
         }
     }
@@ -664,9 +748,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_role_orgaccess_id");
-                _ad_role_orgaccess_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_role_orgaccess_id");
+                if (_ad_role_orgaccess_id != value)
+                {
+                    ReportPropertyChanging("ad_role_orgaccess_id");
+                    _ad_role_orgaccess_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_role_orgaccess_id");
+                }
             }
         }
     }
@@ -687,9 +774,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_rule_id");
-                _ad_rule_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_rule_id");
+                if (_ad_rule_id != value)
+                {
+                    ReportPropertyChanging("ad_rule_id");
+                    _ad_rule_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_rule_id");
+                }
             }
         }
     }
@@ -710,9 +800,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_sequence_id");
-                _ad_sequence_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_sequence_id");
+                if (_ad_sequence_id != value)
+                {
+                    ReportPropertyChanging("ad_sequence_id");
+                    _ad_sequence_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_sequence_id");
+                }
             }
         }
     }
@@ -733,9 +826,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_sequence_audit_id");
-                _ad_sequence_audit_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_sequence_audit_id");
+                if (_ad_sequence_audit_id != value)
+                {
+                    ReportPropertyChanging("ad_sequence_audit_id");
+                    _ad_sequence_audit_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_sequence_audit_id");
+                }
             }
         }
     }
@@ -756,9 +852,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_task_trl_id");
-                _ad_task_trl_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_task_trl_id");
+                if (_ad_task_trl_id != value)
+                {
+                    ReportPropertyChanging("ad_task_trl_id");
+                    _ad_task_trl_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_task_trl_id");
+                }
             }
         }
     }
@@ -779,9 +878,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_taskinstance_id");
-                _ad_taskinstance_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_taskinstance_id");
+                if (_ad_taskinstance_id != value)
+                {
+                    ReportPropertyChanging("ad_taskinstance_id");
+                    _ad_taskinstance_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_taskinstance_id");
+                }
             }
         }
     }
@@ -802,9 +904,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treebar_id");
-                _ad_treebar_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treebar_id");
+                if (_ad_treebar_id != value)
+                {
+                    ReportPropertyChanging("ad_treebar_id");
+                    _ad_treebar_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treebar_id");
+                }
             }
         }
     }
@@ -825,9 +930,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenode_id");
-                _ad_treenode_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenode_id");
+                if (_ad_treenode_id != value)
+                {
+                    ReportPropertyChanging("ad_treenode_id");
+                    _ad_treenode_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenode_id");
+                }
             }
         }
     }
@@ -848,9 +956,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodebp_id");
-                _ad_treenodebp_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodebp_id");
+                if (_ad_treenodebp_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodebp_id");
+                    _ad_treenodebp_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodebp_id");
+                }
             }
         }
     }
@@ -871,9 +982,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodecmc_id");
-                _ad_treenodecmc_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodecmc_id");
+                if (_ad_treenodecmc_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodecmc_id");
+                    _ad_treenodecmc_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodecmc_id");
+                }
             }
         }
     }
@@ -894,9 +1008,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodecmm_id");
-                _ad_treenodecmm_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodecmm_id");
+                if (_ad_treenodecmm_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodecmm_id");
+                    _ad_treenodecmm_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodecmm_id");
+                }
             }
         }
     }
@@ -917,9 +1034,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodecms_id");
-                _ad_treenodecms_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodecms_id");
+                if (_ad_treenodecms_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodecms_id");
+                    _ad_treenodecms_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodecms_id");
+                }
             }
         }
     }
@@ -940,9 +1060,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodecmt_id");
-                _ad_treenodecmt_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodecmt_id");
+                if (_ad_treenodecmt_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodecmt_id");
+                    _ad_treenodecmt_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodecmt_id");
+                }
             }
         }
     }
@@ -963,9 +1086,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodemm_id");
-                _ad_treenodemm_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodemm_id");
+                if (_ad_treenodemm_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodemm_id");
+                    _ad_treenodemm_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodemm_id");
+                }
             }
         }
     }
@@ -986,9 +1112,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodepr_id");
-                _ad_treenodepr_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodepr_id");
+                if (_ad_treenodepr_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodepr_id");
+                    _ad_treenodepr_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodepr_id");
+                }
             }
         }
     }
@@ -1009,9 +1138,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodeu1_id");
-                _ad_treenodeu1_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodeu1_id");
+                if (_ad_treenodeu1_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodeu1_id");
+                    _ad_treenodeu1_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodeu1_id");
+                }
             }
         }
     }
@@ -1032,9 +1164,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodeu2_id");
-                _ad_treenodeu2_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodeu2_id");
+                if (_ad_treenodeu2_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodeu2_id");
+                    _ad_treenodeu2_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodeu2_id");
+                }
             }
         }
     }
@@ -1055,9 +1190,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodeu3_id");
-                _ad_treenodeu3_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodeu3_id");
+                if (_ad_treenodeu3_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodeu3_id");
+                    _ad_treenodeu3_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodeu3_id");
+                }
             }
         }
     }
@@ -1078,9 +1216,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_treenodeu4_id");
-                _ad_treenodeu4_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_treenodeu4_id");
+                if (_ad_treenodeu4_id != value)
+                {
+                    ReportPropertyChanging("ad_treenodeu4_id");
+                    _ad_treenodeu4_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_treenodeu4_id");
+                }
             }
         }
     }
@@ -1101,9 +1242,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_activity_id");
-                _ad_wf_activity_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_activity_id");
+                if (_ad_wf_activity_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_activity_id");
+                    _ad_wf_activity_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_activity_id");
+                }
             }
         }
     }
@@ -1124,9 +1268,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_activityresult_id");
-                _ad_wf_activityresult_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_activityresult_id");
+                if (_ad_wf_activityresult_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_activityresult_id");
+                    _ad_wf_activityresult_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_activityresult_id");
+                }
             }
         }
     }
@@ -1147,9 +1294,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_block_id");
-                _ad_wf_block_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_block_id");
+                if (_ad_wf_block_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_block_id");
+                    _ad_wf_block_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_block_id");
+                }
             }
         }
     }
@@ -1170,9 +1320,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_eventaudit_id");
-                _ad_wf_eventaudit_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_eventaudit_id");
+                if (_ad_wf_eventaudit_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_eventaudit_id");
+                    _ad_wf_eventaudit_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_eventaudit_id");
+                }
             }
         }
     }
@@ -1193,9 +1346,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_nextcondition_id");
-                _ad_wf_nextcondition_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_nextcondition_id");
+                if (_ad_wf_nextcondition_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_nextcondition_id");
+                    _ad_wf_nextcondition_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_nextcondition_id");
+                }
             }
         }
     }
@@ -1216,9 +1372,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_process_id");
-                _ad_wf_process_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_process_id");
+                if (_ad_wf_process_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_process_id");
+                    _ad_wf_process_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_process_id");
+                }
             }
         }
     }
@@ -1239,9 +1398,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_wf_processdata_id");
-                _ad_wf_processdata_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_wf_processdata_id");
+                if (_ad_wf_processdata_id != value)
+                {
+                    ReportPropertyChanging("ad_wf_processdata_id");
+                    _ad_wf_processdata_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_wf_processdata_id");
+                }
             }
         }
     }
@@ -1262,9 +1424,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_workflow_id");
-                _ad_workflow_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_workflow_id");
+                if (_ad_workflow_id != value)
+                {
+                    ReportPropertyChanging("ad_workflow_id");
+                    _ad_workflow_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_workflow_id");
+                }
             }
         }
     }

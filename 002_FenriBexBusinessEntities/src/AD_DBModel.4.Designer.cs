@@ -58,9 +58,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_role_id");
-                _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_role_id");
+                if (_ad_role_id != value)
+                {
+                    this.ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_role_id");
+                }
             }
         }
         private global::System.Int32 _ad_role_id;
@@ -78,9 +81,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_column_id");
-                _ad_column_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_column_id");
+                if (_ad_column_id != value)
+                {
+                    this.ReportPropertyChanging("ad_column_id");
+                    _ad_column_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_column_id");
+                }
             }
         }
         private global::System.Int32 _ad_column_id;
@@ -440,9 +446,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_column_id");
-                _ad_column_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_column_id");
+                if (_ad_column_id != value)
+                {
+                    this.ReportPropertyChanging("ad_column_id");
+                    _ad_column_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_column_id");
+                }
             }
         }
         private global::System.Int32 _ad_column_id;
@@ -460,9 +469,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -781,9 +793,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_desktop_id");
-                _ad_desktop_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_desktop_id");
+                if (_ad_desktop_id != value)
+                {
+                    this.ReportPropertyChanging("ad_desktop_id");
+                    _ad_desktop_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_desktop_id");
+                }
             }
         }
         private global::System.Int32 _ad_desktop_id;

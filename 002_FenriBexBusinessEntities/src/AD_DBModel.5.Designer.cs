@@ -58,11 +58,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_element_id;
             }
             set {
-                this.Onad_element_idChanging(value);
-                this.ReportPropertyChanging("ad_element_id");
-                this._ad_element_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_element_id");
-                this.Onad_element_idChanged();
+                if (_ad_element_id != value) {
+                    this.Onad_element_idChanging(value);
+                    this.ReportPropertyChanging("ad_element_id");
+                    this._ad_element_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_element_id");
+                    this.Onad_element_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_element_id;
@@ -555,11 +557,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_element_id;
             }
             set {
-                this.Onad_element_idChanging(value);
-                this.ReportPropertyChanging("ad_element_id");
-                this._ad_element_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_element_id");
-                this.Onad_element_idChanged();
+                if (_ad_element_id != value) {
+                    this.Onad_element_idChanging(value);
+                    this.ReportPropertyChanging("ad_element_id");
+                    this._ad_element_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_element_id");
+                    this.Onad_element_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_element_id;
@@ -576,11 +580,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.Onad_languageChanging(value);
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value) {
+                    this.Onad_languageChanging(value);
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;

@@ -59,11 +59,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_field_idChanging(value);
-                ReportPropertyChanging("ad_field_id");
-                _ad_field_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_field_id");
-                Onad_field_idChanged();
+                if (_ad_field_id != value)
+                {
+                    Onad_field_idChanging(value);
+                    ReportPropertyChanging("ad_field_id");
+                    _ad_field_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_field_id");
+                    Onad_field_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_field_id;
@@ -83,11 +86,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    Onad_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -498,11 +504,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_fieldgroup_idChanging(value);
-                ReportPropertyChanging("ad_fieldgroup_id");
-                _ad_fieldgroup_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_fieldgroup_id");
-                Onad_fieldgroup_idChanged();
+                if (_ad_fieldgroup_id != value)
+                {
+                    Onad_fieldgroup_idChanging(value);
+                    ReportPropertyChanging("ad_fieldgroup_id");
+                    _ad_fieldgroup_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_fieldgroup_id");
+                    Onad_fieldgroup_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_fieldgroup_id;
@@ -883,11 +892,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_fieldgroup_idChanging(value);
-                ReportPropertyChanging("ad_fieldgroup_id");
-                _ad_fieldgroup_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_fieldgroup_id");
-                Onad_fieldgroup_idChanged();
+                if (_ad_fieldgroup_id != value)
+                {
+                    Onad_fieldgroup_idChanging(value);
+                    ReportPropertyChanging("ad_fieldgroup_id");
+                    _ad_fieldgroup_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_fieldgroup_id");
+                    Onad_fieldgroup_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_fieldgroup_id;
@@ -907,11 +919,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    Onad_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;

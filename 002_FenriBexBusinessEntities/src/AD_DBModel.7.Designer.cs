@@ -59,11 +59,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_form_id;
             }
             set {
-                OnAd_form_idChanging(value);
-                ReportPropertyChanging("ad_form_id");
-                _ad_form_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_form_id");
-                OnAd_form_idChanged();
+                if (_ad_form_id != value) {
+                    OnAd_form_idChanging(value);
+                    ReportPropertyChanging("ad_form_id");
+                    _ad_form_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_form_id");
+                    OnAd_form_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_form_id;
@@ -80,11 +82,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                OnAd_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                OnAd_languageChanged();
+                if (_ad_language != value) {
+                    OnAd_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    OnAd_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -437,11 +441,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_image_id;
             }
             set {
-                OnAd_image_idChanging(value);
-                ReportPropertyChanging("ad_image_id");
-                _ad_image_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_image_id");
-                OnAd_image_idChanged();
+                if (_ad_image_id != value) {
+                    OnAd_image_idChanging(value);
+                    ReportPropertyChanging("ad_image_id");
+                    _ad_image_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_image_id");
+                    OnAd_image_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_image_id;
@@ -863,11 +869,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_impformat_id;
             }
             set {
-                OnAd_impformat_idChanging(value);
-                ReportPropertyChanging("ad_impformat_id");
-                _ad_impformat_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_impformat_id");
-                OnAd_impformat_idChanged();
+                if (_ad_impformat_id != value) {
+                    OnAd_impformat_idChanging(value);
+                    ReportPropertyChanging("ad_impformat_id");
+                    _ad_impformat_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_impformat_id");
+                    OnAd_impformat_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_impformat_id;

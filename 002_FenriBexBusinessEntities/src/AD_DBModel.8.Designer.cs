@@ -48,9 +48,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_infocolumn_id;
             }
             set {
-                ReportPropertyChanging("ad_infocolumn_id");
-                _ad_infocolumn_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_infocolumn_id");
+                if (_ad_infocolumn_id != value) {
+                    ReportPropertyChanging("ad_infocolumn_id");
+                    _ad_infocolumn_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_infocolumn_id");
+                }
             }
         }
         private int _ad_infocolumn_id;
@@ -61,9 +63,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -299,9 +303,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_infowindow_id;
             }
             set {
-                ReportPropertyChanging("ad_infowindow_id");
-                _ad_infowindow_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_infowindow_id");
+                if (_ad_infowindow_id != value) {
+                    ReportPropertyChanging("ad_infowindow_id");
+                    _ad_infowindow_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_infowindow_id");
+                }
             }
         }
         private int _ad_infowindow_id;

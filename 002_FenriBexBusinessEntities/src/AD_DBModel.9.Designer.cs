@@ -51,11 +51,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_labelprinter_id;
             }
             set {
-                Onad_labelprinter_idChanging(value);
-                ReportPropertyChanging("ad_labelprinter_id");
-                _ad_labelprinter_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_labelprinter_id");
-                Onad_labelprinter_idChanged();
+                if (_ad_labelprinter_id != value) {
+                    Onad_labelprinter_idChanging(value);
+                    ReportPropertyChanging("ad_labelprinter_id");
+                    _ad_labelprinter_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_labelprinter_id");
+                    Onad_labelprinter_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_labelprinter_id;
@@ -328,11 +330,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_labelprinterfunction_id;
             }
             set {
-                Onad_labelprinterfunction_idChanging(value);
-                ReportPropertyChanging("ad_labelprinterfunction_id");
-                _ad_labelprinterfunction_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_labelprinterfunction_id");
-                Onad_labelprinterfunction_idChanged();
+                if (_ad_labelprinterfunction_id != value) {
+                    Onad_labelprinterfunction_idChanging(value);
+                    ReportPropertyChanging("ad_labelprinterfunction_id");
+                    _ad_labelprinterfunction_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_labelprinterfunction_id");
+                    Onad_labelprinterfunction_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_labelprinterfunction_id;

@@ -56,9 +56,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_accesslog_id");
-                _ad_accesslog_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_accesslog_id");
+                if (_ad_accesslog_id != value)
+                {
+                    ReportPropertyChanging("ad_accesslog_id");
+                    _ad_accesslog_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_accesslog_id");
+                }
             }
         }
         private global::System.Int32 _ad_accesslog_id;
@@ -463,9 +466,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_alert_id");
-                _ad_alert_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_alert_id");
+                if (_ad_alert_id != value)
+                {
+                    ReportPropertyChanging("ad_alert_id");
+                    _ad_alert_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_alert_id");
+                }
             }
         }
         private global::System.Int32 _ad_alert_id;

@@ -74,11 +74,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_client_id;
             }
             set {
-                this.Onad_client_idChanging(value);
-                this.ReportPropertyChanging("ad_client_id");
-                this._ad_client_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_client_id");
-                this.Onad_client_idChanged();
+                if (_ad_client_id != value) {
+                    this.Onad_client_idChanging(value);
+                    this.ReportPropertyChanging("ad_client_id");
+                    this._ad_client_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_client_id");
+                    this.Onad_client_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_client_id;

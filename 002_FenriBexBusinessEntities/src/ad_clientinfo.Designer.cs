@@ -62,9 +62,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_client_id;
             }
             set {
-                ReportPropertyChanging("ad_client_id");
-                _ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_client_id");
+                if (_ad_client_id != value) {
+                    ReportPropertyChanging("ad_client_id");
+                    _ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_client_id");
+                }
             }
         }
     

@@ -68,9 +68,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_column_id");
-                this._ad_column_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_column_id");
+                if (_ad_column_id != value)
+                {
+                    this.ReportPropertyChanging("ad_column_id");
+                    this._ad_column_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_column_id");
+                }
             }
         }
         private global::System.Int32 _ad_column_id;

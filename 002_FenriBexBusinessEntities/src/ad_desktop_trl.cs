@@ -74,15 +74,18 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // The Changing/Changed pair around the assignment lets the change tracker record
-                // the old and new values. Once the entity is attached, changing a key property
-                // this way raises an error, so a translation for another desktop needs a new row
-                // instead of an edit of this one.
-                this.ReportPropertyChanging("ad_desktop_id");
-                // The int overload of SetValidValue returns the value as given. There is no range
-                // check, so zero or a negative id is stored as is.
-                _ad_desktop_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_desktop_id");
+                if (_ad_desktop_id != value)
+                {
+                    // The Changing/Changed pair around the assignment lets the change tracker record
+                    // the old and new values. Once the entity is attached, changing a key property
+                    // this way raises an error, so a translation for another desktop needs a new row
+                    // instead of an edit of this one.
+                    this.ReportPropertyChanging("ad_desktop_id");
+                    // The int overload of SetValidValue returns the value as given. There is no range
+                    // check, so zero or a negative id is stored as is.
+                    _ad_desktop_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_desktop_id");
+                }
             }
         }
         private global::System.Int32 _ad_desktop_id;
@@ -100,13 +103,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // ad_language is the second key part. It has the same rule as ad_desktop_id: it
-                // can be set freely before attaching but not changed on a tracked entity.
-                this.ReportPropertyChanging("ad_language");
-                // Passing false marks this string as non-nullable, so null throws here. The empty
-                // string is not rejected by this call.
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    // ad_language is the second key part. It has the same rule as ad_desktop_id: it
+                    // can be set freely before attaching but not changed on a tracked entity.
+                    this.ReportPropertyChanging("ad_language");
+                    // Passing false marks this string as non-nullable, so null throws here. The empty
+                    // string is not rejected by this call.
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

@@ -68,12 +68,15 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // This is the key property. Once the entity is tracked, changing it raises an
-                // error, so a link is re-keyed by replacing the row.
-                this.ReportPropertyChanging("ad_desktopworkbench_id");
-                // The int is stored unchanged. A zero id is not rejected here.
-                _ad_desktopworkbench_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_desktopworkbench_id");
+                if (_ad_desktopworkbench_id != value)
+                {
+                    // This is the key property. Once the entity is tracked, changing it raises an
+                    // error, so a link is re-keyed by replacing the row.
+                    this.ReportPropertyChanging("ad_desktopworkbench_id");
+                    // The int is stored unchanged. A zero id is not rejected here.
+                    _ad_desktopworkbench_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_desktopworkbench_id");
+                }
             }
         }
         private global::System.Int32 _ad_desktopworkbench_id;

@@ -74,11 +74,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // The ReportPropertyChanging call is what raises the key-change error once the
-                // entity is tracked. Before attaching, the assignment goes through.
-                this.ReportPropertyChanging("ad_client_id");
-                _ad_client_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_client_id");
+                if (_ad_client_id != value)
+                {
+                    // The ReportPropertyChanging call is what raises the key-change error once the
+                    // entity is tracked. Before attaching, the assignment goes through.
+                    this.ReportPropertyChanging("ad_client_id");
+                    _ad_client_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_client_id");
+                }
             }
         }
         private global::System.Int32 _ad_client_id;
@@ -96,9 +99,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_org_id");
-                _ad_org_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_org_id");
+                if (_ad_org_id != value)
+                {
+                    this.ReportPropertyChanging("ad_org_id");
+                    _ad_org_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_org_id");
+                }
             }
         }
         private global::System.Int32 _ad_org_id;
@@ -116,11 +122,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("isactive");
-                // Passing false rejects null, and because this is a key part, a null isactive
-                // could never form a valid key anyway.
-                _isactive = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("isactive");
+                if (_isactive != value)
+                {
+                    this.ReportPropertyChanging("isactive");
+                    // Passing false rejects null, and because this is a key part, a null isactive
+                    // could never form a valid key anyway.
+                    _isactive = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("isactive");
+                }
             }
         }
         private global::System.String _isactive;
@@ -138,12 +147,15 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("created");
-                // A DateTime key is compared by its exact stored value. A round trip through a
-                // column with less precision can produce a key that no longer matches the tracked
-                // entity.
-                _created = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("created");
+                if (_created != value)
+                {
+                    this.ReportPropertyChanging("created");
+                    // A DateTime key is compared by its exact stored value. A round trip through a
+                    // column with less precision can produce a key that no longer matches the tracked
+                    // entity.
+                    _created = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("created");
+                }
             }
         }
         private global::System.DateTime _created;
@@ -161,9 +173,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("createdby");
-                _createdby = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("createdby");
+                if (_createdby != value)
+                {
+                    this.ReportPropertyChanging("createdby");
+                    _createdby = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("createdby");
+                }
             }
         }
         private global::System.Int32 _createdby;
@@ -181,9 +196,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("updated");
-                _updated = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("updated");
+                if (_updated != value)
+                {
+                    this.ReportPropertyChanging("updated");
+                    _updated = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("updated");
+                }
             }
         }
         private global::System.DateTime _updated;
@@ -201,9 +219,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("updatedby");
-                _updatedby = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("updatedby");
+                if (_updatedby != value)
+                {
+                    this.ReportPropertyChanging("updatedby");
+                    _updatedby = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("updatedby");
+                }
             }
         }
         private global::System.Int32 _updatedby;
@@ -221,10 +242,13 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_doctype_id");
-                // This is stored unchanged with no range check. Zero is accepted as a key value.
-                _c_doctype_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_doctype_id");
+                if (_c_doctype_id != value)
+                {
+                    this.ReportPropertyChanging("c_doctype_id");
+                    // This is stored unchanged with no range check. Zero is accepted as a key value.
+                    _c_doctype_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_doctype_id");
+                }
             }
         }
         private global::System.Int32 _c_doctype_id;
@@ -242,9 +266,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_role_id");
-                _ad_role_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_role_id");
+                if (_ad_role_id != value)
+                {
+                    this.ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_role_id");
+                }
             }
         }
         private global::System.Int32 _ad_role_id;
@@ -262,11 +289,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // ad_ref_list_id is set like every other key part: freely before attaching, and
-                // not at all after.
-                this.ReportPropertyChanging("ad_ref_list_id");
-                _ad_ref_list_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_ref_list_id");
+                if (_ad_ref_list_id != value)
+                {
+                    // ad_ref_list_id is set like every other key part: freely before attaching, and
+                    // not at all after.
+                    this.ReportPropertyChanging("ad_ref_list_id");
+                    _ad_ref_list_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_ref_list_id");
+                }
             }
         }
         private global::System.Int32 _ad_ref_list_id;

@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_field_id");
-                this._ad_field_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_field_id");
+                if (_ad_field_id != value)
+                {
+                    this.ReportPropertyChanging("ad_field_id");
+                    this._ad_field_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_field_id");
+                }
             }
         }
         private global::System.Int32 _ad_field_id;

@@ -52,9 +52,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_infowindow_id;
             }
             set {
-                this.ReportPropertyChanging("ad_infowindow_id");
-                this._ad_infowindow_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_infowindow_id");
+                if (_ad_infowindow_id != value) {
+                    this.ReportPropertyChanging("ad_infowindow_id");
+                    this._ad_infowindow_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_infowindow_id");
+                }
             }
         }
         private global::System.Int32 _ad_infowindow_id;
@@ -66,9 +68,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

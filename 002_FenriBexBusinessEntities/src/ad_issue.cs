@@ -127,15 +127,18 @@ namespace FenriBex.BusinessEntities
          }
          set
          {
-            // Every setter reports Changing before the field is written and Changed after it. The
-            // ObjectStateManager reads the old value on Changing and records the property as
-            // modified on Changed. Reordering the calls or writing the field directly means the
-            // update may not be saved.
-            ReportPropertyChanging("ad_issue_id");
-            // SetValidValue for a value type returns the value as given; it is kept so every
-            // setter passes through the same validation point.
-            _ad_issue_id = StructuralObject.SetValidValue(value);
-            ReportPropertyChanged("ad_issue_id");
+            if (_ad_issue_id != value)
+            {
+                // Every setter reports Changing before the field is written and Changed after it. The
+                // ObjectStateManager reads the old value on Changing and records the property as
+                // modified on Changed. Reordering the calls or writing the field directly means the
+                // update may not be saved.
+                ReportPropertyChanging("ad_issue_id");
+                // SetValidValue for a value type returns the value as given; it is kept so every
+                // setter passes through the same validation point.
+                _ad_issue_id = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ad_issue_id");
+            }
          }
       }
       [DataMember]

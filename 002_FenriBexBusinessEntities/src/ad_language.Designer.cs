@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_language1");
-                _ad_language1 = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language1");
+                if (_ad_language1 != value)
+                {
+                    ReportPropertyChanging("ad_language1");
+                    _ad_language1 = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language1");
+                }
             }
         }
         private global::System.String _ad_language1;

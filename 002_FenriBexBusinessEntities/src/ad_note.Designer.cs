@@ -56,11 +56,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_note_idChanging(value);
-                this.ReportPropertyChanging("ad_note_id");
-                _ad_note_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_note_id");
-                this.Onad_note_idChanged();
+                if (_ad_note_id != value)
+                {
+                    this.Onad_note_idChanging(value);
+                    this.ReportPropertyChanging("ad_note_id");
+                    _ad_note_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_note_id");
+                    this.Onad_note_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_note_id;

@@ -59,9 +59,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_org_id");
-                _ad_org_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_org_id");
+                if (_ad_org_id != value)
+                {
+                    this.ReportPropertyChanging("ad_org_id");
+                    _ad_org_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_org_id");
+                }
             }
         }
         private global::System.Int32 _ad_org_id;

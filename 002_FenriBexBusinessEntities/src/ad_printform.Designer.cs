@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_printform_id");
-                _ad_printform_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_printform_id");
+                if (_ad_printform_id != value)
+                {
+                    ReportPropertyChanging("ad_printform_id");
+                    _ad_printform_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_printform_id");
+                }
             }
         }
         private global::System.Int32 _ad_printform_id;

@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_printformat_id");
-                _ad_printformat_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_printformat_id");
+                if (_ad_printformat_id != value)
+                {
+                    ReportPropertyChanging("ad_printformat_id");
+                    _ad_printformat_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_printformat_id");
+                }
             }
         }
         private int _ad_client_id;

@@ -126,9 +126,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_printformatitem_id");
-                this._ad_printformatitem_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_printformatitem_id");
+                if (_ad_printformatitem_id != value)
+                {
+                    this.ReportPropertyChanging("ad_printformatitem_id");
+                    this._ad_printformatitem_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_printformatitem_id");
+                }
             }
         }
         private global::System.Int32 _ad_printformatitem_id;

@@ -74,9 +74,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                    ReportPropertyChanging("ad_printtableformat_id");
-                    _ad_printtableformat_id = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("ad_printtableformat_id");
+                    if (_ad_printtableformat_id != value)
+                    {
+                        ReportPropertyChanging("ad_printtableformat_id");
+                        _ad_printtableformat_id = StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("ad_printtableformat_id");
+                    }
             }
         }
         private global::System.Int32 _ad_printtableformat_id;

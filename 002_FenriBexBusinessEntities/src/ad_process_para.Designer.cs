@@ -74,9 +74,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_process_para_id");
-                this._ad_process_para_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_process_para_id");
+                if (_ad_process_para_id != value)
+                {
+                    this.ReportPropertyChanging("ad_process_para_id");
+                    this._ad_process_para_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_process_para_id");
+                }
             }
         }
         private global::System.Int32 _ad_process_para_id;

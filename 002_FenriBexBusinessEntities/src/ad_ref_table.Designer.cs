@@ -55,9 +55,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_reference_id;
             }
             set {
-                ReportPropertyChanging("ad_reference_id");
-                _ad_reference_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_reference_id");
+                if (_ad_reference_id != value) {
+                    ReportPropertyChanging("ad_reference_id");
+                    _ad_reference_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_reference_id");
+                }
             }
         }
 

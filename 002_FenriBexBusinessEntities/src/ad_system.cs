@@ -79,17 +79,19 @@ namespace FenriBex.BusinessEntities {
                 return _ad_system_id;
             }
             set {
-                // ReportPropertyChanging must run before the field changes and
-                // ReportPropertyChanged after it, because the change tracker reads the original
-                // value between the two calls. If the order is swapped or a call is dropped, a
-                // tracked entity can save the wrong value or skip the column. Every setter in this
-                // class follows the same three steps.
-                this.ReportPropertyChanging("ad_system_id");
-                // This is part of the entity key. Once the object is tracked by a context, the
-                // context rejects any change to a key value, so change it only on a detached
-                // object.
-                this._ad_system_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_system_id");
+                if (_ad_system_id != value) {
+                    // ReportPropertyChanging must run before the field changes and
+                    // ReportPropertyChanged after it, because the change tracker reads the original
+                    // value between the two calls. If the order is swapped or a call is dropped, a
+                    // tracked entity can save the wrong value or skip the column. Every setter in this
+                    // class follows the same three steps.
+                    this.ReportPropertyChanging("ad_system_id");
+                    // This is part of the entity key. Once the object is tracked by a context, the
+                    // context rejects any change to a key value, so change it only on a detached
+                    // object.
+                    this._ad_system_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_system_id");
+                }
             }
         }
         private global::System.Int32 _ad_system_id;
@@ -104,11 +106,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_client_id;
             }
             set {
-                this.ReportPropertyChanging("ad_client_id");
-                // This is the second half of the composite key, so the same rule applies: the
-                // context rejects any change after the entity is tracked.
-                this._ad_client_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_client_id");
+                if (_ad_client_id != value) {
+                    this.ReportPropertyChanging("ad_client_id");
+                    // This is the second half of the composite key, so the same rule applies: the
+                    // context rejects any change after the entity is tracked.
+                    this._ad_client_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_client_id");
+                }
             }
         }
         private global::System.Int32 _ad_client_id;

@@ -50,9 +50,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_tab_id;
             }
             set {
-                this.ReportPropertyChanging("ad_tab_id");
-                _ad_tab_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_tab_id");
+                if (_ad_tab_id != value) {
+                    this.ReportPropertyChanging("ad_tab_id");
+                    _ad_tab_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_tab_id");
+                }
             }
         }
         private int _ad_tab_id;

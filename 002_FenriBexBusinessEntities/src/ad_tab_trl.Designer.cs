@@ -65,11 +65,14 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    this.Onad_tab_idChanging(value);
-                    this.ReportPropertyChanging("ad_tab_id");
-                    this._ad_tab_id = StructuralObject.SetValidValue(value);
-                    this.ReportPropertyChanged("ad_tab_id");
-                    this.Onad_tab_idChanged();
+                    if (_ad_tab_id != value)
+                    {
+                        this.Onad_tab_idChanging(value);
+                        this.ReportPropertyChanging("ad_tab_id");
+                        this._ad_tab_id = StructuralObject.SetValidValue(value);
+                        this.ReportPropertyChanged("ad_tab_id");
+                        this.Onad_tab_idChanged();
+                    }
                 }
             }
             private global::System.Int32 _ad_tab_id;
@@ -89,11 +92,14 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    this.Onad_languageChanging(value);
-                    this.ReportPropertyChanging("ad_language");
-                    this._ad_language = StructuralObject.SetValidValue(value, false);
-                    this.ReportPropertyChanged("ad_language");
-                    this.Onad_languageChanged();
+                    if (_ad_language != value)
+                    {
+                        this.Onad_languageChanging(value);
+                        this.ReportPropertyChanging("ad_language");
+                        this._ad_language = StructuralObject.SetValidValue(value, false);
+                        this.ReportPropertyChanged("ad_language");
+                        this.Onad_languageChanged();
+                    }
                 }
             }
             private global::System.String _ad_language;

@@ -58,9 +58,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_table_id;
             }
             set {
-                this.ReportPropertyChanging("ad_table_id");
-                this._ad_table_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_table_id");
+                if (_ad_table_id != value) {
+                    this.ReportPropertyChanging("ad_table_id");
+                    this._ad_table_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_table_id");
+                }
             }
         }
         private int _ad_table_id;

@@ -70,11 +70,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_tree_idChanging(value);
-                this.ReportPropertyChanging("ad_tree_id");
-                _ad_tree_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_tree_id");
-                this.Onad_tree_idChanged();
+                if (_ad_tree_id != value)
+                {
+                    this.Onad_tree_idChanging(value);
+                    this.ReportPropertyChanging("ad_tree_id");
+                    _ad_tree_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_tree_id");
+                    this.Onad_tree_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_tree_id;

@@ -37,11 +37,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_user_idChanging(value);
-                this.ReportPropertyChanging("ad_user_id");
-                _ad_user_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
-                this.Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    this.Onad_user_idChanging(value);
+                    this.ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                    this.Onad_user_idChanged();
+                }
             }
         }
         private int _ad_user_id = default(int);

@@ -57,18 +57,21 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // Order matters: the partial Changing hook sees the old field value, then
-                // ReportPropertyChanging lets the change tracker record the original before the
-                // field is overwritten.
-                this.Onad_usermail_idChanging(value);
-                this.ReportPropertyChanging("ad_usermail_id");
-                // ad_usermail_id is the entity key; changing it on an attached entity is rejected
-                // by the change tracker, so set it only before attaching.
-                _ad_usermail_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_usermail_id");
-                // The Changed hook runs after the tracker is told, so any handler reads the new
-                // value.
-                this.Onad_usermail_idChanged();
+                if (_ad_usermail_id != value)
+                {
+                    // Order matters: the partial Changing hook sees the old field value, then
+                    // ReportPropertyChanging lets the change tracker record the original before the
+                    // field is overwritten.
+                    this.Onad_usermail_idChanging(value);
+                    this.ReportPropertyChanging("ad_usermail_id");
+                    // ad_usermail_id is the entity key; changing it on an attached entity is rejected
+                    // by the change tracker, so set it only before attaching.
+                    _ad_usermail_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_usermail_id");
+                    // The Changed hook runs after the tracker is told, so any handler reads the new
+                    // value.
+                    this.Onad_usermail_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_usermail_id;

@@ -57,13 +57,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_userquery_idChanging(value);
-                this.ReportPropertyChanging("ad_userquery_id");
-                // ad_userquery_id is the entity key; assign it before the object is attached, not
-                // afterwards.
-                _ad_userquery_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_userquery_id");
-                this.Onad_userquery_idChanged();
+                if (_ad_userquery_id != value)
+                {
+                    this.Onad_userquery_idChanging(value);
+                    this.ReportPropertyChanging("ad_userquery_id");
+                    // ad_userquery_id is the entity key; assign it before the object is attached, not
+                    // afterwards.
+                    _ad_userquery_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_userquery_id");
+                    this.Onad_userquery_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_userquery_id;

@@ -59,12 +59,15 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_val_rule_idChanging(value);
-                this.ReportPropertyChanging("ad_val_rule_id");
-                // ad_val_rule_id is the entity key; change it only while the object is detached.
-                _ad_val_rule_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_val_rule_id");
-                this.Onad_val_rule_idChanged();
+                if (_ad_val_rule_id != value)
+                {
+                    this.Onad_val_rule_idChanging(value);
+                    this.ReportPropertyChanging("ad_val_rule_id");
+                    // ad_val_rule_id is the entity key; change it only while the object is detached.
+                    _ad_val_rule_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_val_rule_id");
+                    this.Onad_val_rule_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_val_rule_id;

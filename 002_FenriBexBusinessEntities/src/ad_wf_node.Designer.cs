@@ -79,11 +79,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_wf_node_id(value);
-                this.ReportPropertyChanging("ad_wf_node_id");
-                _ad_wf_node_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_wf_node_id");
-                this.Onad_wf_node_idany();
+                if (_ad_wf_node_id != value)
+                {
+                    this.Onad_wf_node_id(value);
+                    this.ReportPropertyChanging("ad_wf_node_id");
+                    _ad_wf_node_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_wf_node_id");
+                    this.Onad_wf_node_idany();
+                }
             }
         }
         private global::System.Int32 _ad_wf_node_id;

@@ -37,9 +37,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_wf_nodenext_id");
-                _ad_wf_nodenext_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_wf_nodenext_id");
+                if (_ad_wf_nodenext_id != value)
+                {
+                    this.ReportPropertyChanging("ad_wf_nodenext_id");
+                    _ad_wf_nodenext_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_wf_nodenext_id");
+                }
             }
         }
         private global::System.Int32 _ad_wf_nodenext_id;

@@ -63,11 +63,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_window_idChanging(value);
-                this.ReportPropertyChanging("ad_window_id");
-                _ad_window_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_window_id");
-                this.Onad_window_idChanged();
+                if (_ad_window_id != value)
+                {
+                    this.Onad_window_idChanging(value);
+                    this.ReportPropertyChanging("ad_window_id");
+                    _ad_window_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_window_id");
+                    this.Onad_window_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_window_id;

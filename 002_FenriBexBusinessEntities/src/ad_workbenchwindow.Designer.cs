@@ -56,9 +56,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_workbenchwindow_id;
             }
             set {
-                this.ReportPropertyChanging("ad_workbenchwindow_id");
-                _ad_workbenchwindow_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_workbenchwindow_id");
+                if (_ad_workbenchwindow_id != value) {
+                    this.ReportPropertyChanging("ad_workbenchwindow_id");
+                    _ad_workbenchwindow_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_workbenchwindow_id");
+                }
             }
         }
         private global::System.Int32 _ad_workbenchwindow_id;

@@ -33,11 +33,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_user_id;
             }
             set {
-                this.Onad_user_idChanging(value);
-                this.ReportPropertyChanging("ad_user_id");
-                this._ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
-                this.Onad_user_idChanged();
+                if (_ad_user_id != value) {
+                    this.Onad_user_idChanging(value);
+                    this.ReportPropertyChanging("ad_user_id");
+                    this._ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                    this.Onad_user_idChanged();
+                }
             }
         }
         private int _ad_user_id;
@@ -351,11 +353,13 @@ namespace FenriBex.BusinessEntities {
                 return _b_buyerfunds_id;
             }
             set {
-                this.Onb_buyerfunds_idChanging(value);
-                this.ReportPropertyChanging("b_buyerfunds_id");
-                this._b_buyerfunds_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_buyerfunds_id");
-                this.Onb_buyerfunds_idChanged();
+                if (_b_buyerfunds_id != value) {
+                    this.Onb_buyerfunds_idChanging(value);
+                    this.ReportPropertyChanging("b_buyerfunds_id");
+                    this._b_buyerfunds_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_buyerfunds_id");
+                    this.Onb_buyerfunds_idChanged();
+                }
             }
         }
         private int _b_buyerfunds_id;
@@ -705,11 +709,13 @@ namespace FenriBex.BusinessEntities {
                 return _b_offer_id;
             }
             set {
-                this.Onb_offer_idChanging(value);
-                this.ReportPropertyChanging("b_offer_id");
-                this._b_offer_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_offer_id");
-                this.Onb_offer_idChanged();
+                if (_b_offer_id != value) {
+                    this.Onb_offer_idChanging(value);
+                    this.ReportPropertyChanging("b_offer_id");
+                    this._b_offer_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_offer_id");
+                    this.Onb_offer_idChanged();
+                }
             }
         }
         private int _b_offer_id;

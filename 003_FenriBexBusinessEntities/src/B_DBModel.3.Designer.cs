@@ -43,9 +43,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_user_id");
-                _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
+                if (_ad_user_id != value)
+                {
+                    this.ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                }
             }
         }
         private int _ad_user_id;
@@ -365,9 +368,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("b_sellerfunds_id");
-                _b_sellerfunds_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_sellerfunds_id");
+                if (_b_sellerfunds_id != value)
+                {
+                    this.ReportPropertyChanging("b_sellerfunds_id");
+                    _b_sellerfunds_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_sellerfunds_id");
+                }
             }
         }
         private int _b_sellerfunds_id;

@@ -81,9 +81,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("b_topic_id");
-                _b_topic_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_topic_id");
+                if (_b_topic_id != value)
+                {
+                    this.ReportPropertyChanging("b_topic_id");
+                    _b_topic_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_topic_id");
+                }
             }
         }
 
@@ -630,9 +633,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("b_topiccategory_id");
-                _b_topiccategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_topiccategory_id");
+                if (_b_topiccategory_id != value)
+                {
+                    this.ReportPropertyChanging("b_topiccategory_id");
+                    _b_topiccategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_topiccategory_id");
+                }
             }
         }
 

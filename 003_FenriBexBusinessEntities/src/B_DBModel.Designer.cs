@@ -244,9 +244,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("b_bid_id");
-                _b_bid_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_bid_id");
+                if (_b_bid_id != value)
+                {
+                    this.ReportPropertyChanging("b_bid_id");
+                    _b_bid_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_bid_id");
+                }
             }
         }
         [DataMember()]
@@ -551,9 +554,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("b_topic_id");
-                _b_topic_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_topic_id");
+                if (_b_topic_id != value)
+                {
+                    this.ReportPropertyChanging("b_topic_id");
+                    _b_topic_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_topic_id");
+                }
             }
         }
         [DataMember()]
@@ -566,9 +572,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("b_bidcomment_id");
-                _b_bidcomment_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_bidcomment_id");
+                if (_b_bidcomment_id != value)
+                {
+                    this.ReportPropertyChanging("b_bidcomment_id");
+                    _b_bidcomment_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_bidcomment_id");
+                }
             }
         }
         [DataMember()]

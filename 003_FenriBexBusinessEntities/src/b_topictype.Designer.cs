@@ -51,11 +51,13 @@ namespace FenriBex.BusinessEntities {
                 return this._b_topictype_id;
             }
             set {
-                this.Onb_topictype_idChanging(value);
-                this.ReportPropertyChanging("b_topictype_id");
-                this._b_topictype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("b_topictype_id");
-                this.Onb_topictype_idChanged();
+                if (_b_topictype_id != value) {
+                    this.Onb_topictype_idChanging(value);
+                    this.ReportPropertyChanging("b_topictype_id");
+                    this._b_topictype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("b_topictype_id");
+                    this.Onb_topictype_idChanged();
+                }
             }
         }
         private int _b_topictype_id;

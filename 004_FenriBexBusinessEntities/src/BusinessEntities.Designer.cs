@@ -62,11 +62,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_order_idChanging(value);
-                this.ReportPropertyChanging("c_order_id");
-                _c_order_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.Onc_order_idChanged();
-                this.ReportPropertyChanged("c_order_id");
+                if (_c_order_id != value)
+                {
+                    this.Onc_order_idChanging(value);
+                    this.ReportPropertyChanging("c_order_id");
+                    _c_order_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.Onc_order_idChanged();
+                    this.ReportPropertyChanged("c_order_id");
+                }
             }
         }
         private global::System.Int32 _c_order_id;
@@ -86,11 +89,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_tax_idChanging(value);
-                this.ReportPropertyChanging("c_tax_id");
-                _c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.Onc_tax_idChanged();
-                this.ReportPropertyChanged("c_tax_id");
+                if (_c_tax_id != value)
+                {
+                    this.Onc_tax_idChanging(value);
+                    this.ReportPropertyChanging("c_tax_id");
+                    _c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.Onc_tax_idChanged();
+                    this.ReportPropertyChanged("c_tax_id");
+                }
             }
         }
         private global::System.Int32 _c_tax_id;
@@ -501,11 +507,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_orgassignment_idChanging(value);
-                this.ReportPropertyChanging("c_orgassignment_id");
-                _c_orgassignment_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.Onc_orgassignment_idChanged();
-                this.ReportPropertyChanged("c_orgassignment_id");
+                if (_c_orgassignment_id != value)
+                {
+                    this.Onc_orgassignment_idChanging(value);
+                    this.ReportPropertyChanging("c_orgassignment_id");
+                    _c_orgassignment_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.Onc_orgassignment_idChanged();
+                    this.ReportPropertyChanged("c_orgassignment_id");
+                }
             }
         }
         private global::System.Int32 _c_orgassignment_id;
@@ -823,11 +832,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_partner_idChanging(value);
-                this.ReportPropertyChanging("c_partner_id");
-                _c_partner_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.Onc_partner_idChanged();
-                this.ReportPropertyChanged("c_partner_id");
+                if (_c_partner_id != value)
+                {
+                    this.Onc_partner_idChanging(value);
+                    this.ReportPropertyChanging("c_partner_id");
+                    _c_partner_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.Onc_partner_idChanged();
+                    this.ReportPropertyChanged("c_partner_id");
+                }
             }
         }
         private global::System.Int32 _c_partner_id;
@@ -847,11 +859,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnvalueChanging(value);
-                this.ReportPropertyChanging("value");
-                _value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.OnvalueChanged();
-                this.ReportPropertyChanged("value");
+                if (_value != value)
+                {
+                    this.OnvalueChanging(value);
+                    this.ReportPropertyChanging("value");
+                    _value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.OnvalueChanged();
+                    this.ReportPropertyChanged("value");
+                }
             }
         }
         private global::System.String _value;
@@ -871,11 +886,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnnameChanging(value);
-                this.ReportPropertyChanging("name");
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.OnnameChanged();
-                this.ReportPropertyChanged("name");
+                if (_name != value)
+                {
+                    this.OnnameChanging(value);
+                    this.ReportPropertyChanging("name");
+                    _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.OnnameChanged();
+                    this.ReportPropertyChanged("name");
+                }
             }
         }
         private global::System.String _name;
@@ -943,11 +961,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnisActiveChanging(value);
-                this.ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.OnisActiveChanged();
-                this.ReportPropertyChanged("isActive");
+                if (_isActive != value)
+                {
+                    this.OnisActiveChanging(value);
+                    this.ReportPropertyChanging("isActive");
+                    _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.OnisActiveChanged();
+                    this.ReportPropertyChanged("isActive");
+                }
             }
         }
         private global::System.String _isActive;
@@ -967,11 +988,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OncreatedChanging(value);
-                this.ReportPropertyChanging("created");
-                _created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.OncreatedChanged();
-                this.ReportPropertyChanged("created");
+                if (_created != value)
+                {
+                    this.OncreatedChanging(value);
+                    this.ReportPropertyChanging("created");
+                    _created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.OncreatedChanged();
+                    this.ReportPropertyChanged("created");
+                }
             }
         }
         private global::System.DateTime _created;

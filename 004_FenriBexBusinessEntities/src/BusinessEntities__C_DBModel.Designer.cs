@@ -33,11 +33,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_bp_relation_idChanging(value);
-                this.ReportPropertyChanging("c_bp_relation_id");
-                this._c_bp_relation_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bp_relation_id");
-                this.Onc_bp_relation_idChanged();
+                if (_c_bp_relation_id != value)
+                {
+                    this.Onc_bp_relation_idChanging(value);
+                    this.ReportPropertyChanging("c_bp_relation_id");
+                    this._c_bp_relation_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bp_relation_id");
+                    this.Onc_bp_relation_idChanged();
+                }
             }
         }
         private int _c_bp_relation_id;
@@ -461,11 +464,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_id");
-                this._c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
-                this.Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    this.Onc_acctschema_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    this._c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                    this.Onc_acctschema_idChanged();
+                }
             }
         }
         private int _c_acctschema_id;
@@ -481,11 +487,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_bpartner_idChanging(value);
-                this.ReportPropertyChanging("c_bpartner_id");
-                this._c_bpartner_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bpartner_id");
-                this.Onc_bpartner_idChanged();
+                if (_c_bpartner_id != value)
+                {
+                    this.Onc_bpartner_idChanging(value);
+                    this.ReportPropertyChanging("c_bpartner_id");
+                    this._c_bpartner_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bpartner_id");
+                    this.Onc_bpartner_idChanged();
+                }
             }
         }
         private int _c_bpartner_id;

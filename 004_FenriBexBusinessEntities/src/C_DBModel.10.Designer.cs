@@ -87,9 +87,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_commissionline_id");
-                _c_commissionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_commissionline_id");
+                if (_c_commissionline_id != value)
+                {
+                    ReportPropertyChanging("c_commissionline_id");
+                    _c_commissionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_commissionline_id");
+                }
             }
         }
     
@@ -693,9 +696,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_commissionrun_id");
-                _c_commissionrun_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_commissionrun_id");
+                if (_c_commissionrun_id != value)
+                {
+                    ReportPropertyChanging("c_commissionrun_id");
+                    _c_commissionrun_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_commissionrun_id");
+                }
             }
         }
     

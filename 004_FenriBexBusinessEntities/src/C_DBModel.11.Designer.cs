@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_conversion_rate_id");
-                _c_conversion_rate_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_conversion_rate_id");
+                if (_c_conversion_rate_id != value)
+                {
+                    ReportPropertyChanging("c_conversion_rate_id");
+                    _c_conversion_rate_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_conversion_rate_id");
+                }
             }
         }
         private global::System.Int32 _c_conversion_rate_id;
@@ -410,9 +413,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_conversiontype_id");
-                _c_conversiontype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_conversiontype_id");
+                if (_c_conversiontype_id != value)
+                {
+                    ReportPropertyChanging("c_conversiontype_id");
+                    _c_conversiontype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_conversiontype_id");
+                }
             }
         }
         private global::System.Int32 _c_conversiontype_id;

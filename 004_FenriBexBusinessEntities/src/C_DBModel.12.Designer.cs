@@ -76,9 +76,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_country_id");
-                _c_country_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_country_id");
+                if (_c_country_id != value)
+                {
+                    ReportPropertyChanging("c_country_id");
+                    _c_country_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_country_id");
+                }
             }
         }
         private global::System.Int32 _c_country_id;
@@ -899,9 +902,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_country_id");
-                _c_country_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_country_id");
+                if (_c_country_id != value)
+                {
+                    ReportPropertyChanging("c_country_id");
+                    _c_country_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_country_id");
+                }
             }
         }
         private global::System.Int32 _c_country_id;
@@ -919,9 +925,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

@@ -51,11 +51,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
-                this.Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    this.Onc_acctschema_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                    this.Onc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -75,11 +78,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_currency_idChanging(value);
-                this.ReportPropertyChanging("c_currency_id");
-                _c_currency_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_currency_id");
-                this.Onc_currency_idChanged();
+                if (_c_currency_id != value)
+                {
+                    this.Onc_currency_idChanging(value);
+                    this.ReportPropertyChanging("c_currency_id");
+                    _c_currency_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_currency_id");
+                    this.Onc_currency_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_currency_id;
@@ -546,11 +552,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_currency_idChanging(value);
-                this.ReportPropertyChanging("c_currency_id");
-                _c_currency_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_currency_id");
-                this.Onc_currency_idChanged();
+                if (_c_currency_id != value)
+                {
+                    this.Onc_currency_idChanging(value);
+                    this.ReportPropertyChanging("c_currency_id");
+                    _c_currency_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_currency_id");
+                    this.Onc_currency_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_currency_id;
@@ -570,11 +579,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_languageChanging(value);
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    this.Onad_languageChanging(value);
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -914,11 +926,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_cycle_idChanging(value);
-                this.ReportPropertyChanging("c_cycle_id");
-                _c_cycle_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_cycle_id");
-                this.Onc_cycle_idChanged();
+                if (_c_cycle_id != value)
+                {
+                    this.Onc_cycle_idChanging(value);
+                    this.ReportPropertyChanging("c_cycle_id");
+                    _c_cycle_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_cycle_id");
+                    this.Onc_cycle_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_cycle_id;

@@ -48,11 +48,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_cyclestep_idChanging(value);
-                this.ReportPropertyChanging("c_cyclestep_id");
-                this._c_cyclestep_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_cyclestep_id");
-                this.Onc_cyclestep_idChanged();
+                if (_c_cyclestep_id != value)
+                {
+                    this.Onc_cyclestep_idChanging(value);
+                    this.ReportPropertyChanging("c_cyclestep_id");
+                    this._c_cyclestep_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_cyclestep_id");
+                    this.Onc_cyclestep_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_cyclestep_id;
@@ -72,11 +75,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_phase_idChanging(value);
-                this.ReportPropertyChanging("c_phase_id");
-                this._c_phase_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_phase_id");
-                this.Onc_phase_idChanged();
+                if (_c_phase_id != value)
+                {
+                    this.Onc_phase_idChanging(value);
+                    this.ReportPropertyChanging("c_phase_id");
+                    this._c_phase_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_phase_id");
+                    this.Onc_phase_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_phase_id;
@@ -379,11 +385,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_cyclestep_idChanging(value);
-                this.ReportPropertyChanging("c_cyclestep_id");
-                this._c_cyclestep_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_cyclestep_id");
-                this.Onc_cyclestep_idChanged();
+                if (_c_cyclestep_id != value)
+                {
+                    this.Onc_cyclestep_idChanging(value);
+                    this.ReportPropertyChanging("c_cyclestep_id");
+                    this._c_cyclestep_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_cyclestep_id");
+                    this.Onc_cyclestep_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_cyclestep_id;

@@ -67,11 +67,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_doctype_idChanging(value);
-                ReportPropertyChanging("c_doctype_id");
-                _c_doctype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_doctype_id");
-                Onc_doctype_idChanged();
+                if (_c_doctype_id != value)
+                {
+                    Onc_doctype_idChanging(value);
+                    ReportPropertyChanging("c_doctype_id");
+                    _c_doctype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_doctype_id");
+                    Onc_doctype_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_doctype_id;
@@ -91,11 +94,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    Onad_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -464,11 +470,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_doctypecounter_idChanging(value);
-                ReportPropertyChanging("c_doctypecounter_id");
-                _c_doctypecounter_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_doctypecounter_id");
-                Onc_doctypecounter_idChanged();
+                if (_c_doctypecounter_id != value)
+                {
+                    Onc_doctypecounter_idChanging(value);
+                    ReportPropertyChanging("c_doctypecounter_id");
+                    _c_doctypecounter_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_doctypecounter_id");
+                    Onc_doctypecounter_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_doctypecounter_id;
@@ -925,11 +934,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_dunning_idChanging(value);
-                ReportPropertyChanging("c_dunning_id");
-                _c_dunning_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_dunning_id");
-                Onc_dunning_idChanged();
+                if (_c_dunning_id != value)
+                {
+                    Onc_dunning_idChanging(value);
+                    ReportPropertyChanging("c_dunning_id");
+                    _c_dunning_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_dunning_id");
+                    Onc_dunning_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_dunning_id;

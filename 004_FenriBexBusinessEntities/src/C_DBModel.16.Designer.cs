@@ -57,9 +57,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_dunninglevel_id;
             }
             set {
-                this.ReportPropertyChanging("c_dunninglevel_id");
-                _c_dunninglevel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_dunninglevel_id");
+                if (_c_dunninglevel_id != value) {
+                    this.ReportPropertyChanging("c_dunninglevel_id");
+                    _c_dunninglevel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_dunninglevel_id");
+                }
             }
         }
         private int _c_dunninglevel_id;
@@ -502,9 +504,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private string _ad_language;
@@ -516,9 +520,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_dunninglevel_id;
             }
             set {
-                this.ReportPropertyChanging("c_dunninglevel_id");
-                _c_dunninglevel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_dunninglevel_id");
+                if (_c_dunninglevel_id != value) {
+                    this.ReportPropertyChanging("c_dunninglevel_id");
+                    _c_dunninglevel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_dunninglevel_id");
+                }
             }
         }
         private int _c_dunninglevel_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_dunningrun_idChanging(value);
-                this.ReportPropertyChanging("c_dunningrun_id");
-                _c_dunningrun_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_dunningrun_id");
-                this.Onc_dunningrun_idChanged();
+                if (_c_dunningrun_id != value)
+                {
+                    this.Onc_dunningrun_idChanging(value);
+                    this.ReportPropertyChanging("c_dunningrun_id");
+                    _c_dunningrun_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_dunningrun_id");
+                    this.Onc_dunningrun_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_dunningrun_id;
@@ -491,11 +494,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_dunningrunentry_idChanging(value);
-                this.ReportPropertyChanging("c_dunningrunentry_id");
-                _c_dunningrunentry_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_dunningrunentry_id");
-                this.Onc_dunningrunentry_idChanged();
+                if (_c_dunningrunentry_id != value)
+                {
+                    this.Onc_dunningrunentry_idChanging(value);
+                    this.ReportPropertyChanging("c_dunningrunentry_id");
+                    _c_dunningrunentry_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_dunningrunentry_id");
+                    this.Onc_dunningrunentry_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_dunningrunentry_id;

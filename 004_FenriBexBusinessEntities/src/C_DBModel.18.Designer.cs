@@ -77,11 +77,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_dunningrunline_idChanging(value);
-                this.ReportPropertyChanging("c_dunningrunline_id");
-                _c_dunningrunline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_dunningrunline_id");
-                this.Onc_dunningrunline_idChanged();
+                if (_c_dunningrunline_id != value)
+                {
+                    this.Onc_dunningrunline_idChanging(value);
+                    this.ReportPropertyChanging("c_dunningrunline_id");
+                    _c_dunningrunline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_dunningrunline_id");
+                    this.Onc_dunningrunline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_dunningrunline_id;
@@ -700,11 +703,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_element_idChanging(value);
-                this.ReportPropertyChanging("c_element_id");
-                _c_element_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_element_id");
-                this.Onc_element_idChanged();
+                if (_c_element_id != value)
+                {
+                    this.Onc_element_idChanging(value);
+                    this.ReportPropertyChanging("c_element_id");
+                    _c_element_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_element_id");
+                    this.Onc_element_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_element_id;

@@ -65,11 +65,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnC_elementvalue_idChanging(value);
-                ReportPropertyChanging("c_elementvalue_id");
-                _c_elementvalue_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_elementvalue_id");
-                OnC_elementvalue_idChanged();
+                if (_c_elementvalue_id != value)
+                {
+                    OnC_elementvalue_idChanging(value);
+                    ReportPropertyChanging("c_elementvalue_id");
+                    _c_elementvalue_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_elementvalue_id");
+                    OnC_elementvalue_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_elementvalue_id;
@@ -89,11 +92,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnAd_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                OnAd_languageChanged();
+                if (_ad_language != value)
+                {
+                    OnAd_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    OnAd_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -438,11 +444,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_greeting_idChanging(value);
-                ReportPropertyChanging("c_greeting_id");
-                _c_greeting_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_greeting_id");
-                Onc_greeting_idChanged();
+                if (_c_greeting_id != value)
+                {
+                    Onc_greeting_idChanging(value);
+                    ReportPropertyChanging("c_greeting_id");
+                    _c_greeting_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_greeting_id");
+                    Onc_greeting_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_greeting_id;
@@ -818,11 +827,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    Onad_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -842,11 +854,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_greeting_idChanging(value);
-                ReportPropertyChanging("c_greeting_id");
-                _c_greeting_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_greeting_id");
-                Onc_greeting_idChanged();
+                if (_c_greeting_id != value)
+                {
+                    Onc_greeting_idChanging(value);
+                    ReportPropertyChanging("c_greeting_id");
+                    _c_greeting_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_greeting_id");
+                    Onc_greeting_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_greeting_id;

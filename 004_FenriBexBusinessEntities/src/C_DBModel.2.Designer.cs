@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_activity_id");
-                _c_activity_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_activity_id");
+                if (_c_activity_id != value)
+                {
+                    this.ReportPropertyChanging("c_activity_id");
+                    _c_activity_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_activity_id");
+                }
             }
         }
         private global::System.Int32 _c_activity_id;
@@ -572,9 +575,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_allocationhdr_id");
-                _c_allocationhdr_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_allocationhdr_id");
+                if (_c_allocationhdr_id != value)
+                {
+                    this.ReportPropertyChanging("c_allocationhdr_id");
+                    _c_allocationhdr_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_allocationhdr_id");
+                }
             }
         }
         private global::System.Int32 _c_allocationhdr_id;

@@ -74,9 +74,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_invoicepayschedule_id");
-                _c_invoicepayschedule_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_invoicepayschedule_id");
+                if (_c_invoicepayschedule_id != value)
+                {
+                    ReportPropertyChanging("c_invoicepayschedule_id");
+                    _c_invoicepayschedule_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_invoicepayschedule_id");
+                }
             }
         }
         private global::System.Int32 _c_invoicepayschedule_id;
@@ -505,9 +508,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_invoiceschedule_id");
-                _c_invoiceschedule_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_invoiceschedule_id");
+                if (_c_invoiceschedule_id != value)
+                {
+                    ReportPropertyChanging("c_invoiceschedule_id");
+                    _c_invoiceschedule_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_invoiceschedule_id");
+                }
             }
         }
         private global::System.Int32 _c_invoiceschedule_id;

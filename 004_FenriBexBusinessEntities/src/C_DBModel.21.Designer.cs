@@ -54,9 +54,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_jobcategory_id");
-                this._c_jobcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_jobcategory_id");
+                if (_c_jobcategory_id != value)
+                {
+                    this.ReportPropertyChanging("c_jobcategory_id");
+                    this._c_jobcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_jobcategory_id");
+                }
             }
         }
         private global::System.Int32 _c_jobcategory_id;
@@ -340,9 +343,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_jobremuneration_id");
-                this._c_jobremuneration_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_jobremuneration_id");
+                if (_c_jobremuneration_id != value)
+                {
+                    this.ReportPropertyChanging("c_jobremuneration_id");
+                    this._c_jobremuneration_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_jobremuneration_id");
+                }
             }
         }
         private global::System.Int32 _c_jobremuneration_id;
@@ -680,9 +686,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_landedcost_id");
-                this._c_landedcost_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_landedcost_id");
+                if (_c_landedcost_id != value)
+                {
+                    this.ReportPropertyChanging("c_landedcost_id");
+                    this._c_landedcost_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_landedcost_id");
+                }
             }
         }
         private global::System.Int32 _c_landedcost_id;

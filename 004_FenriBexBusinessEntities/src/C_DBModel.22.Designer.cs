@@ -54,11 +54,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_landedcostallocation_id;
             }
             set {
-                Onc_landedcostallocation_idChanging(value);
-                ReportPropertyChanging("c_landedcostallocation_id");
-                _c_landedcostallocation_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_landedcostallocation_id");
-                Onc_landedcostallocation_idChanged();
+                if (_c_landedcostallocation_id != value) {
+                    Onc_landedcostallocation_idChanging(value);
+                    ReportPropertyChanging("c_landedcostallocation_id");
+                    _c_landedcostallocation_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_landedcostallocation_id");
+                    Onc_landedcostallocation_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_landedcostallocation_id;
@@ -356,11 +358,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_location_id;
             }
             set {
-                Onc_location_idChanging(value);
-                ReportPropertyChanging("c_location_id");
-                _c_location_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_location_id");
-                Onc_location_idChanged();
+                if (_c_location_id != value) {
+                    Onc_location_idChanging(value);
+                    ReportPropertyChanging("c_location_id");
+                    _c_location_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_location_id");
+                    Onc_location_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_location_id;

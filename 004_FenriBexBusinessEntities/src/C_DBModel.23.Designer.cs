@@ -74,11 +74,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_paymentterm_idChanging(value);
-                this.ReportPropertyChanging("c_paymentterm_id");
-                _c_paymentterm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_paymentterm_id");
-                this.Onc_paymentterm_idChanged();
+                if (_c_paymentterm_id != value)
+                {
+                    this.Onc_paymentterm_idChanging(value);
+                    this.ReportPropertyChanging("c_paymentterm_id");
+                    _c_paymentterm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_paymentterm_id");
+                    this.Onc_paymentterm_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_paymentterm_id;
@@ -998,11 +1001,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_paymentterm_idChanging(value);
-                this.ReportPropertyChanging("c_paymentterm_id");
-                _c_paymentterm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_paymentterm_id");
-                this.Onc_paymentterm_idChanged();
+                if (_c_paymentterm_id != value)
+                {
+                    this.Onc_paymentterm_idChanging(value);
+                    this.ReportPropertyChanging("c_paymentterm_id");
+                    _c_paymentterm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_paymentterm_id");
+                    this.Onc_paymentterm_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_paymentterm_id;
@@ -1022,11 +1028,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_languageChanging(value);
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    this.Onad_languageChanging(value);
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;

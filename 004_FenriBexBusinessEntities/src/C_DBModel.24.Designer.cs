@@ -70,9 +70,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_payschedule_id");
-                _c_payschedule_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_payschedule_id");
+                if (_c_payschedule_id != value)
+                {
+                    this.ReportPropertyChanging("c_payschedule_id");
+                    _c_payschedule_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_payschedule_id");
+                }
             }
         }
         private global::System.Int32 _c_payschedule_id;
@@ -483,9 +486,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_payselection_id");
-                _c_payselection_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_payselection_id");
+                if (_c_payselection_id != value)
+                {
+                    this.ReportPropertyChanging("c_payselection_id");
+                    _c_payselection_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_payselection_id");
+                }
             }
         }
         private global::System.Int32 _c_payselection_id;

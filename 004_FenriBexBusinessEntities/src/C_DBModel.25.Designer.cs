@@ -73,9 +73,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_payselectioncheck_id");
-                _c_payselectioncheck_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_payselectioncheck_id");
+                if (_c_payselectioncheck_id != value)
+                {
+                    ReportPropertyChanging("c_payselectioncheck_id");
+                    _c_payselectioncheck_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_payselectioncheck_id");
+                }
             }
         }
         private global::System.Int32 _c_payselectioncheck_id;
@@ -630,9 +633,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_payselectionline_id");
-                _c_payselectionline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_payselectionline_id");
+                if (_c_payselectionline_id != value)
+                {
+                    ReportPropertyChanging("c_payselectionline_id");
+                    _c_payselectionline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_payselectionline_id");
+                }
             }
         }
         private global::System.Int32 _c_payselectionline_id;

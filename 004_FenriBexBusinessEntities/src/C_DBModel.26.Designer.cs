@@ -68,11 +68,14 @@ namespace FenriBex.BusinessEntities
         }
         set
         {
-            Onc_period_idChanging(value);
-            ReportPropertyChanging("c_period_id");
-            _c_period_id = StructuralObject.SetValidValue(value);
-            ReportPropertyChanged("c_period_id");
-            Onc_period_idChanged();
+            if (_c_period_id != value)
+            {
+                Onc_period_idChanging(value);
+                ReportPropertyChanging("c_period_id");
+                _c_period_id = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("c_period_id");
+                Onc_period_idChanged();
+            }
         }
     }
     private global::System.Int32 _c_period_id;
@@ -537,11 +540,14 @@ namespace FenriBex.BusinessEntities
         }
         set
         {
-            Onc_periodcontrol_idChanging(value);
-            ReportPropertyChanging("c_periodcontrol_id");
-            _c_periodcontrol_id = StructuralObject.SetValidValue(value);
-            ReportPropertyChanged("c_periodcontrol_id");
-            Onc_periodcontrol_idChanged();
+            if (_c_periodcontrol_id != value)
+            {
+                Onc_periodcontrol_idChanging(value);
+                ReportPropertyChanging("c_periodcontrol_id");
+                _c_periodcontrol_id = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("c_periodcontrol_id");
+                Onc_periodcontrol_idChanged();
+            }
         }
     }
     private global::System.Int32 _c_periodcontrol_id;
@@ -1204,11 +1210,14 @@ namespace FenriBex.BusinessEntities
         }
         set
         {
-            Onc_phase_idChanging(value);
-            ReportPropertyChanging("c_phase_id");
-            _c_phase_id = StructuralObject.SetValidValue(value);
-            ReportPropertyChanged("c_phase_id");
-            Onc_phase_idChanged();
+            if (_c_phase_id != value)
+            {
+                Onc_phase_idChanging(value);
+                ReportPropertyChanging("c_phase_id");
+                _c_phase_id = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("c_phase_id");
+                Onc_phase_idChanged();
+            }
         }
     }
     private global::System.Int32 _c_phase_id;

@@ -69,9 +69,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_pos_id");
-                _c_pos_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_pos_id");
+                if (_c_pos_id != value)
+                {
+                    ReportPropertyChanging("c_pos_id");
+                    _c_pos_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_pos_id");
+                }
             }
         }
         private global::System.Int32 _c_pos_id;
@@ -576,9 +579,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_poskey_id");
-                _c_poskey_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_poskey_id");
+                if (_c_poskey_id != value)
+                {
+                    ReportPropertyChanging("c_poskey_id");
+                    _c_poskey_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_poskey_id");
+                }
             }
         }
         private global::System.Int32 _c_poskey_id;
@@ -941,9 +947,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_poskeylayout_id");
-                _c_poskeylayout_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_poskeylayout_id");
+                if (_c_poskeylayout_id != value)
+                {
+                    ReportPropertyChanging("c_poskeylayout_id");
+                    _c_poskeylayout_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_poskeylayout_id");
+                }
             }
         }
         private global::System.Int32 _c_poskeylayout_id;

@@ -61,11 +61,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_project_idChanging(value);
-                this.ReportPropertyChanging("c_project_id");
-                this._c_project_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_project_id");
-                this.Onc_project_idChanged();
+                if (_c_project_id != value)
+                {
+                    this.Onc_project_idChanging(value);
+                    this.ReportPropertyChanging("c_project_id");
+                    this._c_project_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_project_id");
+                    this.Onc_project_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_project_id;
@@ -85,11 +88,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_id");
-                this._c_acctschema_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
-                this.Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    this.Onc_acctschema_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    this._c_acctschema_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                    this.Onc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -484,11 +490,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_projectissue_idChanging(value);
-                this.ReportPropertyChanging("c_projectissue_id");
-                this._c_projectissue_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_projectissue_id");
-                this.Onc_projectissue_idChanged();
+                if (_c_projectissue_id != value)
+                {
+                    this.Onc_projectissue_idChanging(value);
+                    this.ReportPropertyChanging("c_projectissue_id");
+                    this._c_projectissue_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_projectissue_id");
+                    this.Onc_projectissue_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_projectissue_id;

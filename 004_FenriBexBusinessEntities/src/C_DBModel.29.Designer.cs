@@ -67,11 +67,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_projecttask_idChanging(value);
-                this.ReportPropertyChanging("c_projecttask_id");
-                _c_projecttask_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_projecttask_id");
-                this.Onc_projecttask_idChanged();
+                if (_c_projecttask_id != value)
+                {
+                    this.Onc_projecttask_idChanging(value);
+                    this.ReportPropertyChanging("c_projecttask_id");
+                    _c_projecttask_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_projecttask_id");
+                    this.Onc_projecttask_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_projecttask_id;
@@ -661,11 +664,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_projecttype_idChanging(value);
-                this.ReportPropertyChanging("c_projecttype_id");
-                _c_projecttype_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_projecttype_id");
-                this.Onc_projecttype_idChanged();
+                if (_c_projecttype_id != value)
+                {
+                    this.Onc_projecttype_idChanging(value);
+                    this.ReportPropertyChanging("c_projecttype_id");
+                    _c_projecttype_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_projecttype_id");
+                    this.Onc_projecttype_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_projecttype_id;

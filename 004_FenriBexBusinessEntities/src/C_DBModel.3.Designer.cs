@@ -49,9 +49,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_allocationline_id");
-                _c_allocationline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_allocationline_id");
+                if (_c_allocationline_id != value)
+                {
+                    ReportPropertyChanging("c_allocationline_id");
+                    _c_allocationline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_allocationline_id");
+                }
             }
         }
         private int _c_allocationline_id;
@@ -676,9 +679,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_bank_id");
-                _c_bank_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bank_id");
+                if (_c_bank_id != value)
+                {
+                    ReportPropertyChanging("c_bank_id");
+                    _c_bank_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bank_id");
+                }
             }
         }
         private int _c_bank_id;

@@ -42,9 +42,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_recurring_id");
-                this._c_recurring_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_recurring_id");
+                if (_c_recurring_id != value)
+                {
+                    this.ReportPropertyChanging("c_recurring_id");
+                    this._c_recurring_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_recurring_id");
+                }
             }
         }
         
@@ -573,9 +576,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_recurring_run_id");
-                this._c_recurring_run_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_recurring_run_id");
+                if (_c_recurring_run_id != value)
+                {
+                    this.ReportPropertyChanging("c_recurring_run_id");
+                    this._c_recurring_run_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_recurring_run_id");
+                }
             }
         }
         

@@ -53,9 +53,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_region_id");
-                _c_region_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_region_id");
+                if (_c_region_id != value)
+                {
+                    this.ReportPropertyChanging("c_region_id");
+                    _c_region_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_region_id");
+                }
             }
         }
         private global::System.Int32 _c_region_id;
@@ -458,9 +461,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_remuneration_id");
-                _c_remuneration_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_remuneration_id");
+                if (_c_remuneration_id != value)
+                {
+                    this.ReportPropertyChanging("c_remuneration_id");
+                    _c_remuneration_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_remuneration_id");
+                }
             }
         }
         private global::System.Int32 _c_remuneration_id;
@@ -891,9 +897,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_revenuerecognition_id");
-                _c_revenuerecognition_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_revenuerecognition_id");
+                if (_c_revenuerecognition_id != value)
+                {
+                    this.ReportPropertyChanging("c_revenuerecognition_id");
+                    _c_revenuerecognition_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_revenuerecognition_id");
+                }
             }
         }
         private global::System.Int32 _c_revenuerecognition_id;

@@ -46,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_revenuerecognition_plan_id");
-                _c_revenuerecognition_plan_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_revenuerecognition_plan_id");
+                if (_c_revenuerecognition_plan_id != value)
+                {
+                    ReportPropertyChanging("c_revenuerecognition_plan_id");
+                    _c_revenuerecognition_plan_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_revenuerecognition_plan_id");
+                }
             }
         }
         private int _c_revenuerecognition_plan_id;
@@ -549,9 +552,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_revenuerecognition_run_id");
-                _c_revenuerecognition_run_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_revenuerecognition_run_id");
+                if (_c_revenuerecognition_run_id != value)
+                {
+                    ReportPropertyChanging("c_revenuerecognition_run_id");
+                    _c_revenuerecognition_run_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_revenuerecognition_run_id");
+                }
             }
         }
         private int _c_revenuerecognition_run_id;

@@ -56,9 +56,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_rfq_topic_id");
-                _c_rfq_topic_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_rfq_topic_id");
+                if (_c_rfq_topic_id != value)
+                {
+                    this.ReportPropertyChanging("c_rfq_topic_id");
+                    _c_rfq_topic_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_rfq_topic_id");
+                }
             }
         }
         private global::System.Int32 _c_rfq_topic_id;
@@ -339,9 +342,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_rfq_topicsubscriber_id");
-                _c_rfq_topicsubscriber_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_rfq_topicsubscriber_id");
+                if (_c_rfq_topicsubscriber_id != value)
+                {
+                    this.ReportPropertyChanging("c_rfq_topicsubscriber_id");
+                    _c_rfq_topicsubscriber_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_rfq_topicsubscriber_id");
+                }
             }
         }
         private global::System.Int32 _c_rfq_topicsubscriber_id;
@@ -682,9 +688,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_rfq_topicsubscriberonly_id");
-                _c_rfq_topicsubscriberonly_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_rfq_topicsubscriberonly_id");
+                if (_c_rfq_topicsubscriberonly_id != value)
+                {
+                    this.ReportPropertyChanging("c_rfq_topicsubscriberonly_id");
+                    _c_rfq_topicsubscriberonly_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_rfq_topicsubscriberonly_id");
+                }
             }
         }
         private global::System.Int32 _c_rfq_topicsubscriberonly_id;

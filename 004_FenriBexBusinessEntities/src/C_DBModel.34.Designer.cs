@@ -61,11 +61,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnC_rfqline_idChanging(value);
-                ReportPropertyChanging("c_rfqline_id");
-                _c_rfqline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_rfqline_id");
-                OnC_rfqline_idChanged();
+                if (_c_rfqline_id != value)
+                {
+                    OnC_rfqline_idChanging(value);
+                    ReportPropertyChanging("c_rfqline_id");
+                    _c_rfqline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_rfqline_id");
+                    OnC_rfqline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_rfqline_id;
@@ -541,11 +544,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_rfqlineqty_idChanging(value);
-                ReportPropertyChanging("c_rfqlineqty_id");
-                _c_rfqlineqty_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_rfqlineqty_id");
-                Onc_rfqlineqty_idChanged();
+                if (_c_rfqlineqty_id != value)
+                {
+                    Onc_rfqlineqty_idChanging(value);
+                    ReportPropertyChanging("c_rfqlineqty_id");
+                    _c_rfqlineqty_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_rfqlineqty_id");
+                    Onc_rfqlineqty_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_rfqlineqty_id;

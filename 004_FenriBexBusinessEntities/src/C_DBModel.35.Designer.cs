@@ -25,9 +25,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_rfqresponseline_id");
-                _c_rfqresponseline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_rfqresponseline_id");
+                if (_c_rfqresponseline_id != value)
+                {
+                    this.ReportPropertyChanging("c_rfqresponseline_id");
+                    _c_rfqresponseline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_rfqresponseline_id");
+                }
             }
         }
         private int _c_rfqresponseline_id;
@@ -473,9 +476,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_rfqresponselineqty_id");
-                _c_rfqresponselineqty_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_rfqresponselineqty_id");
+                if (_c_rfqresponselineqty_id != value)
+                {
+                    this.ReportPropertyChanging("c_rfqresponselineqty_id");
+                    _c_rfqresponselineqty_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_rfqresponselineqty_id");
+                }
             }
         }
         private int _c_rfqresponselineqty_id;

@@ -69,9 +69,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_salesregion_id");
-                _c_salesregion_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_salesregion_id");
+                if (_c_salesregion_id != value)
+                {
+                    ReportPropertyChanging("c_salesregion_id");
+                    _c_salesregion_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_salesregion_id");
+                }
             }
         }
         private global::System.Int32 _c_salesregion_id;
@@ -492,9 +495,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_servicelevel_id");
-                _c_servicelevel_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_servicelevel_id");
+                if (_c_servicelevel_id != value)
+                {
+                    ReportPropertyChanging("c_servicelevel_id");
+                    _c_servicelevel_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_servicelevel_id");
+                }
             }
         }
         private global::System.Int32 _c_servicelevel_id;
@@ -885,9 +891,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_servicelevelline_id");
-                _c_servicelevelline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_servicelevelline_id");
+                if (_c_servicelevelline_id != value)
+                {
+                    ReportPropertyChanging("c_servicelevelline_id");
+                    _c_servicelevelline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_servicelevelline_id");
+                }
             }
         }
         private global::System.Int32 _c_servicelevelline_id;

@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_subacct_id");
-                _c_subacct_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_subacct_id");
+                if (_c_subacct_id != value)
+                {
+                    ReportPropertyChanging("c_subacct_id");
+                    _c_subacct_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_subacct_id");
+                }
             }
         }
         private global::System.Int32 _c_subacct_id;
@@ -399,9 +402,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_subscription_id");
-                _c_subscription_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_subscription_id");
+                if (_c_subscription_id != value)
+                {
+                    ReportPropertyChanging("c_subscription_id");
+                    _c_subscription_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_subscription_id");
+                }
             }
         }
         private global::System.Int32 _c_subscription_id;
@@ -823,9 +829,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_subscription_delivery_id");
-                _c_subscription_delivery_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_subscription_delivery_id");
+                if (_c_subscription_delivery_id != value)
+                {
+                    ReportPropertyChanging("c_subscription_delivery_id");
+                    _c_subscription_delivery_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_subscription_delivery_id");
+                }
             }
         }
         private global::System.Int32 _c_subscription_delivery_id;

@@ -37,9 +37,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_tax_id;
             }
             set {
-                this.ReportPropertyChanging("c_tax_id");
-                this._c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_tax_id");
+                if (_c_tax_id != value) {
+                    this.ReportPropertyChanging("c_tax_id");
+                    this._c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_tax_id");
+                }
             }
         }
         private global::System.Int32 _c_tax_id;
@@ -51,9 +53,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_acctschema_id;
             }
             set {
-                this.ReportPropertyChanging("c_acctschema_id");
-                this._c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value) {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    this._c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -375,9 +379,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_tax_id;
             }
             set {
-                this.ReportPropertyChanging("c_tax_id");
-                this._c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_tax_id");
+                if (_c_tax_id != value) {
+                    this.ReportPropertyChanging("c_tax_id");
+                    this._c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_tax_id");
+                }
             }
         }
         private global::System.Int32 _c_tax_id;
@@ -389,9 +395,11 @@ namespace FenriBex.BusinessEntities {
                 return this._ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

@@ -56,9 +56,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_taxcategory_id");
-                _c_taxcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_taxcategory_id");
+                if (_c_taxcategory_id != value)
+                {
+                    this.ReportPropertyChanging("c_taxcategory_id");
+                    _c_taxcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_taxcategory_id");
+                }
             }
         }
         private global::System.Int32 _c_taxcategory_id;
@@ -410,9 +413,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_taxcategory_id");
-                _c_taxcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_taxcategory_id");
+                if (_c_taxcategory_id != value)
+                {
+                    this.ReportPropertyChanging("c_taxcategory_id");
+                    _c_taxcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_taxcategory_id");
+                }
             }
         }
         private global::System.Int32 _c_taxcategory_id;
@@ -430,9 +436,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -700,9 +709,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_taxdeclaration_id");
-                _c_taxdeclaration_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_taxdeclaration_id");
+                if (_c_taxdeclaration_id != value)
+                {
+                    this.ReportPropertyChanging("c_taxdeclaration_id");
+                    _c_taxdeclaration_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_taxdeclaration_id");
+                }
             }
         }
         private int _c_taxdeclaration_id;

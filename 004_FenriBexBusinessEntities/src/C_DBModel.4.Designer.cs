@@ -61,11 +61,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_bankaccountdoc_id;
             }
             set {
-                Onc_bankaccountdoc_idChanging(value);
-                ReportPropertyChanging("c_bankaccountdoc_id");
-                _c_bankaccountdoc_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bankaccountdoc_id");
-                Onc_bankaccountdoc_idChanged();
+                if (_c_bankaccountdoc_id != value) {
+                    Onc_bankaccountdoc_idChanging(value);
+                    ReportPropertyChanging("c_bankaccountdoc_id");
+                    _c_bankaccountdoc_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bankaccountdoc_id");
+                    Onc_bankaccountdoc_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_bankaccountdoc_id;
@@ -423,11 +425,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_bankstatement_id;
             }
             set {
-                Onc_bankstatement_idChanging(value);
-                ReportPropertyChanging("c_bankstatement_id");
-                _c_bankstatement_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bankstatement_id");
-                Onc_bankstatement_idChanged();
+                if (_c_bankstatement_id != value) {
+                    Onc_bankstatement_idChanging(value);
+                    ReportPropertyChanging("c_bankstatement_id");
+                    _c_bankstatement_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bankstatement_id");
+                    Onc_bankstatement_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_bankstatement_id;

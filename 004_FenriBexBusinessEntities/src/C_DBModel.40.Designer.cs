@@ -61,11 +61,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.c_taxdeclarationacct_idChanging(value);
-                this.ReportPropertyChanging("c_taxdeclarationacct_id");
-                _c_taxdeclarationacct_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_taxdeclarationacct_id");
-                this.c_taxdeclarationacct_idChanged();
+                if (_c_taxdeclarationacct_id != value)
+                {
+                    this.c_taxdeclarationacct_idChanging(value);
+                    this.ReportPropertyChanging("c_taxdeclarationacct_id");
+                    _c_taxdeclarationacct_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_taxdeclarationacct_id");
+                    this.c_taxdeclarationacct_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_taxdeclarationacct_id;
@@ -456,11 +459,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.c_taxdeclarationline_idChanging(value);
-                this.ReportPropertyChanging("c_taxdeclarationline_id");
-                _c_taxdeclarationline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_taxdeclarationline_id");
-                this.c_taxdeclarationline_idChanged();
+                if (_c_taxdeclarationline_id != value)
+                {
+                    this.c_taxdeclarationline_idChanging(value);
+                    this.ReportPropertyChanging("c_taxdeclarationline_id");
+                    _c_taxdeclarationline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_taxdeclarationline_id");
+                    this.c_taxdeclarationline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_taxdeclarationline_id;

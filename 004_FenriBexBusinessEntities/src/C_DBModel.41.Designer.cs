@@ -44,11 +44,13 @@ namespace FenriBex.BusinessEntities {
                 return this._c_taxpostal_id;
             }
             set {
-                this.Onc_taxpostal_idChanging(value);
-                this.ReportPropertyChanging("c_taxpostal_id");
-                this._c_taxpostal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_taxpostal_id");
-                this.Onc_taxpostal_idChanged();
+                if (_c_taxpostal_id != value) {
+                    this.Onc_taxpostal_idChanging(value);
+                    this.ReportPropertyChanging("c_taxpostal_id");
+                    this._c_taxpostal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_taxpostal_id");
+                    this.Onc_taxpostal_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_taxpostal_id;
@@ -326,11 +328,13 @@ namespace FenriBex.BusinessEntities {
                 return this._c_uom_id;
             }
             set {
-                this.Onc_uom_idChanging(value);
-                this.ReportPropertyChanging("c_uom_id");
-                this._c_uom_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_uom_id");
-                this.Onc_uom_idChanged();
+                if (_c_uom_id != value) {
+                    this.Onc_uom_idChanging(value);
+                    this.ReportPropertyChanging("c_uom_id");
+                    this._c_uom_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_uom_id");
+                    this.Onc_uom_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_uom_id;
@@ -784,11 +788,13 @@ namespace FenriBex.BusinessEntities {
                 return this._c_uom_conversion_id;
             }
             set {
-                this.Onc_uom_conversion_idChanging(value);
-                this.ReportPropertyChanging("c_uom_conversion_id");
-                this._c_uom_conversion_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_uom_conversion_id");
-                this.Onc_uom_conversion_idChanged();
+                if (_c_uom_conversion_id != value) {
+                    this.Onc_uom_conversion_idChanging(value);
+                    this.ReportPropertyChanging("c_uom_conversion_id");
+                    this._c_uom_conversion_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_uom_conversion_id");
+                    this.Onc_uom_conversion_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_uom_conversion_id;

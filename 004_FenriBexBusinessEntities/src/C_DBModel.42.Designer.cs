@@ -61,11 +61,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_uom_idChanging(value);
-                this.ReportPropertyChanging("c_uom_id");
-                _c_uom_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_uom_id");
-                this.Onc_uom_idChanged();
+                if (_c_uom_id != value)
+                {
+                    this.Onc_uom_idChanging(value);
+                    this.ReportPropertyChanging("c_uom_id");
+                    _c_uom_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_uom_id");
+                    this.Onc_uom_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_uom_id;
@@ -85,11 +88,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_languageChanging(value);
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value)
+                {
+                    this.Onad_languageChanging(value);
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -463,11 +469,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_userremuneration_idChanging(value);
-                this.ReportPropertyChanging("c_userremuneration_id");
-                _c_userremuneration_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_userremuneration_id");
-                this.Onc_userremuneration_idChanged();
+                if (_c_userremuneration_id != value)
+                {
+                    this.Onc_userremuneration_idChanging(value);
+                    this.ReportPropertyChanging("c_userremuneration_id");
+                    _c_userremuneration_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_userremuneration_id");
+                    this.Onc_userremuneration_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_userremuneration_id;

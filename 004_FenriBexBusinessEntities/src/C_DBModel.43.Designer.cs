@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_withholding_id");
-                this._c_withholding_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_withholding_id");
+                if (_c_withholding_id != value)
+                {
+                    this.ReportPropertyChanging("c_withholding_id");
+                    this._c_withholding_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_withholding_id");
+                }
             }
         }
         private global::System.Int32 _c_withholding_id;
@@ -614,9 +617,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_withholding_id");
-                this._c_withholding_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_withholding_id");
+                if (_c_withholding_id != value)
+                {
+                    this.ReportPropertyChanging("c_withholding_id");
+                    this._c_withholding_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_withholding_id");
+                }
             }
         }
         private global::System.Int32 _c_withholding_id;
@@ -634,9 +640,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctschema_id");
-                this._c_acctschema_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    this._c_acctschema_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_bpartner_product_id");
-                _c_bpartner_product_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bpartner_product_id");
+                if (_c_bpartner_product_id != value)
+                {
+                    ReportPropertyChanging("c_bpartner_product_id");
+                    _c_bpartner_product_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bpartner_product_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_calendar_id");
-                _c_calendar_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_calendar_id");
+                if (_c_calendar_id != value)
+                {
+                    ReportPropertyChanging("c_calendar_id");
+                    _c_calendar_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_calendar_id");
+                }
             }
         }
     }
@@ -66,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_charge_id");
-                _c_charge_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_charge_id");
+                if (_c_charge_id != value)
+                {
+                    ReportPropertyChanging("c_charge_id");
+                    _c_charge_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_charge_id");
+                }
             }
         }
     }
@@ -89,9 +98,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_charge_acct_id");
-                _c_charge_acct_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_charge_acct_id");
+                if (_c_charge_acct_id != value)
+                {
+                    ReportPropertyChanging("c_charge_acct_id");
+                    _c_charge_acct_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_charge_acct_id");
+                }
             }
         }
     }
@@ -112,9 +124,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_city_id");
-                _c_city_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_city_id");
+                if (_c_city_id != value)
+                {
+                    ReportPropertyChanging("c_city_id");
+                    _c_city_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_city_id");
+                }
             }
         }
     }
@@ -135,9 +150,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_commission_id");
-                _c_commission_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_commission_id");
+                if (_c_commission_id != value)
+                {
+                    ReportPropertyChanging("c_commission_id");
+                    _c_commission_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_commission_id");
+                }
             }
         }
     }
@@ -158,9 +176,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_invoicetax_id");
-                _c_invoicetax_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_invoicetax_id");
+                if (_c_invoicetax_id != value)
+                {
+                    ReportPropertyChanging("c_invoicetax_id");
+                    _c_invoicetax_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_invoicetax_id");
+                }
             }
         }
     }
@@ -181,9 +202,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_job_id");
-                _c_job_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_job_id");
+                if (_c_job_id != value)
+                {
+                    ReportPropertyChanging("c_job_id");
+                    _c_job_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_job_id");
+                }
             }
         }
     }
@@ -204,9 +228,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_jobassignment_id");
-                _c_jobassignment_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_jobassignment_id");
+                if (_c_jobassignment_id != value)
+                {
+                    ReportPropertyChanging("c_jobassignment_id");
+                    _c_jobassignment_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_jobassignment_id");
+                }
             }
         }
     }
@@ -227,9 +254,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_nonbusinessday_id");
-                _c_nonbusinessday_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_nonbusinessday_id");
+                if (_c_nonbusinessday_id != value)
+                {
+                    ReportPropertyChanging("c_nonbusinessday_id");
+                    _c_nonbusinessday_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_nonbusinessday_id");
+                }
             }
         }
     }
@@ -250,9 +280,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_order_id");
-                _c_order_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_order_id");
+                if (_c_order_id != value)
+                {
+                    ReportPropertyChanging("c_order_id");
+                    _c_order_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_order_id");
+                }
             }
         }
     }

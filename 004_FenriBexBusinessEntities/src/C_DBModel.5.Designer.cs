@@ -50,9 +50,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_bankstatementloader_id;
             }
             set {
-                this.ReportPropertyChanging("c_bankstatementloader_id");
-                this._c_bankstatementloader_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bankstatementloader_id");
+                if (_c_bankstatementloader_id != value) {
+                    this.ReportPropertyChanging("c_bankstatementloader_id");
+                    this._c_bankstatementloader_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bankstatementloader_id");
+                }
             }
         }
         private global::System.Int32 _c_bankstatementloader_id;
@@ -566,9 +568,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_bankstatementmatcher_id;
             }
             set {
-                this.ReportPropertyChanging("c_bankstatementmatcher_id");
-                this._c_bankstatementmatcher_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bankstatementmatcher_id");
+                if (_c_bankstatementmatcher_id != value) {
+                    this.ReportPropertyChanging("c_bankstatementmatcher_id");
+                    this._c_bankstatementmatcher_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bankstatementmatcher_id");
+                }
             }
         }
         private global::System.Int32 _c_bankstatementmatcher_id;

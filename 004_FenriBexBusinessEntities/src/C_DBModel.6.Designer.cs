@@ -62,9 +62,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_bp_bankaccount_id");
-                _c_bp_bankaccount_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bp_bankaccount_id");
+                if (_c_bp_bankaccount_id != value)
+                {
+                    this.ReportPropertyChanging("c_bp_bankaccount_id");
+                    _c_bp_bankaccount_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bp_bankaccount_id");
+                }
             }
         }
         private global::System.Int32 _c_bp_bankaccount_id;
@@ -813,9 +816,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_bpartner_id");
-                _c_bpartner_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bpartner_id");
+                if (_c_bpartner_id != value)
+                {
+                    ReportPropertyChanging("c_bpartner_id");
+                    _c_bpartner_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bpartner_id");
+                }
             }
         }
         private global::System.Int32 _c_bpartner_id;
@@ -833,9 +839,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

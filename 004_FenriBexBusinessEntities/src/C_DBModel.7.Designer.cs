@@ -110,9 +110,12 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                        this.ReportPropertyChanging("c_bp_edi_id");
-                        _c_bp_edi_id = StructuralObject.SetValidValue(value);
-                        this.ReportPropertyChanged("c_bp_edi_id");
+                        if (_c_bp_edi_id != value)
+                        {
+                            this.ReportPropertyChanging("c_bp_edi_id");
+                            _c_bp_edi_id = StructuralObject.SetValidValue(value);
+                            this.ReportPropertyChanged("c_bp_edi_id");
+                        }
                 }
             }
         [EdmScalarPropertyAttribute(IsNullable=false)]
@@ -595,9 +598,12 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                        ReportPropertyChanging("c_bpartner_id");
-                        _c_bpartner_id = StructuralObject.SetValidValue(value);
-                        ReportPropertyChanged("c_bpartner_id");
+                        if (_c_bpartner_id != value)
+                        {
+                            ReportPropertyChanging("c_bpartner_id");
+                            _c_bpartner_id = StructuralObject.SetValidValue(value);
+                            ReportPropertyChanged("c_bpartner_id");
+                        }
                 }
             }
         /// <summary>
@@ -613,9 +619,12 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                        ReportPropertyChanging("c_acctschema_id");
-                        _c_acctschema_id = StructuralObject.SetValidValue(value);
-                        ReportPropertyChanged("c_acctschema_id");
+                        if (_c_acctschema_id != value)
+                        {
+                            ReportPropertyChanging("c_acctschema_id");
+                            _c_acctschema_id = StructuralObject.SetValidValue(value);
+                            ReportPropertyChanged("c_acctschema_id");
+                        }
                 }
             }
         /// <summary>

@@ -61,11 +61,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				this.Onc_cashbook_idChanging(value);
-				this.ReportPropertyChanging("c_cashbook_id");
-				_c_cashbook_id = StructuralObject.SetValidValue(value);
-				this.ReportPropertyChanged("c_cashbook_id");
-				this.Onc_cashbook_idChanged();
+				if (_c_cashbook_id != value)
+				{
+    				this.Onc_cashbook_idChanging(value);
+    				this.ReportPropertyChanging("c_cashbook_id");
+    				_c_cashbook_id = StructuralObject.SetValidValue(value);
+    				this.ReportPropertyChanged("c_cashbook_id");
+    				this.Onc_cashbook_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _c_cashbook_id;
@@ -472,11 +475,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				this.Onc_cashbook_idChanging(value);
-				this.ReportPropertyChanging("c_cashbook_id");
-				_c_cashbook_id = StructuralObject.SetValidValue(value);
-				this.ReportPropertyChanged("c_cashbook_id");
-				this.Onc_cashbook_idChanged();
+				if (_c_cashbook_id != value)
+				{
+    				this.Onc_cashbook_idChanging(value);
+    				this.ReportPropertyChanging("c_cashbook_id");
+    				_c_cashbook_id = StructuralObject.SetValidValue(value);
+    				this.ReportPropertyChanged("c_cashbook_id");
+    				this.Onc_cashbook_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _c_cashbook_id;
@@ -496,11 +502,14 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				this.Onc_acctschema_idChanging(value);
-				this.ReportPropertyChanging("c_acctschema_id");
-				_c_acctschema_id = StructuralObject.SetValidValue(value);
-				this.ReportPropertyChanged("c_acctschema_id");
-				this.Onc_acctschema_idChanged();
+				if (_c_acctschema_id != value)
+				{
+    				this.Onc_acctschema_idChanging(value);
+    				this.ReportPropertyChanging("c_acctschema_id");
+    				_c_acctschema_id = StructuralObject.SetValidValue(value);
+    				this.ReportPropertyChanged("c_acctschema_id");
+    				this.Onc_acctschema_idChanged();
+				}
 			}
 		}
 		private global::System.Int32 _c_acctschema_id;

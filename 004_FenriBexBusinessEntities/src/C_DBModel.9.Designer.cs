@@ -55,11 +55,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_cashline_id;
             }
             set {
-                this.Onc_cashline_idChanging(value);
-                this.ReportPropertyChanging("c_cashline_id");
-                _c_cashline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_cashline_id");
-                this.Onc_cashline_idChanged();
+                if (_c_cashline_id != value) {
+                    this.Onc_cashline_idChanging(value);
+                    this.ReportPropertyChanging("c_cashline_id");
+                    _c_cashline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_cashline_id");
+                    this.Onc_cashline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_cashline_id;
@@ -641,11 +643,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_channel_id;
             }
             set {
-                this.Onc_channel_idChanging(value);
-                this.ReportPropertyChanging("c_channel_id");
-                _c_channel_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_channel_id");
-                this.Onc_channel_idChanged();
+                if (_c_channel_id != value) {
+                    this.Onc_channel_idChanging(value);
+                    this.ReportPropertyChanging("c_channel_id");
+                    _c_channel_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_channel_id");
+                    this.Onc_channel_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_channel_id;

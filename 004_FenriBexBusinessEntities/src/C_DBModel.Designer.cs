@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctprocessor_id");
-                _c_acctprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctprocessor_id");
+                if (_c_acctprocessor_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctprocessor_id");
+                    _c_acctprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctprocessor_id");
+                }
             }
         }
         private global::System.Int32 _c_acctprocessor_id;
@@ -513,9 +516,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctprocessor_id");
-                _c_acctprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctprocessor_id");
+                if (_c_acctprocessor_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctprocessor_id");
+                    _c_acctprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctprocessor_id");
+                }
             }
         }
         private global::System.Int32 _c_acctprocessor_id;
@@ -533,9 +539,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctprocessorlog_id");
-                _c_acctprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctprocessorlog_id");
+                if (_c_acctprocessorlog_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctprocessorlog_id");
+                    _c_acctprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctprocessorlog_id");
+                }
             }
         }
         private global::System.Int32 _c_acctprocessorlog_id;

@@ -46,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_paymentallocate_id");
-                _c_paymentallocate_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_paymentallocate_id");
+                if (_c_paymentallocate_id != value)
+                {
+                    ReportPropertyChanging("c_paymentallocate_id");
+                    _c_paymentallocate_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_paymentallocate_id");
+                }
             }
         }
         private global::System.Int32 _c_paymentallocate_id;
@@ -396,9 +399,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_paymentbatch_id");
-                _c_paymentbatch_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_paymentbatch_id");
+                if (_c_paymentbatch_id != value)
+                {
+                    ReportPropertyChanging("c_paymentbatch_id");
+                    _c_paymentbatch_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_paymentbatch_id");
+                }
             }
         }
         private global::System.Int32 _c_paymentbatch_id;

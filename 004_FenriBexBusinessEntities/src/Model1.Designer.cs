@@ -51,11 +51,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_commissionamt_idChanging(value);
-                this.ReportPropertyChanging("c_commissionamt_id");
-                _c_commissionamt_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_commissionamt_id");
-                this.Onc_commissionamt_idChanged();
+                if (_c_commissionamt_id != value)
+                {
+                    this.Onc_commissionamt_idChanging(value);
+                    this.ReportPropertyChanging("c_commissionamt_id");
+                    _c_commissionamt_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_commissionamt_id");
+                    this.Onc_commissionamt_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_commissionamt_id;
@@ -412,11 +415,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_commissiondetail_idChanging(value);
-                this.ReportPropertyChanging("c_commissiondetail_id");
-                _c_commissiondetail_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_commissiondetail_id");
-                this.Onc_commissiondetail_idChanged();
+                if (_c_commissiondetail_id != value)
+                {
+                    this.Onc_commissiondetail_idChanging(value);
+                    this.ReportPropertyChanging("c_commissiondetail_id");
+                    _c_commissiondetail_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_commissiondetail_id");
+                    this.Onc_commissiondetail_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_commissiondetail_id;

@@ -63,11 +63,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_projectissue_idChanging(value);
-                ReportPropertyChanging("c_projectissue_id");
-                _c_projectissue_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_projectissue_id");
-                Onc_projectissue_idChanged();
+                if (_c_projectissue_id != value)
+                {
+                    Onc_projectissue_idChanging(value);
+                    ReportPropertyChanging("c_projectissue_id");
+                    _c_projectissue_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_projectissue_id");
+                    Onc_projectissue_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_projectissue_id;
@@ -87,11 +90,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onm_attributesetinstance_idChanging(value);
-                ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributesetinstance_id");
-                Onm_attributesetinstance_idChanged();
+                if (_m_attributesetinstance_id != value)
+                {
+                    Onm_attributesetinstance_idChanging(value);
+                    ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributesetinstance_id");
+                    Onm_attributesetinstance_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;
@@ -405,11 +411,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_projectline_idChanging(value);
-                ReportPropertyChanging("c_projectline_id");
-                _c_projectline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_projectline_id");
-                Onc_projectline_idChanged();
+                if (_c_projectline_id != value)
+                {
+                    Onc_projectline_idChanging(value);
+                    ReportPropertyChanging("c_projectline_id");
+                    _c_projectline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_projectline_id");
+                    Onc_projectline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_projectline_id;

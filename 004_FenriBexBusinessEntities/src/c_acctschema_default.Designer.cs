@@ -60,11 +60,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
-                this.Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    this.Onc_acctschema_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                    this.Onc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

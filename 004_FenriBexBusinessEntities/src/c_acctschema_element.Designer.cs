@@ -70,11 +70,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_element_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_element_id");
-                _c_acctschema_element_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_element_id");
-                this.Onc_acctschema_element_idChanged();
+                if (_c_acctschema_element_id != value)
+                {
+                    this.Onc_acctschema_element_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_element_id");
+                    _c_acctschema_element_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_element_id");
+                    this.Onc_acctschema_element_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_element_id;

@@ -70,9 +70,12 @@ namespace FenriBex.BusinessEntities {
 			}
 			set
 			{
-				ReportPropertyChanging("c_acctschema_id");
-				_c_acctschema_id = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("c_acctschema_id");
+				if (_c_acctschema_id != value)
+				{
+    				ReportPropertyChanging("c_acctschema_id");
+    				_c_acctschema_id = StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("c_acctschema_id");
+				}
 			}
 		}
 		private global::System.Int32 _c_acctschema_id;

@@ -69,9 +69,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_bankaccount_id;
             }
             set {
-                this.ReportPropertyChanging("c_bankaccount_id");
-                this._c_bankaccount_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bankaccount_id");
+                if (_c_bankaccount_id != value) {
+                    this.ReportPropertyChanging("c_bankaccount_id");
+                    this._c_bankaccount_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bankaccount_id");
+                }
             }
         }
 

@@ -59,9 +59,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_bankaccount_id");
-                _c_bankaccount_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bankaccount_id");
+                if (_c_bankaccount_id != value)
+                {
+                    this.ReportPropertyChanging("c_bankaccount_id");
+                    _c_bankaccount_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bankaccount_id");
+                }
             }
         }
         private global::System.Int32 _c_bankaccount_id;
@@ -78,9 +81,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

@@ -83,9 +83,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_bankstatementline_id");
-                this._c_bankstatementline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bankstatementline_id");
+                if (_c_bankstatementline_id != value)
+                {
+                    this.ReportPropertyChanging("c_bankstatementline_id");
+                    this._c_bankstatementline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bankstatementline_id");
+                }
             }
         }
         private global::System.Int32 _c_bankstatementline_id;

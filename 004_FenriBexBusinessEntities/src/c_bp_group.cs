@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_bp_group_id");
-                _c_bp_group_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bp_group_id");
+                if (_c_bp_group_id != value)
+                {
+                    this.ReportPropertyChanging("c_bp_group_id");
+                    _c_bp_group_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bp_group_id");
+                }
             }
         }
         private global::System.Int32 _c_bp_group_id = default(global::System.Int32);

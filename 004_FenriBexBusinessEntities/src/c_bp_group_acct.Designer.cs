@@ -54,9 +54,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_acctschema_id;
             }
             set {
-                ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value) {
+                    ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -71,9 +73,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_bp_group_id;
             }
             set {
-                ReportPropertyChanging("c_bp_group_id");
-                _c_bp_group_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bp_group_id");
+                if (_c_bp_group_id != value) {
+                    ReportPropertyChanging("c_bp_group_id");
+                    _c_bp_group_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bp_group_id");
+                }
             }
         }
         private global::System.Int32 _c_bp_group_id;

@@ -60,11 +60,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_bpartner_idChanging(value);
-                this.ReportPropertyChanging("c_bpartner_id");
-                _c_bpartner_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bpartner_id");
-                this.Onc_bpartner_idChanged();
+                if (_c_bpartner_id != value)
+                {
+                    this.Onc_bpartner_idChanging(value);
+                    this.ReportPropertyChanging("c_bpartner_id");
+                    _c_bpartner_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bpartner_id");
+                    this.Onc_bpartner_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_bpartner_id;
@@ -84,11 +87,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_withholding_idChanging(value);
-                this.ReportPropertyChanging("c_withholding_id");
-                _c_withholding_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_withholding_id");
-                this.Onc_withholding_idChanged();
+                if (_c_withholding_id != value)
+                {
+                    this.Onc_withholding_idChanging(value);
+                    this.ReportPropertyChanging("c_withholding_id");
+                    _c_withholding_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_withholding_id");
+                    this.Onc_withholding_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_withholding_id;

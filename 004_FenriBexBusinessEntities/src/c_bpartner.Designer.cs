@@ -73,9 +73,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_bpartner_id");
-                _c_bpartner_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bpartner_id");
+                if (_c_bpartner_id != value)
+                {
+                    ReportPropertyChanging("c_bpartner_id");
+                    _c_bpartner_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bpartner_id");
+                }
             }
         }
         private global::System.Int32 _c_bpartner_id;

@@ -39,9 +39,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_bpartner_location_id");
-                _c_bpartner_location_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bpartner_location_id");
+                if (_c_bpartner_location_id != value)
+                {
+                    ReportPropertyChanging("c_bpartner_location_id");
+                    _c_bpartner_location_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bpartner_location_id");
+                }
             }
         }
         private global::System.Int32 _c_bpartner_location_id;

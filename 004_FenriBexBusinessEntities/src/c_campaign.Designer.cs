@@ -70,9 +70,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_campaign_id");
-                _c_campaign_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_campaign_id");
+                if (_c_campaign_id != value)
+                {
+                    this.ReportPropertyChanging("c_campaign_id");
+                    _c_campaign_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_campaign_id");
+                }
             }
         }
         private global::System.Int32 _c_campaign_id;

@@ -69,9 +69,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_cash_id");
-                _c_cash_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_cash_id");
+                if (_c_cash_id != value)
+                {
+                    this.ReportPropertyChanging("c_cash_id");
+                    _c_cash_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_cash_id");
+                }
             }
         }
         private global::System.Int32 _c_cash_id;

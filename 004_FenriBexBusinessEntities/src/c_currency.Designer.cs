@@ -60,11 +60,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_currency_id;
             }
             set {
-                OnC_currency_idChanging(value);
-                ReportPropertyChanging("c_currency_id");
-                _c_currency_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_currency_id");
-                OnC_currency_idChanged();
+                if (_c_currency_id != value) {
+                    OnC_currency_idChanging(value);
+                    ReportPropertyChanging("c_currency_id");
+                    _c_currency_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_currency_id");
+                    OnC_currency_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_currency_id;

@@ -90,11 +90,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_doctype_idChanging(value);
-                ReportPropertyChanging("c_doctype_id");
-                _c_doctype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_doctype_id");
-                Onc_doctype_idChanged();
+                if (_c_doctype_id != value)
+                {
+                    Onc_doctype_idChanging(value);
+                    ReportPropertyChanging("c_doctype_id");
+                    _c_doctype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_doctype_id");
+                    Onc_doctype_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_doctype_id;

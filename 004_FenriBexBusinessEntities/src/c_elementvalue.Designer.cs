@@ -82,9 +82,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_elementvalue_id");
-                this._c_elementvalue_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_elementvalue_id");
+                if (_c_elementvalue_id != value)
+                {
+                    this.ReportPropertyChanging("c_elementvalue_id");
+                    this._c_elementvalue_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_elementvalue_id");
+                }
             }
         }
         private global::System.Int32 _c_elementvalue_id;

@@ -32,9 +32,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_acctschema_id;
             }
             set {
-                ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value) {
+                    ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private int _ad_org_id;
@@ -45,9 +47,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_org_id;
             }
             set {
-                ReportPropertyChanging("ad_org_id");
-                _ad_org_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_org_id");
+                if (_ad_org_id != value) {
+                    ReportPropertyChanging("ad_org_id");
+                    _ad_org_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_org_id");
+                }
             }
         }
         private int _ad_orgto_id;
@@ -58,9 +62,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_orgto_id;
             }
             set {
-                ReportPropertyChanging("ad_orgto_id");
-                _ad_orgto_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_orgto_id");
+                if (_ad_orgto_id != value) {
+                    ReportPropertyChanging("ad_orgto_id");
+                    _ad_orgto_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_orgto_id");
+                }
             }
         }
         private int _ad_client_id;

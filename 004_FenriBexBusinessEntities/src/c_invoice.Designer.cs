@@ -54,9 +54,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_invoice_id");
-                _c_invoice_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_invoice_id");
+                if (_c_invoice_id != value)
+                {
+                    this.ReportPropertyChanging("c_invoice_id");
+                    _c_invoice_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_invoice_id");
+                }
             }
         }
         private int _c_invoice_id;

@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_invoicebatch_id");
-                _c_invoicebatch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_invoicebatch_id");
+                if (_c_invoicebatch_id != value)
+                {
+                    this.ReportPropertyChanging("c_invoicebatch_id");
+                    _c_invoicebatch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_invoicebatch_id");
+                }
             }
         }
         private global::System.Int32 _c_invoicebatch_id;

@@ -71,11 +71,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_invoicebatchline_idChanging(value);
-                this.ReportPropertyChanging("c_invoicebatchline_id");
-                _c_invoicebatchline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_invoicebatchline_id");
-                this.Onc_invoicebatchline_idChanged();
+                if (_c_invoicebatchline_id != value)
+                {
+                    this.Onc_invoicebatchline_idChanging(value);
+                    this.ReportPropertyChanging("c_invoicebatchline_id");
+                    _c_invoicebatchline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_invoicebatchline_id");
+                    this.Onc_invoicebatchline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_invoicebatchline_id;

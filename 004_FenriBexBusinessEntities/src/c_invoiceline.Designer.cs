@@ -83,11 +83,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_invoiceline_idChanging(value);
-                this.ReportPropertyChanging("c_invoiceline_id");
-                _c_invoiceline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_invoiceline_id");
-                this.Onc_invoiceline_idChanged();
+                if (_c_invoiceline_id != value)
+                {
+                    this.Onc_invoiceline_idChanging(value);
+                    this.ReportPropertyChanging("c_invoiceline_id");
+                    _c_invoiceline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_invoiceline_id");
+                    this.Onc_invoiceline_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_invoiceline_id;

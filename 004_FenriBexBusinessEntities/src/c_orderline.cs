@@ -70,13 +70,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // Entity Framework rejects a change to a key property while the entity is tracked,
-                // so this throws for an attached line. Set the key only on a detached object.
-                this.ReportPropertyChanging("c_orderline_id");
-                // SetValidValue passes an int through unchanged. The call is kept so every scalar
-                // setter follows the same report, set, report sequence.
-                this._c_orderline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_orderline_id");
+                if (_c_orderline_id != value)
+                {
+                    // Entity Framework rejects a change to a key property while the entity is tracked,
+                    // so this throws for an attached line. Set the key only on a detached object.
+                    this.ReportPropertyChanging("c_orderline_id");
+                    // SetValidValue passes an int through unchanged. The call is kept so every scalar
+                    // setter follows the same report, set, report sequence.
+                    this._c_orderline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_orderline_id");
+                }
             }
         }
         private int _c_orderline_id;

@@ -91,9 +91,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_payment_id;
             }
             set {
-                this.ReportPropertyChanging("c_payment_id");
-                this._c_payment_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_payment_id");
+                if (_c_payment_id != value) {
+                    this.ReportPropertyChanging("c_payment_id");
+                    this._c_payment_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_payment_id");
+                }
             }
         }
         private global::System.Int32 _c_payment_id;

@@ -82,11 +82,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_paymentprocessor_idChanging(value);
-                this.ReportPropertyChanging("c_paymentprocessor_id");
-                this._c_paymentprocessor_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_paymentprocessor_id");
-                this.Onc_paymentprocessor_idChanged();
+                if (_c_paymentprocessor_id != value)
+                {
+                    this.Onc_paymentprocessor_idChanging(value);
+                    this.ReportPropertyChanging("c_paymentprocessor_id");
+                    this._c_paymentprocessor_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_paymentprocessor_id");
+                    this.Onc_paymentprocessor_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_paymentprocessor_id;

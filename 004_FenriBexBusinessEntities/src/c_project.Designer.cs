@@ -84,9 +84,12 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				ReportPropertyChanging("c_project_id");
-				_c_project_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("c_project_id");
+				if (_c_project_id != value)
+				{
+    				ReportPropertyChanging("c_project_id");
+    				_c_project_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("c_project_id");
+				}
 			}
 		}
 		private global::System.Int32 _c_project_id;

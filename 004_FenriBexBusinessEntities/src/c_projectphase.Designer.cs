@@ -294,9 +294,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_projectphase_id;
             }
             set {
-                ReportPropertyChanging("c_projectphase_id");
-                _c_projectphase_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_projectphase_id");
+                if (_c_projectphase_id != value) {
+                    ReportPropertyChanging("c_projectphase_id");
+                    _c_projectphase_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_projectphase_id");
+                }
             }
         }
         private global::System.Int32 _c_projectphase_id;

@@ -59,9 +59,12 @@ namespace FenriBex.BusinessEntities
       }
       set
       {
-        this.ReportPropertyChanging("c_rfq_id");
-        this._c_rfq_id = StructuralObject.SetValidValue(value);
-        this.ReportPropertyChanged("c_rfq_id");
+        if (_c_rfq_id != value)
+        {
+            this.ReportPropertyChanging("c_rfq_id");
+            this._c_rfq_id = StructuralObject.SetValidValue(value);
+            this.ReportPropertyChanged("c_rfq_id");
+        }
       }
     }
 

@@ -53,11 +53,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_rfqresponse_id;
             }
             set {
-                this.Onc_rfqresponse_idChanging(value);
-                this.ReportPropertyChanging("c_rfqresponse_id");
-                this._c_rfqresponse_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_rfqresponse_id");
-                this.Onc_rfqresponse_idChanged();
+                if (_c_rfqresponse_id != value) {
+                    this.Onc_rfqresponse_idChanging(value);
+                    this.ReportPropertyChanging("c_rfqresponse_id");
+                    this._c_rfqresponse_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_rfqresponse_id");
+                    this.Onc_rfqresponse_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_rfqresponse_id;

@@ -64,9 +64,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_task_id");
-                _c_task_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_task_id");
+                if (_c_task_id != value)
+                {
+                    ReportPropertyChanging("c_task_id");
+                    _c_task_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_task_id");
+                }
             }
         }
         private global::System.Int32 _c_task_id;

@@ -66,9 +66,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_tax_id;
             }
             set {
-                this.ReportPropertyChanging("c_tax_id");
-                _c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_tax_id");
+                if (_c_tax_id != value) {
+                    this.ReportPropertyChanging("c_tax_id");
+                    _c_tax_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_tax_id");
+                }
             }
         }
         private global::System.Int32 _c_tax_id;

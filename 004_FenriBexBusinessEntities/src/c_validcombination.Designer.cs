@@ -57,9 +57,11 @@ namespace FenriBex.BusinessEntities {
                 return _c_validcombination_id;
             }
             set {
-                this.ReportPropertyChanging("c_validcombination_id");
-                _c_validcombination_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_validcombination_id");
+                if (_c_validcombination_id != value) {
+                    this.ReportPropertyChanging("c_validcombination_id");
+                    _c_validcombination_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_validcombination_id");
+                }
             }
         }
         private global::System.Int32 _c_validcombination_id;

@@ -59,16 +59,19 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // ReportPropertyChanging must run before the field is written and
-                // ReportPropertyChanged after it, so the change tracker records the old value and
-                // marks the column modified. Skipping either call leaves the change unsaved.
-                // c_year_id is the entity key, and changing it once the object is attached to a
-                // context throws.
-                this.ReportPropertyChanging("c_year_id");
-                // For Int32 this returns the value unchanged. The call is kept so every setter
-                // follows the same path.
-                _c_year_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_year_id");
+                if (_c_year_id != value)
+                {
+                    // ReportPropertyChanging must run before the field is written and
+                    // ReportPropertyChanged after it, so the change tracker records the old value and
+                    // marks the column modified. Skipping either call leaves the change unsaved.
+                    // c_year_id is the entity key, and changing it once the object is attached to a
+                    // context throws.
+                    this.ReportPropertyChanging("c_year_id");
+                    // For Int32 this returns the value unchanged. The call is kept so every setter
+                    // follows the same path.
+                    _c_year_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_year_id");
+                }
             }
         }
         private global::System.Int32 _c_year_id;

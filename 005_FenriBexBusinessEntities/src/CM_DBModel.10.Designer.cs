@@ -81,11 +81,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncm_webproject_idChanging(value);
-                this.ReportPropertyChanging("cm_webproject_id");
-                this._cm_webproject_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_webproject_id");
-                this.Oncm_webproject_idChanged();
+                if (_cm_webproject_id != value)
+                {
+                    this.Oncm_webproject_idChanging(value);
+                    this.ReportPropertyChanging("cm_webproject_id");
+                    this._cm_webproject_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_webproject_id");
+                    this.Oncm_webproject_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_webproject_id;
@@ -831,11 +834,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncm_webproject_domain_idChanging(value);
-                this.ReportPropertyChanging("cm_webproject_domain_id");
-                this._cm_webproject_domain_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_webproject_domain_id");
-                this.Oncm_webproject_domain_idChanged();
+                if (_cm_webproject_domain_id != value)
+                {
+                    this.Oncm_webproject_domain_idChanging(value);
+                    this.ReportPropertyChanging("cm_webproject_domain_id");
+                    this._cm_webproject_domain_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_webproject_domain_id");
+                    this.Oncm_webproject_domain_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_webproject_domain_id;

@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_accessprofile_id");
-                _cm_accessprofile_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_accessprofile_id");
+                if (_cm_accessprofile_id != value)
+                {
+                    ReportPropertyChanging("cm_accessprofile_id");
+                    _cm_accessprofile_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_accessprofile_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_accessstage_id");
-                _cm_accessstage_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_accessstage_id");
+                if (_cm_accessstage_id != value)
+                {
+                    ReportPropertyChanging("cm_accessstage_id");
+                    _cm_accessstage_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_accessstage_id");
+                }
             }
         }
     }
@@ -66,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_broadcastserver_id");
-                _cm_broadcastserver_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_broadcastserver_id");
+                if (_cm_broadcastserver_id != value)
+                {
+                    ReportPropertyChanging("cm_broadcastserver_id");
+                    _cm_broadcastserver_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_broadcastserver_id");
+                }
             }
         }
     }
@@ -89,9 +98,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_chat_id");
-                _cm_chat_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_chat_id");
+                if (_cm_chat_id != value)
+                {
+                    ReportPropertyChanging("cm_chat_id");
+                    _cm_chat_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_chat_id");
+                }
             }
         }
     }
@@ -112,9 +124,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_container_id");
-                _cm_container_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_container_id");
+                if (_cm_container_id != value)
+                {
+                    ReportPropertyChanging("cm_container_id");
+                    _cm_container_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_container_id");
+                }
             }
         }
     }
@@ -135,9 +150,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_cstage_id");
-                _cm_cstage_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_cstage_id");
+                if (_cm_cstage_id != value)
+                {
+                    ReportPropertyChanging("cm_cstage_id");
+                    _cm_cstage_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_cstage_id");
+                }
             }
         }
     }
@@ -158,9 +176,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_wikitoken_id");
-                _cm_wikitoken_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_wikitoken_id");
+                if (_cm_wikitoken_id != value)
+                {
+                    ReportPropertyChanging("cm_wikitoken_id");
+                    _cm_wikitoken_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_wikitoken_id");
+                }
             }
         }
     }

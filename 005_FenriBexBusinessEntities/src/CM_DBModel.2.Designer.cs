@@ -82,9 +82,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_ad_id");
-                _cm_ad_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_ad_id");
+                if (_cm_ad_id != value)
+                {
+                    this.ReportPropertyChanging("cm_ad_id");
+                    _cm_ad_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_ad_id");
+                }
             }
         }
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
@@ -537,9 +540,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_ad_cat_id");
-                _cm_ad_cat_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_ad_cat_id");
+                if (_cm_ad_cat_id != value)
+                {
+                    this.ReportPropertyChanging("cm_ad_cat_id");
+                    _cm_ad_cat_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_ad_cat_id");
+                }
             }
         }
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]

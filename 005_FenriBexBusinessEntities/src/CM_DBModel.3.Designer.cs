@@ -48,11 +48,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_container_element_id;
             }
             set {
-                this.Oncm_container_element_idChanging(value);
-                this.ReportPropertyChanging("cm_container_element_id");
-                _cm_container_element_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_container_element_id");
-                this.Oncm_container_element_idChanged();
+                if (_cm_container_element_id != value) {
+                    this.Oncm_container_element_idChanging(value);
+                    this.ReportPropertyChanging("cm_container_element_id");
+                    _cm_container_element_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_container_element_id");
+                    this.Oncm_container_element_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_container_element_id;
@@ -414,11 +416,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_container_element_id;
             }
             set {
-                this.Oncm_container_element_idChanging(value);
-                this.ReportPropertyChanging("cm_container_element_id");
-                _cm_container_element_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_container_element_id");
-                this.Oncm_container_element_idChanged();
+                if (_cm_container_element_id != value) {
+                    this.Oncm_container_element_idChanging(value);
+                    this.ReportPropertyChanging("cm_container_element_id");
+                    _cm_container_element_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_container_element_id");
+                    this.Oncm_container_element_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_container_element_id;
@@ -435,11 +439,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.Onad_languageChanging(value);
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value) {
+                    this.Onad_languageChanging(value);
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;
@@ -784,11 +790,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_container_id;
             }
             set {
-                this.Oncm_container_idChanging(value);
-                this.ReportPropertyChanging("cm_container_id");
-                _cm_container_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_container_id");
-                this.Oncm_container_idChanged();
+                if (_cm_container_id != value) {
+                    this.Oncm_container_idChanging(value);
+                    this.ReportPropertyChanging("cm_container_id");
+                    _cm_container_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_container_id");
+                    this.Oncm_container_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_container_id;
@@ -805,11 +813,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.Onad_languageChanging(value);
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
-                this.Onad_languageChanged();
+                if (_ad_language != value) {
+                    this.Onad_languageChanging(value);
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                    this.Onad_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;

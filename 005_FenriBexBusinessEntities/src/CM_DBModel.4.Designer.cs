@@ -55,11 +55,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_container_url_id;
             }
             set {
-                Oncm_container_url_idChanging(value);
-                ReportPropertyChanging("cm_container_url_id");
-                _cm_container_url_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_container_url_id");
-                Oncm_container_url_idChanged();
+                if (_cm_container_url_id != value) {
+                    Oncm_container_url_idChanging(value);
+                    ReportPropertyChanging("cm_container_url_id");
+                    _cm_container_url_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_container_url_id");
+                    Oncm_container_url_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_container_url_id;
@@ -356,11 +358,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_containerttable_id;
             }
             set {
-                Oncm_containerttable_idChanging(value);
-                ReportPropertyChanging("cm_containerttable_id");
-                _cm_containerttable_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_containerttable_id");
-                Oncm_containerttable_idChanged();
+                if (_cm_containerttable_id != value) {
+                    Oncm_containerttable_idChanging(value);
+                    ReportPropertyChanging("cm_containerttable_id");
+                    _cm_containerttable_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_containerttable_id");
+                    Oncm_containerttable_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_containerttable_id;

@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_cstage_element_id");
-                this._cm_cstage_element_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_cstage_element_id");
+                if (_cm_cstage_element_id != value)
+                {
+                    this.ReportPropertyChanging("cm_cstage_element_id");
+                    this._cm_cstage_element_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_cstage_element_id");
+                }
             }
         }
         private global::System.Int32 _cm_cstage_element_id;
@@ -432,9 +435,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_cstage_element_id");
-                this._cm_cstage_element_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_cstage_element_id");
+                if (_cm_cstage_element_id != value)
+                {
+                    this.ReportPropertyChanging("cm_cstage_element_id");
+                    this._cm_cstage_element_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_cstage_element_id");
+                }
             }
         }
         private global::System.Int32 _cm_cstage_element_id;
@@ -452,9 +458,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -800,9 +809,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_cstage_id");
-                this._cm_cstage_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_cstage_id");
+                if (_cm_cstage_id != value)
+                {
+                    this.ReportPropertyChanging("cm_cstage_id");
+                    this._cm_cstage_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_cstage_id");
+                }
             }
         }
         private global::System.Int32 _cm_cstage_id;
@@ -820,9 +832,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                this._ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    this._ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;

@@ -59,9 +59,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_cstagettable_id");
-                _cm_cstagettable_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_cstagettable_id");
+                if (_cm_cstagettable_id != value)
+                {
+                    ReportPropertyChanging("cm_cstagettable_id");
+                    _cm_cstagettable_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_cstagettable_id");
+                }
             }
         }
         private global::System.Int32 _cm_cstagettable_id;
@@ -444,9 +447,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_media_id");
-                _cm_media_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_media_id");
+                if (_cm_media_id != value)
+                {
+                    ReportPropertyChanging("cm_media_id");
+                    _cm_media_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_media_id");
+                }
             }
         }
         private global::System.Int32 _cm_media_id;

@@ -75,9 +75,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_media_server_id");
-                _cm_media_server_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_media_server_id");
+                if (_cm_media_server_id != value)
+                {
+                    ReportPropertyChanging("cm_media_server_id");
+                    _cm_media_server_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_media_server_id");
+                }
             }
         }
         /// <summary>
@@ -493,9 +496,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_mediadeploy_id");
-                _cm_mediadeploy_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_mediadeploy_id");
+                if (_cm_mediadeploy_id != value)
+                {
+                    ReportPropertyChanging("cm_mediadeploy_id");
+                    _cm_mediadeploy_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_mediadeploy_id");
+                }
             }
         }
         /// <summary>

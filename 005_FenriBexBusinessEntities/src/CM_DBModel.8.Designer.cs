@@ -46,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_newsitem_id");
-                this._cm_newsitem_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_newsitem_id");
+                if (_cm_newsitem_id != value)
+                {
+                    this.ReportPropertyChanging("cm_newsitem_id");
+                    this._cm_newsitem_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_newsitem_id");
+                }
             }
         }
         private global::System.Int32 _cm_newsitem_id;
@@ -369,9 +372,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_template_id");
-                this._cm_template_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_template_id");
+                if (_cm_template_id != value)
+                {
+                    this.ReportPropertyChanging("cm_template_id");
+                    this._cm_template_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_template_id");
+                }
             }
         }
         private global::System.Int32 _cm_template_id;

@@ -60,9 +60,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_ad_cat_id");
-                _cm_ad_cat_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_ad_cat_id");
+                if (_cm_ad_cat_id != value)
+                {
+                    this.ReportPropertyChanging("cm_ad_cat_id");
+                    _cm_ad_cat_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_ad_cat_id");
+                }
             }
         }
         private global::System.Int32 _cm_ad_cat_id;
@@ -81,9 +84,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_template_id");
-                _cm_template_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_template_id");
+                if (_cm_template_id != value)
+                {
+                    this.ReportPropertyChanging("cm_template_id");
+                    _cm_template_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_template_id");
+                }
             }
         }
         private global::System.Int32 _cm_template_id;
@@ -413,9 +419,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("cm_templatetable_id");
-                _cm_templatetable_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_templatetable_id");
+                if (_cm_templatetable_id != value)
+                {
+                    this.ReportPropertyChanging("cm_templatetable_id");
+                    _cm_templatetable_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_templatetable_id");
+                }
             }
         }
         private global::System.Int32 _cm_templatetable_id;

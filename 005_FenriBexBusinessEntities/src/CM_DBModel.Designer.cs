@@ -43,11 +43,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_accessprofile_id;
             }
             set {
-                Oncm_accessprofile_idChanging(value);
-                ReportPropertyChanging("cm_accessprofile_id");
-                _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_accessprofile_id");
-                Oncm_accessprofile_idChanged();
+                if (_cm_accessprofile_id != value) {
+                    Oncm_accessprofile_idChanging(value);
+                    ReportPropertyChanging("cm_accessprofile_id");
+                    _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_accessprofile_id");
+                    Oncm_accessprofile_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_accessprofile_id;
@@ -64,11 +66,13 @@ namespace FenriBex.BusinessEntities {
                 return _c_bp_group_id;
             }
             set {
-                Onc_bp_group_idChanging(value);
-                ReportPropertyChanging("c_bp_group_id");
-                _c_bp_group_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_bp_group_id");
-                Onc_bp_group_idChanged();
+                if (_c_bp_group_id != value) {
+                    Onc_bp_group_idChanging(value);
+                    ReportPropertyChanging("c_bp_group_id");
+                    _c_bp_group_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_bp_group_id");
+                    Onc_bp_group_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_bp_group_id;
@@ -296,11 +300,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_accessprofile_id;
             }
             set {
-                Oncm_accessprofile_idChanging(value);
-                ReportPropertyChanging("cm_accessprofile_id");
-                _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_accessprofile_id");
-                Oncm_accessprofile_idChanged();
+                if (_cm_accessprofile_id != value) {
+                    Oncm_accessprofile_idChanging(value);
+                    ReportPropertyChanging("cm_accessprofile_id");
+                    _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_accessprofile_id");
+                    Oncm_accessprofile_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_accessprofile_id;
@@ -317,11 +323,13 @@ namespace FenriBex.BusinessEntities {
                 return _ad_role_id;
             }
             set {
-                Onad_role_idChanging(value);
-                ReportPropertyChanging("ad_role_id");
-                _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_role_id");
-                Onad_role_idChanged();
+                if (_ad_role_id != value) {
+                    Onad_role_idChanging(value);
+                    ReportPropertyChanging("ad_role_id");
+                    _ad_role_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_role_id");
+                    Onad_role_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_role_id;
@@ -549,11 +557,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_media_id;
             }
             set {
-                Oncm_media_idChanging(value);
-                ReportPropertyChanging("cm_media_id");
-                _cm_media_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_media_id");
-                Oncm_media_idChanged();
+                if (_cm_media_id != value) {
+                    Oncm_media_idChanging(value);
+                    ReportPropertyChanging("cm_media_id");
+                    _cm_media_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_media_id");
+                    Oncm_media_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_media_id;
@@ -570,11 +580,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_accessprofile_id;
             }
             set {
-                Oncm_accessprofile_idChanging(value);
-                ReportPropertyChanging("cm_accessprofile_id");
-                _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_accessprofile_id");
-                Oncm_accessprofile_idChanged();
+                if (_cm_accessprofile_id != value) {
+                    Oncm_accessprofile_idChanging(value);
+                    ReportPropertyChanging("cm_accessprofile_id");
+                    _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_accessprofile_id");
+                    Oncm_accessprofile_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_accessprofile_id;
@@ -832,11 +844,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_accessprofile_id;
             }
             set {
-                Oncm_accessprofile_idChanging(value);
-                ReportPropertyChanging("cm_accessprofile_id");
-                _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_accessprofile_id");
-                Oncm_accessprofile_idChanged();
+                if (_cm_accessprofile_id != value) {
+                    Oncm_accessprofile_idChanging(value);
+                    ReportPropertyChanging("cm_accessprofile_id");
+                    _cm_accessprofile_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_accessprofile_id");
+                    Oncm_accessprofile_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_accessprofile_id;
@@ -853,11 +867,13 @@ namespace FenriBex.BusinessEntities {
                 return _cm_newschannel_id;
             }
             set {
-                Oncm_newschannel_idChanging(value);
-                ReportPropertyChanging("cm_newschannel_id");
-                _cm_newschannel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_newschannel_id");
-                Oncm_newschannel_idChanged();
+                if (_cm_newschannel_id != value) {
+                    Oncm_newschannel_idChanging(value);
+                    ReportPropertyChanging("cm_newschannel_id");
+                    _cm_newschannel_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_newschannel_id");
+                    Oncm_newschannel_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_newschannel_id;

@@ -60,11 +60,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncm_chatentry_idChanging(value);
-                this.ReportPropertyChanging("cm_chatentry_id");
-                _cm_chatentry_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_chatentry_id");
-                this.Oncm_chatentry_idChanged();
+                if (_cm_chatentry_id != value)
+                {
+                    this.Oncm_chatentry_idChanging(value);
+                    this.ReportPropertyChanging("cm_chatentry_id");
+                    _cm_chatentry_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_chatentry_id");
+                    this.Oncm_chatentry_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_chatentry_id;
@@ -606,11 +609,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncm_chattype_idChanging(value);
-                this.ReportPropertyChanging("cm_chattype_id");
-                _cm_chattype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_chattype_id");
-                this.Oncm_chattype_idChanged();
+                if (_cm_chattype_id != value)
+                {
+                    this.Oncm_chattype_idChanging(value);
+                    this.ReportPropertyChanging("cm_chattype_id");
+                    _cm_chattype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_chattype_id");
+                    this.Oncm_chattype_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_chattype_id;
@@ -990,11 +996,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncm_chattype_idChanging(value);
-                this.ReportPropertyChanging("cm_chattype_id");
-                _cm_chattype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cm_chattype_id");
-                this.Oncm_chattype_idChanged();
+                if (_cm_chattype_id != value)
+                {
+                    this.Oncm_chattype_idChanging(value);
+                    this.ReportPropertyChanging("cm_chattype_id");
+                    _cm_chattype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cm_chattype_id");
+                    this.Oncm_chattype_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_chattype_id;
@@ -1014,11 +1023,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_user_idChanging(value);
-                this.ReportPropertyChanging("ad_user_id");
-                _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
-                this.Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    this.Onad_user_idChanging(value);
+                    this.ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                    this.Onad_user_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_user_id;

@@ -70,11 +70,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oncm_chat_idChanging(value);
-                ReportPropertyChanging("cm_chat_id");
-                _cm_chat_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_chat_id");
-                Oncm_chat_idChanged();
+                if (_cm_chat_id != value)
+                {
+                    Oncm_chat_idChanging(value);
+                    ReportPropertyChanging("cm_chat_id");
+                    _cm_chat_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_chat_id");
+                    Oncm_chat_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_chat_id;
@@ -94,11 +97,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_user_idChanging(value);
-                ReportPropertyChanging("ad_user_id");
-                _ad_user_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_user_id");
-                Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    Onad_user_idChanging(value);
+                    ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_user_id");
+                    Onad_user_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_user_id;

@@ -60,9 +60,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("cm_newschannel_id");
-                _cm_newschannel_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_newschannel_id");
+                if (_cm_newschannel_id != value)
+                {
+                    ReportPropertyChanging("cm_newschannel_id");
+                    _cm_newschannel_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_newschannel_id");
+                }
             }
         }
         private global::System.Int32 _cm_newschannel_id;

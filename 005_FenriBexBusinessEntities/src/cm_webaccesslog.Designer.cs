@@ -56,11 +56,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oncm_webaccesslog_idChanging(value);
-                ReportPropertyChanging("cm_webaccesslog_id");
-                _cm_webaccesslog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("cm_webaccesslog_id");
-                Oncm_webaccesslog_idChanged();
+                if (_cm_webaccesslog_id != value)
+                {
+                    Oncm_webaccesslog_idChanging(value);
+                    ReportPropertyChanging("cm_webaccesslog_id");
+                    _cm_webaccesslog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cm_webaccesslog_id");
+                    Oncm_webaccesslog_idChanged();
+                }
             }
         }
         private global::System.Int32 _cm_webaccesslog_id;

@@ -43,9 +43,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("gl_category_id");
-                this._gl_category_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gl_category_id");
+                if (_gl_category_id != value)
+                {
+                    this.ReportPropertyChanging("gl_category_id");
+                    this._gl_category_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gl_category_id");
+                }
             }
         }
         private global::System.Int32 _gl_category_id;
@@ -354,9 +357,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("gl_distribution_id");
-                this._gl_distribution_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gl_distribution_id");
+                if (_gl_distribution_id != value)
+                {
+                    this.ReportPropertyChanging("gl_distribution_id");
+                    this._gl_distribution_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gl_distribution_id");
+                }
             }
         }
         private global::System.Int32 _gl_distribution_id;

@@ -75,9 +75,11 @@ namespace FenriBex.BusinessEntities {
 				return _gl_distributionline_id;
 			}
 			set {
-				this.ReportPropertyChanging("gl_distributionline_id");
-				_gl_distributionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				this.ReportPropertyChanged("gl_distributionline_id");
+				if (_gl_distributionline_id != value) {
+    				this.ReportPropertyChanging("gl_distributionline_id");
+    				_gl_distributionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				this.ReportPropertyChanged("gl_distributionline_id");
+				}
 			}
 		}
 		private int _gl_distributionline_id;
@@ -786,9 +788,11 @@ namespace FenriBex.BusinessEntities {
 				return _gl_fund_id;
 			}
 			set {
-				this.ReportPropertyChanging("gl_fund_id");
-				_gl_fund_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				this.ReportPropertyChanged("gl_fund_id");
+				if (_gl_fund_id != value) {
+    				this.ReportPropertyChanging("gl_fund_id");
+    				_gl_fund_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				this.ReportPropertyChanged("gl_fund_id");
+				}
 			}
 		}
 		private int _gl_fund_id;

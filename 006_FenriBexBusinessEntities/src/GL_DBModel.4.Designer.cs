@@ -55,9 +55,11 @@ namespace FenriBex.BusinessEntities {
                 return _gl_fundrestriction_id;
             }
             set {
-                this.ReportPropertyChanging("gl_fundrestriction_id");
-                _gl_fundrestriction_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gl_fundrestriction_id");
+                if (_gl_fundrestriction_id != value) {
+                    this.ReportPropertyChanging("gl_fundrestriction_id");
+                    _gl_fundrestriction_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gl_fundrestriction_id");
+                }
             }
         }
         private global::System.Int32 _gl_fundrestriction_id;
@@ -347,9 +349,11 @@ namespace FenriBex.BusinessEntities {
                 return _gl_journal_id;
             }
             set {
-                this.ReportPropertyChanging("gl_journal_id");
-                _gl_journal_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gl_journal_id");
+                if (_gl_journal_id != value) {
+                    this.ReportPropertyChanging("gl_journal_id");
+                    _gl_journal_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gl_journal_id");
+                }
             }
         }
         private global::System.Int32 _gl_journal_id;

@@ -35,9 +35,11 @@ namespace FenriBex.BusinessEntities {
                 return _gl_journalbatch_id;
             }
             set {
-                ReportPropertyChanging("gl_journalbatch_id");
-                _gl_journalbatch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("gl_journalbatch_id");
+                if (_gl_journalbatch_id != value) {
+                    ReportPropertyChanging("gl_journalbatch_id");
+                    _gl_journalbatch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("gl_journalbatch_id");
+                }
             }
         }
         private int _gl_journalbatch_id;
@@ -462,9 +464,11 @@ namespace FenriBex.BusinessEntities {
                 return _gl_journalline_id;
             }
             set {
-                ReportPropertyChanging("gl_journalline_id");
-                _gl_journalline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("gl_journalline_id");
+                if (_gl_journalline_id != value) {
+                    ReportPropertyChanging("gl_journalline_id");
+                    _gl_journalline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("gl_journalline_id");
+                }
             }
         }
         private int _gl_journalline_id;

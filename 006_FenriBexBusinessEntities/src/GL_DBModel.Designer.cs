@@ -370,11 +370,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Ongl_budget_idChanging(value);
-                ReportPropertyChanging("gl_budget_id");
-                _gl_budget_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("gl_budget_id");
-                Ongl_budget_idChanged();
+                if (_gl_budget_id != value)
+                {
+                    Ongl_budget_idChanging(value);
+                    ReportPropertyChanging("gl_budget_id");
+                    _gl_budget_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("gl_budget_id");
+                    Ongl_budget_idChanged();
+                }
             }
         }
         private global::System.Int32 _gl_budget_id;
@@ -759,11 +762,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Ongl_budgetcontrol_idChanging(value);
-                ReportPropertyChanging("gl_budgetcontrol_id");
-                _gl_budgetcontrol_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("gl_budgetcontrol_id");
-                Ongl_budgetcontrol_idChanged();
+                if (_gl_budgetcontrol_id != value)
+                {
+                    Ongl_budgetcontrol_idChanging(value);
+                    ReportPropertyChanging("gl_budgetcontrol_id");
+                    _gl_budgetcontrol_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("gl_budgetcontrol_id");
+                    Ongl_budgetcontrol_idChanged();
+                }
             }
         }
         private global::System.Int32 _gl_budgetcontrol_id;

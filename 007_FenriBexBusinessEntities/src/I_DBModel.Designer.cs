@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_bankstatement_id");
-                _i_bankstatement_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_bankstatement_id");
+                if (_i_bankstatement_id != value)
+                {
+                    ReportPropertyChanging("i_bankstatement_id");
+                    _i_bankstatement_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_bankstatement_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_bpartner_id");
-                _i_bpartner_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_bpartner_id");
+                if (_i_bpartner_id != value)
+                {
+                    ReportPropertyChanging("i_bpartner_id");
+                    _i_bpartner_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_bpartner_id");
+                }
             }
         }
     }
@@ -66,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_conversion_rate_id");
-                _i_conversion_rate_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_conversion_rate_id");
+                if (_i_conversion_rate_id != value)
+                {
+                    ReportPropertyChanging("i_conversion_rate_id");
+                    _i_conversion_rate_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_conversion_rate_id");
+                }
             }
         }
     }
@@ -89,9 +98,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_elementvalue_id");
-                _i_elementvalue_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_elementvalue_id");
+                if (_i_elementvalue_id != value)
+                {
+                    ReportPropertyChanging("i_elementvalue_id");
+                    _i_elementvalue_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_elementvalue_id");
+                }
             }
         }
     }
@@ -112,9 +124,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_gljournal_id");
-                _i_gljournal_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_gljournal_id");
+                if (_i_gljournal_id != value)
+                {
+                    ReportPropertyChanging("i_gljournal_id");
+                    _i_gljournal_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_gljournal_id");
+                }
             }
         }
     }
@@ -135,9 +150,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_inoutlineconfirm_id");
-                _i_inoutlineconfirm_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_inoutlineconfirm_id");
+                if (_i_inoutlineconfirm_id != value)
+                {
+                    ReportPropertyChanging("i_inoutlineconfirm_id");
+                    _i_inoutlineconfirm_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_inoutlineconfirm_id");
+                }
             }
         }
     }
@@ -158,9 +176,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_inventory_id");
-                _i_inventory_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_inventory_id");
+                if (_i_inventory_id != value)
+                {
+                    ReportPropertyChanging("i_inventory_id");
+                    _i_inventory_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_inventory_id");
+                }
             }
         }
     }
@@ -181,9 +202,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_invoice_id");
-                _i_invoice_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_invoice_id");
+                if (_i_invoice_id != value)
+                {
+                    ReportPropertyChanging("i_invoice_id");
+                    _i_invoice_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_invoice_id");
+                }
             }
         }
     }
@@ -204,9 +228,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_order_id");
-                _i_order_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_order_id");
+                if (_i_order_id != value)
+                {
+                    ReportPropertyChanging("i_order_id");
+                    _i_order_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_order_id");
+                }
             }
         }
     }
@@ -227,9 +254,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_payment_id");
-                _i_payment_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_payment_id");
+                if (_i_payment_id != value)
+                {
+                    ReportPropertyChanging("i_payment_id");
+                    _i_payment_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_payment_id");
+                }
             }
         }
     }
@@ -250,9 +280,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_product_id");
-                _i_product_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_product_id");
+                if (_i_product_id != value)
+                {
+                    ReportPropertyChanging("i_product_id");
+                    _i_product_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_product_id");
+                }
             }
         }
     }
@@ -273,9 +306,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("i_reportline_id");
-                _i_reportline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("i_reportline_id");
+                if (_i_reportline_id != value)
+                {
+                    ReportPropertyChanging("i_reportline_id");
+                    _i_reportline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_reportline_id");
+                }
             }
         }
     }

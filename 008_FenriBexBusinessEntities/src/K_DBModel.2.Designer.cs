@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("k_entry_id");
-                _k_entry_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("k_entry_id");
+                if (_k_entry_id != value)
+                {
+                    ReportPropertyChanging("k_entry_id");
+                    _k_entry_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("k_entry_id");
+                }
             }
         }
     }

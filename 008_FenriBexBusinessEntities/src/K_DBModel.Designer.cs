@@ -46,11 +46,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onk_source_idChanging(value);
-                this.ReportPropertyChanging("k_source_id");
-                _k_source_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("k_source_id");
-                this.Onk_source_idChanged();
+                if (_k_source_id != value)
+                {
+                    this.Onk_source_idChanging(value);
+                    this.ReportPropertyChanging("k_source_id");
+                    _k_source_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("k_source_id");
+                    this.Onk_source_idChanged();
+                }
             }
         }
         private int _k_source_id;
@@ -349,11 +352,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onk_synonym_idChanging(value);
-                this.ReportPropertyChanging("k_synonym_id");
-                _k_synonym_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("k_synonym_id");
-                this.Onk_synonym_idChanged();
+                if (_k_synonym_id != value)
+                {
+                    this.Onk_synonym_idChanging(value);
+                    this.ReportPropertyChanging("k_synonym_id");
+                    _k_synonym_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("k_synonym_id");
+                    this.Onk_synonym_idChanged();
+                }
             }
         }
         private int _k_synonym_id;
@@ -650,11 +656,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onk_topic_idChanging(value);
-                this.ReportPropertyChanging("k_topic_id");
-                _k_topic_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("k_topic_id");
-                this.Onk_topic_idChanged();
+                if (_k_topic_id != value)
+                {
+                    this.Onk_topic_idChanging(value);
+                    this.ReportPropertyChanging("k_topic_id");
+                    _k_topic_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("k_topic_id");
+                    this.Onk_topic_idChanged();
+                }
             }
         }
         private int _k_topic_id;
@@ -1063,11 +1072,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onk_type_idChanging(value);
-                this.ReportPropertyChanging("k_type_id");
-                _k_type_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("k_type_id");
-                this.Onk_type_idChanged();
+                if (_k_type_id != value)
+                {
+                    this.Onk_type_idChanging(value);
+                    this.ReportPropertyChanging("k_type_id");
+                    _k_type_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("k_type_id");
+                    this.Onk_type_idChanged();
+                }
             }
         }
         private int _k_type_id;

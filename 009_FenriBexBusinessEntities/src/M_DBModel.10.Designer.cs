@@ -61,11 +61,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_inoutlineconfirm_idChanging(value);
-                this.ReportPropertyChanging("m_inoutlineconfirm_id");
-                _m_inoutlineconfirm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_inoutlineconfirm_id");
-                this.Onm_inoutlineconfirm_idChanged();
+                if (_m_inoutlineconfirm_id != value)
+                {
+                    this.Onm_inoutlineconfirm_idChanging(value);
+                    this.ReportPropertyChanging("m_inoutlineconfirm_id");
+                    _m_inoutlineconfirm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_inoutlineconfirm_id");
+                    this.Onm_inoutlineconfirm_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_inoutlineconfirm_id;
@@ -593,11 +596,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_inoutline_idChanging(value);
-                this.ReportPropertyChanging("m_inoutline_id");
-                _m_inoutline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_inoutline_id");
-                this.Onm_inoutline_idChanged();
+                if (_m_inoutline_id != value)
+                {
+                    this.Onm_inoutline_idChanging(value);
+                    this.ReportPropertyChanging("m_inoutline_id");
+                    _m_inoutline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_inoutline_id");
+                    this.Onm_inoutline_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_inoutline_id;
@@ -617,11 +623,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_attributesetinstance_idChanging(value);
-                this.ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributesetinstance_id");
-                this.Onm_attributesetinstance_idChanged();
+                if (_m_attributesetinstance_id != value)
+                {
+                    this.Onm_attributesetinstance_idChanging(value);
+                    this.ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributesetinstance_id");
+                    this.Onm_attributesetinstance_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;

@@ -43,9 +43,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_inventoryline_id");
-                _m_inventoryline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_inventoryline_id");
+                if (_m_inventoryline_id != value)
+                {
+                    this.ReportPropertyChanging("m_inventoryline_id");
+                    _m_inventoryline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_inventoryline_id");
+                }
             }
         }
 
@@ -579,9 +582,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_inventoryline_id");
-                _m_inventoryline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_inventoryline_id");
+                if (_m_inventoryline_id != value)
+                {
+                    this.ReportPropertyChanging("m_inventoryline_id");
+                    _m_inventoryline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_inventoryline_id");
+                }
             }
         }
     
@@ -597,9 +603,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributesetinstance_id");
+                if (_m_attributesetinstance_id != value)
+                {
+                    this.ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributesetinstance_id");
+                }
             }
         }
     

@@ -62,11 +62,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_locator_idChanging(value);
-                this.ReportPropertyChanging("m_locator_id");
-                _m_locator_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_locator_id");
-                this.Onm_locator_idChanged();
+                if (_m_locator_id != value)
+                {
+                    this.Onm_locator_idChanging(value);
+                    this.ReportPropertyChanging("m_locator_id");
+                    _m_locator_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_locator_id");
+                    this.Onm_locator_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_locator_id;
@@ -684,11 +687,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_lot_idChanging(value);
-                this.ReportPropertyChanging("m_lot_id");
-                _m_lot_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_lot_id");
-                this.Onm_lot_idChanged();
+                if (_m_lot_id != value)
+                {
+                    this.Onm_lot_idChanging(value);
+                    this.ReportPropertyChanging("m_lot_id");
+                    _m_lot_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_lot_id");
+                    this.Onm_lot_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_lot_id;

@@ -72,11 +72,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_matchpo_idChanging(value);
-this.ReportPropertyChanging("m_matchpo_id");
-                _m_matchpo_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_matchpo_id");
-                this.Onm_matchpo_idChanged();
+                if (_m_matchpo_id != value)
+                {
+                    this.Onm_matchpo_idChanging(value);
+    this.ReportPropertyChanging("m_matchpo_id");
+                    _m_matchpo_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_matchpo_id");
+                    this.Onm_matchpo_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_matchpo_id;
@@ -718,11 +721,14 @@ this.ReportPropertyChanging("description");
             }
             set
             {
-                this.Onm_movement_idChanging(value);
-this.ReportPropertyChanging("m_movement_id");
-                _m_movement_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_movement_id");
-                this.Onm_movement_idChanged();
+                if (_m_movement_id != value)
+                {
+                    this.Onm_movement_idChanging(value);
+    this.ReportPropertyChanging("m_movement_id");
+                    _m_movement_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_movement_id");
+                    this.Onm_movement_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_movement_id;

@@ -62,9 +62,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_movementlineconfirm_id");
-                _m_movementlineconfirm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_movementlineconfirm_id");
+                if (_m_movementlineconfirm_id != value)
+                {
+                    ReportPropertyChanging("m_movementlineconfirm_id");
+                    _m_movementlineconfirm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_movementlineconfirm_id");
+                }
             }
         }
         private global::System.Int32 _m_movementlineconfirm_id;
@@ -505,9 +508,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_movementline_id");
-                _m_movementline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_movementline_id");
+                if (_m_movementline_id != value)
+                {
+                    ReportPropertyChanging("m_movementline_id");
+                    _m_movementline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_movementline_id");
+                }
             }
         }
         private global::System.Int32 _m_movementline_id;
@@ -525,9 +531,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributesetinstance_id");
+                if (_m_attributesetinstance_id != value)
+                {
+                    ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributesetinstance_id");
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;

@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_operationresource_id");
-                _m_operationresource_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_operationresource_id");
+                if (_m_operationresource_id != value)
+                {
+                    ReportPropertyChanging("m_operationresource_id");
+                    _m_operationresource_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_operationresource_id");
+                }
             }
         }
         private global::System.Int32 _m_operationresource_id;
@@ -472,9 +475,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_package_id");
-                _m_package_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_package_id");
+                if (_m_package_id != value)
+                {
+                    ReportPropertyChanging("m_package_id");
+                    _m_package_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_package_id");
+                }
             }
         }
         private global::System.Int32 _m_package_id;
@@ -897,9 +903,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_packageline_id");
-                _m_packageline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_packageline_id");
+                if (_m_packageline_id != value)
+                {
+                    ReportPropertyChanging("m_packageline_id");
+                    _m_packageline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_packageline_id");
+                }
             }
         }
         private global::System.Int32 _m_packageline_id;

@@ -73,9 +73,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_perpetualinv_id");
-                _m_perpetualinv_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_perpetualinv_id");
+                if (_m_perpetualinv_id != value)
+                {
+                    ReportPropertyChanging("m_perpetualinv_id");
+                    _m_perpetualinv_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_perpetualinv_id");
+                }
             }
         }
         private global::System.Int32 _m_perpetualinv_id;
@@ -574,9 +577,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_pricelist_id");
-                _m_pricelist_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_pricelist_id");
+                if (_m_pricelist_id != value)
+                {
+                    ReportPropertyChanging("m_pricelist_id");
+                    _m_pricelist_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_pricelist_id");
+                }
             }
         }
         private global::System.Int32 _m_pricelist_id;

@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_product_id");
-                _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_product_id");
+                if (_m_product_id != value)
+                {
+                    this.ReportPropertyChanging("m_product_id");
+                    _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_product_id");
+                }
             }
         }
         private global::System.Int32 _m_product_id;
@@ -80,9 +83,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -462,9 +468,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_product_bom_id");
-                _m_product_bom_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_bom_id");
+                if (_m_product_bom_id != value)
+                {
+                    ReportPropertyChanging("m_product_bom_id");
+                    _m_product_bom_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_bom_id");
+                }
             }
         }
         private global::System.Int32 _m_product_bom_id;

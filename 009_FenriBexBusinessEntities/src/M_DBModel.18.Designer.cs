@@ -71,11 +71,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Om_product_category_idChanging(value);
-                ReportPropertyChanging("m_product_category_id");
-                _m_product_category_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_category_id");
-                Om_product_category_idChanged();
+                if (_m_product_category_id != value)
+                {
+                    Om_product_category_idChanging(value);
+                    ReportPropertyChanging("m_product_category_id");
+                    _m_product_category_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_category_id");
+                    Om_product_category_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_product_category_id;
@@ -711,11 +714,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Om_product_category_idChanging(value);
-                ReportPropertyChanging("m_product_category_id");
-                _m_product_category_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_category_id");
-                Om_product_category_idChanged();
+                if (_m_product_category_id != value)
+                {
+                    Om_product_category_idChanging(value);
+                    ReportPropertyChanging("m_product_category_id");
+                    _m_product_category_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_category_id");
+                    Om_product_category_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_product_category_id;
@@ -735,11 +741,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oc_acctschema_idChanging(value);
-                ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
-                Oc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    Oc_acctschema_idChanging(value);
+                    ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                    Oc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

@@ -66,9 +66,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_product_id");
-                _m_product_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_product_id");
+                if (_m_product_id != value)
+                {
+                    this.ReportPropertyChanging("m_product_id");
+                    _m_product_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_product_id");
+                }
             }
         }
         private global::System.Int32 _m_product_id;
@@ -86,9 +89,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -430,9 +436,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_productid");
-                _m_productid = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productid");
+                if (_m_productid != value)
+                {
+                    this.ReportPropertyChanging("m_productid");
+                    _m_productid = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productid");
+                }
             }
         }
         private global::System.Int32 _m_productid;
@@ -450,9 +459,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

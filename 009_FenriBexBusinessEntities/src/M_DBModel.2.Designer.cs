@@ -79,11 +79,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onm_attributeset_idChanging(value);
-                ReportPropertyChanging("m_attributeset_id");
-                _m_attributeset_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributeset_id");
-                Onm_attributeset_idChanged();
+                if (_m_attributeset_id != value)
+                {
+                    Onm_attributeset_idChanging(value);
+                    ReportPropertyChanging("m_attributeset_id");
+                    _m_attributeset_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributeset_id");
+                    Onm_attributeset_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributeset_id;
@@ -844,11 +847,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onm_attributesetexclude_idChanging(value);
-                ReportPropertyChanging("m_attributesetexclude_id");
-                _m_attributesetexclude_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributesetexclude_id");
-                Onm_attributesetexclude_idChanged();
+                if (_m_attributesetexclude_id != value)
+                {
+                    Onm_attributesetexclude_idChanging(value);
+                    ReportPropertyChanging("m_attributesetexclude_id");
+                    _m_attributesetexclude_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributesetexclude_id");
+                    Onm_attributesetexclude_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributesetexclude_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_productcategory_idChanging(value);
-                this.ReportPropertyChanging("m_productcategory_id");
-                _m_productcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productcategory_id");
-                this.Onm_productcategory_idChanged();
+                if (_m_productcategory_id != value)
+                {
+                    this.Onm_productcategory_idChanging(value);
+                    this.ReportPropertyChanging("m_productcategory_id");
+                    _m_productcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productcategory_id");
+                    this.Onm_productcategory_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_productcategory_id;
@@ -616,11 +619,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_productcategory_idChanging(value);
-                this.ReportPropertyChanging("m_productcategory_id");
-                _m_productcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productcategory_id");
-                this.Onm_productcategory_idChanged();
+                if (_m_productcategory_id != value)
+                {
+                    this.Onm_productcategory_idChanging(value);
+                    this.ReportPropertyChanging("m_productcategory_id");
+                    _m_productcategory_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productcategory_id");
+                    this.Onm_productcategory_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_productcategory_id;
@@ -640,11 +646,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
-                this.Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    this.Onc_acctschema_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                    this.Onc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

@@ -47,11 +47,13 @@ namespace FenriBex.BusinessEntities {
                 return _m_productionline_id;
             }
             set {
-                this.Onm_productionline_idChanging(value);
-                this.ReportPropertyChanging("m_productionline_id");
-                this._m_productionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productionline_id");
-                this.Onm_productionline_idChanged();
+                if (_m_productionline_id != value) {
+                    this.Onm_productionline_idChanging(value);
+                    this.ReportPropertyChanging("m_productionline_id");
+                    this._m_productionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productionline_id");
+                    this.Onm_productionline_idChanged();
+                }
             }
         }
         private int _m_productionline_id;
@@ -555,11 +557,13 @@ namespace FenriBex.BusinessEntities {
                 return _m_productionline_id;
             }
             set {
-                this.Onm_productionline_idChanging(value);
-                this.ReportPropertyChanging("m_productionline_id");
-                this._m_productionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productionline_id");
-                this.Onm_productionline_idChanged();
+                if (_m_productionline_id != value) {
+                    this.Onm_productionline_idChanging(value);
+                    this.ReportPropertyChanging("m_productionline_id");
+                    this._m_productionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productionline_id");
+                    this.Onm_productionline_idChanged();
+                }
             }
         }
         private int _m_productionline_id;
@@ -576,11 +580,13 @@ namespace FenriBex.BusinessEntities {
                 return _m_attributesetinstance_id;
             }
             set {
-                this.Onm_attributesetinstance_idChanging(value);
-                this.ReportPropertyChanging("m_attributesetinstance_id");
-                this._m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributesetinstance_id");
-                this.Onm_attributesetinstance_idChanged();
+                if (_m_attributesetinstance_id != value) {
+                    this.Onm_attributesetinstance_idChanging(value);
+                    this.ReportPropertyChanging("m_attributesetinstance_id");
+                    this._m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributesetinstance_id");
+                    this.Onm_attributesetinstance_idChanged();
+                }
             }
         }
         private int _m_attributesetinstance_id;

@@ -36,9 +36,11 @@ namespace FenriBex.BusinessEntities {
                 return this._m_productionplan_id;
             }
             set {
-                this.ReportPropertyChanging("m_productionplan_id");
-                this._m_productionplan_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productionplan_id");
+                if (_m_productionplan_id != value) {
+                    this.ReportPropertyChanging("m_productionplan_id");
+                    this._m_productionplan_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productionplan_id");
+                }
             }
         }
 
@@ -319,9 +321,11 @@ namespace FenriBex.BusinessEntities {
                 return this._m_productoperation_id;
             }
             set {
-                this.ReportPropertyChanging("m_productoperation_id");
-                this._m_productoperation_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productoperation_id");
+                if (_m_productoperation_id != value) {
+                    this.ReportPropertyChanging("m_productoperation_id");
+                    this._m_productoperation_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productoperation_id");
+                }
             }
         }
 

@@ -55,9 +55,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_productid");
-                _m_productid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_productid");
+                if (_m_productid != value)
+                {
+                    this.ReportPropertyChanging("m_productid");
+                    _m_productid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_productid");
+                }
             }
         }
         private global::System.Int32 _m_productid;
@@ -75,9 +78,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value)
+                {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.String _ad_language;
@@ -360,9 +366,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_product_id");
-                _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_id");
+                if (_m_product_id != value)
+                {
+                    ReportPropertyChanging("m_product_id");
+                    _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_id");
+                }
             }
         }
         private global::System.Int32 _m_product_id;
@@ -380,9 +389,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("relatedproduct_id");
-                _relatedproduct_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("relatedproduct_id");
+                if (_relatedproduct_id != value)
+                {
+                    ReportPropertyChanging("relatedproduct_id");
+                    _relatedproduct_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("relatedproduct_id");
+                }
             }
         }
         private global::System.Int32 _relatedproduct_id;
@@ -400,9 +412,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("relatedproducttype");
-                _relatedproducttype = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("relatedproducttype");
+                if (_relatedproducttype != value)
+                {
+                    ReportPropertyChanging("relatedproducttype");
+                    _relatedproducttype = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("relatedproducttype");
+                }
             }
         }
         private global::System.String _relatedproducttype;
@@ -727,9 +742,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_product_id");
-                _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_id");
+                if (_m_product_id != value)
+                {
+                    ReportPropertyChanging("m_product_id");
+                    _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_id");
+                }
             }
         }
         private global::System.Int32 _m_product_id;
@@ -747,9 +765,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_warehouse_id");
-                _m_warehouse_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_warehouse_id");
+                if (_m_warehouse_id != value)
+                {
+                    ReportPropertyChanging("m_warehouse_id");
+                    _m_warehouse_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_warehouse_id");
+                }
             }
         }
         private global::System.Int32 _m_warehouse_id;

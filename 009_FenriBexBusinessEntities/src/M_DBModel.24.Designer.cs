@@ -79,9 +79,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_requisition_id");
-                _m_requisition_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_requisition_id");
+                if (_m_requisition_id != value)
+                {
+                    ReportPropertyChanging("m_requisition_id");
+                    _m_requisition_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_requisition_id");
+                }
             }
         }
         private global::System.Int32 _m_requisition_id;
@@ -688,9 +691,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_requisitionline_id");
-                _m_requisitionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_requisitionline_id");
+                if (_m_requisitionline_id != value)
+                {
+                    ReportPropertyChanging("m_requisitionline_id");
+                    _m_requisitionline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_requisitionline_id");
+                }
             }
         }
         private global::System.Int32 _m_requisitionline_id;

@@ -74,9 +74,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_rma_id");
-                this._m_rma_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_rma_id");
+                if (_m_rma_id != value)
+                {
+                    this.ReportPropertyChanging("m_rma_id");
+                    this._m_rma_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_rma_id");
+                }
             }
         }
         private global::System.Int32 _m_rma_id;
@@ -727,9 +730,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_rmaline_id");
-                this._m_rmaline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_rmaline_id");
+                if (_m_rmaline_id != value)
+                {
+                    this.ReportPropertyChanging("m_rmaline_id");
+                    this._m_rmaline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_rmaline_id");
+                }
             }
         }
         private global::System.Int32 _m_rmaline_id;

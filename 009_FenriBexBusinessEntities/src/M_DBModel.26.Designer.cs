@@ -52,9 +52,12 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				ReportPropertyChanging("m_rmatype_id");
-				_m_rmatype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("m_rmatype_id");
+				if (_m_rmatype_id != value)
+				{
+    				ReportPropertyChanging("m_rmatype_id");
+    				_m_rmatype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("m_rmatype_id");
+				}
 			}
 		}
 		private global::System.Int32 _m_rmatype_id;
@@ -319,9 +322,12 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				ReportPropertyChanging("m_sernoctl_id");
-				_m_sernoctl_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("m_sernoctl_id");
+				if (_m_sernoctl_id != value)
+				{
+    				ReportPropertyChanging("m_sernoctl_id");
+    				_m_sernoctl_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("m_sernoctl_id");
+				}
 			}
 		}
 		private global::System.Int32 _m_sernoctl_id;
@@ -710,9 +716,12 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				ReportPropertyChanging("m_sernoctlexclude_id");
-				_m_sernoctlexclude_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("m_sernoctlexclude_id");
+				if (_m_sernoctlexclude_id != value)
+				{
+    				ReportPropertyChanging("m_sernoctlexclude_id");
+    				_m_sernoctlexclude_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("m_sernoctlexclude_id");
+				}
 			}
 		}
 		private global::System.Int32 _m_sernoctlexclude_id;

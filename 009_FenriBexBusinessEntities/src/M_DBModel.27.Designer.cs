@@ -68,11 +68,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_warehouse_idChanging(value);
-                this.ReportPropertyChanging("m_warehouse_id");
-                _m_warehouse_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_warehouse_id");
-                this.Onm_warehouse_idChanged();
+                if (_m_warehouse_id != value)
+                {
+                    this.Onm_warehouse_idChanging(value);
+                    this.ReportPropertyChanging("m_warehouse_id");
+                    _m_warehouse_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_warehouse_id");
+                    this.Onm_warehouse_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_warehouse_id;
@@ -660,11 +663,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onm_warehouse_idChanging(value);
-                ReportPropertyChanging("m_warehouse_id");
-                _m_warehouse_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_warehouse_id");
-                Onm_warehouse_idChanged();
+                if (_m_warehouse_id != value)
+                {
+                    Onm_warehouse_idChanging(value);
+                    ReportPropertyChanging("m_warehouse_id");
+                    _m_warehouse_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_warehouse_id");
+                    Onm_warehouse_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_warehouse_id;
@@ -684,11 +690,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onc_acctschema_idChanging(value);
-                ReportPropertyChanging("c_acctschema_id");
-                _c_acctschema_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
-                Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    Onc_acctschema_idChanging(value);
+                    ReportPropertyChanging("c_acctschema_id");
+                    _c_acctschema_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                    Onc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

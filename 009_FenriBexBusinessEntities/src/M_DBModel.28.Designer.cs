@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_discountschema_id");
-                _m_discountschema_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_discountschema_id");
+                if (_m_discountschema_id != value)
+                {
+                    ReportPropertyChanging("m_discountschema_id");
+                    _m_discountschema_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_discountschema_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_discountschemabreak_id");
-                _m_discountschemabreak_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_discountschemabreak_id");
+                if (_m_discountschemabreak_id != value)
+                {
+                    ReportPropertyChanging("m_discountschemabreak_id");
+                    _m_discountschemabreak_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_discountschemabreak_id");
+                }
             }
         }
     }
@@ -66,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_product_costing_id");
-                _m_product_costing_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_costing_id");
+                if (_m_product_costing_id != value)
+                {
+                    ReportPropertyChanging("m_product_costing_id");
+                    _m_product_costing_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_costing_id");
+                }
             }
         }
     }
@@ -89,9 +98,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_product_po_id");
-                _m_product_po_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_po_id");
+                if (_m_product_po_id != value)
+                {
+                    ReportPropertyChanging("m_product_po_id");
+                    _m_product_po_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_po_id");
+                }
             }
         }
     }
@@ -112,9 +124,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_productpo_id");
-                _m_productpo_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_productpo_id");
+                if (_m_productpo_id != value)
+                {
+                    ReportPropertyChanging("m_productpo_id");
+                    _m_productpo_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_productpo_id");
+                }
             }
         }
     }
@@ -135,9 +150,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_productprice_id");
-                _m_productprice_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_productprice_id");
+                if (_m_productprice_id != value)
+                {
+                    ReportPropertyChanging("m_productprice_id");
+                    _m_productprice_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_productprice_id");
+                }
             }
         }
     }

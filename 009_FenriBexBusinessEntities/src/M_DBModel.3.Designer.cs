@@ -58,11 +58,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_bomalternative_idChanging(value);
-                this.ReportPropertyChanging("m_bomalternative_id");
-                this._m_bomalternative_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_bomalternative_id");
-                this.Onm_bomalternative_idChanged();
+                if (_m_bomalternative_id != value)
+                {
+                    this.Onm_bomalternative_idChanging(value);
+                    this.ReportPropertyChanging("m_bomalternative_id");
+                    this._m_bomalternative_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_bomalternative_id");
+                    this.Onm_bomalternative_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_bomalternative_id;
@@ -423,11 +426,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_bomproduct_idChanging(value);
-                this.ReportPropertyChanging("m_bomproduct_id");
-                this._m_bomproduct_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_bomproduct_id");
-                this.Onm_bomproduct_idChanged();
+                if (_m_bomproduct_id != value)
+                {
+                    this.Onm_bomproduct_idChanging(value);
+                    this.ReportPropertyChanging("m_bomproduct_id");
+                    this._m_bomproduct_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_bomproduct_id");
+                    this.Onm_bomproduct_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_bomproduct_id;

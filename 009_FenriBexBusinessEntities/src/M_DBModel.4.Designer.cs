@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    ReportPropertyChanging("m_costdetail_id");
-                    _m_costdetail_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("m_costdetail_id");
+                    if (_m_costdetail_id != value)
+                    {
+                        ReportPropertyChanging("m_costdetail_id");
+                        _m_costdetail_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("m_costdetail_id");
+                    }
                 }
             }
             private global::System.Int32 _m_costdetail_id;
@@ -751,9 +754,12 @@ namespace FenriBex.BusinessEntities
                 }
                 set
                 {
-                    ReportPropertyChanging("m_costelement_id");
-                    _m_costelement_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("m_costelement_id");
+                    if (_m_costelement_id != value)
+                    {
+                        ReportPropertyChanging("m_costelement_id");
+                        _m_costelement_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("m_costelement_id");
+                    }
                 }
             }
             private global::System.Int32 _m_costelement_id;

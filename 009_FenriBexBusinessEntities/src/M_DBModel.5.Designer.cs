@@ -66,9 +66,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_costqueue_id");
-                _m_costqueue_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_costqueue_id");
+                if (_m_costqueue_id != value)
+                {
+                    ReportPropertyChanging("m_costqueue_id");
+                    _m_costqueue_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_costqueue_id");
+                }
             }
         }
         private global::System.Int32 _m_costqueue_id;
@@ -487,9 +490,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_costtype_id");
-                _m_costtype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_costtype_id");
+                if (_m_costtype_id != value)
+                {
+                    ReportPropertyChanging("m_costtype_id");
+                    _m_costtype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_costtype_id");
+                }
             }
         }
         private global::System.Int32 _m_costtype_id;
@@ -806,9 +812,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_demand_id");
-                _m_demand_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_demand_id");
+                if (_m_demand_id != value)
+                {
+                    ReportPropertyChanging("m_demand_id");
+                    _m_demand_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_demand_id");
+                }
             }
         }
         private global::System.Int32 _m_demand_id;

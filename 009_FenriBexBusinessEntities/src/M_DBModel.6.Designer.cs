@@ -65,9 +65,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_demandline_id");
-                _m_demandline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_demandline_id");
+                if (_m_demandline_id != value)
+                {
+                    ReportPropertyChanging("m_demandline_id");
+                    _m_demandline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_demandline_id");
+                }
             }
         }
         private global::System.Int32 _m_demandline_id;
@@ -429,9 +432,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_demanddetail_id");
-                _m_demanddetail_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_demanddetail_id");
+                if (_m_demanddetail_id != value)
+                {
+                    ReportPropertyChanging("m_demanddetail_id");
+                    _m_demanddetail_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_demanddetail_id");
+                }
             }
         }
         private global::System.Int32 _m_demanddetail_id;

@@ -103,9 +103,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_discountschemaline_id");
-                _m_discountschemaline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_discountschemaline_id");
+                if (_m_discountschemaline_id != value)
+                {
+                    this.ReportPropertyChanging("m_discountschemaline_id");
+                    _m_discountschemaline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_discountschemaline_id");
+                }
             }
         }
         private global::System.Int32 _m_discountschemaline_id;
@@ -923,9 +926,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_distributionlist_id");
-                _m_distributionlist_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_distributionlist_id");
+                if (_m_distributionlist_id != value)
+                {
+                    this.ReportPropertyChanging("m_distributionlist_id");
+                    _m_distributionlist_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_distributionlist_id");
+                }
             }
         }
         private global::System.Int32 _m_distributionlist_id;

@@ -72,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_distributionlistline_id");
-                _m_distributionlistline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_distributionlistline_id");
+                if (_m_distributionlistline_id != value)
+                {
+                    this.ReportPropertyChanging("m_distributionlistline_id");
+                    _m_distributionlistline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_distributionlistline_id");
+                }
             }
         }
         /// <summary>
@@ -401,9 +404,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_distributionrun_id");
-                _m_distributionrun_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_distributionrun_id");
+                if (_m_distributionrun_id != value)
+                {
+                    this.ReportPropertyChanging("m_distributionrun_id");
+                    _m_distributionrun_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_distributionrun_id");
+                }
             }
         }
         /// <summary>
@@ -732,9 +738,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_distributionrunline_id");
-                _m_distributionrunline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_distributionrunline_id");
+                if (_m_distributionrunline_id != value)
+                {
+                    this.ReportPropertyChanging("m_distributionrunline_id");
+                    _m_distributionrunline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_distributionrunline_id");
+                }
             }
         }
         /// <summary>

@@ -56,11 +56,13 @@ namespace FenriBex.BusinessEntities {
                 return _m_forecast_id;
             }
             set {
-                Onm_forecast_idChanging(value);
-                ReportPropertyChanging("m_forecast_id");
-                _m_forecast_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_forecast_id");
-                Onm_forecast_idChanged();
+                if (_m_forecast_id != value) {
+                    Onm_forecast_idChanging(value);
+                    ReportPropertyChanging("m_forecast_id");
+                    _m_forecast_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_forecast_id");
+                    Onm_forecast_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_forecast_id;
@@ -440,11 +442,13 @@ namespace FenriBex.BusinessEntities {
                 return _m_forecastline_id;
             }
             set {
-                Onm_forecastline_idChanging(value);
-                ReportPropertyChanging("m_forecastline_id");
-                _m_forecastline_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_forecastline_id");
-                Onm_forecastline_idChanged();
+                if (_m_forecastline_id != value) {
+                    Onm_forecastline_idChanging(value);
+                    ReportPropertyChanging("m_forecastline_id");
+                    _m_forecastline_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_forecastline_id");
+                    Onm_forecastline_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_forecastline_id;
@@ -796,11 +800,13 @@ namespace FenriBex.BusinessEntities {
                 return _m_freight_id;
             }
             set {
-                Onm_freight_idChanging(value);
-                ReportPropertyChanging("m_freight_id");
-                _m_freight_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_freight_id");
-                Onm_freight_idChanged();
+                if (_m_freight_id != value) {
+                    Onm_freight_idChanging(value);
+                    ReportPropertyChanging("m_freight_id");
+                    _m_freight_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_freight_id");
+                    Onm_freight_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_freight_id;

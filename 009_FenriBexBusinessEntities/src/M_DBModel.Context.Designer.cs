@@ -66,11 +66,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onm_movementconfirm_idChanging(value);
-                ReportPropertyChanging("m_movementconfirm_id");
-                _m_movementconfirm_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_movementconfirm_id");
-                Onm_movementconfirm_idChanged();
+                if (_m_movementconfirm_id != value)
+                {
+                    Onm_movementconfirm_idChanging(value);
+                    ReportPropertyChanging("m_movementconfirm_id");
+                    _m_movementconfirm_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_movementconfirm_id");
+                    Onm_movementconfirm_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_movementconfirm_id;

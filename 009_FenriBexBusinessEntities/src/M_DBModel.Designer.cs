@@ -56,11 +56,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Om_attribute_idChanging(value);
-                ReportPropertyChanging("m_attribute_id");
-                _m_attribute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attribute_id");
-                Om_attribute_idChanged();
+                if (_m_attribute_id != value)
+                {
+                    Om_attribute_idChanging(value);
+                    ReportPropertyChanging("m_attribute_id");
+                    _m_attribute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attribute_id");
+                    Om_attribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attribute_id;
@@ -478,11 +481,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Om_attributesetinstance_idChanging(value);
-                ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributesetinstance_id");
-                Om_attributesetinstance_idChanged();
+                if (_m_attributesetinstance_id != value)
+                {
+                    Om_attributesetinstance_idChanging(value);
+                    ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributesetinstance_id");
+                    Om_attributesetinstance_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;
@@ -499,11 +505,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Om_attribute_idChanging(value);
-                ReportPropertyChanging("m_attribute_id");
-                _m_attribute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attribute_id");
-                Om_attribute_idChanged();
+                if (_m_attribute_id != value)
+                {
+                    Om_attribute_idChanging(value);
+                    ReportPropertyChanging("m_attribute_id");
+                    _m_attribute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attribute_id");
+                    Om_attribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attribute_id;
@@ -868,11 +877,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Om_attributesearch_idChanging(value);
-                ReportPropertyChanging("m_attributesearch_id");
-                _m_attributesearch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributesearch_id");
-                Om_attributesearch_idChanged();
+                if (_m_attributesearch_id != value)
+                {
+                    Om_attributesearch_idChanging(value);
+                    ReportPropertyChanging("m_attributesearch_id");
+                    _m_attributesearch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributesearch_id");
+                    Om_attributesearch_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributesearch_id;

@@ -51,11 +51,13 @@ namespace FenriBex.BusinessEntities {
                 return this._m_shipper_id;
             }
             set {
-                this.Onm_shipper_idChanging(value);
-                this.ReportPropertyChanging("m_shipper_id");
-                this._m_shipper_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_shipper_id");
-                this.Onm_shipper_idChanged();
+                if (_m_shipper_id != value) {
+                    this.Onm_shipper_idChanging(value);
+                    this.ReportPropertyChanging("m_shipper_id");
+                    this._m_shipper_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_shipper_id");
+                    this.Onm_shipper_idChanged();
+                }
             }
         }
         private int _m_shipper_id;
@@ -387,11 +389,13 @@ namespace FenriBex.BusinessEntities {
                 return this._m_product_id;
             }
             set {
-                this.Onm_product_idChanging(value);
-                this.ReportPropertyChanging("m_product_id");
-                this._m_product_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_product_id");
-                this.Onm_product_idChanged();
+                if (_m_product_id != value) {
+                    this.Onm_product_idChanging(value);
+                    this.ReportPropertyChanging("m_product_id");
+                    this._m_product_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_product_id");
+                    this.Onm_product_idChanged();
+                }
             }
         }
         private int _m_product_id;
@@ -407,11 +411,13 @@ namespace FenriBex.BusinessEntities {
                 return this._m_locator_id;
             }
             set {
-                this.Onm_locator_idChanging(value);
-                this.ReportPropertyChanging("m_locator_id");
-                this._m_locator_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_locator_id");
-                this.Onm_locator_idChanged();
+                if (_m_locator_id != value) {
+                    this.Onm_locator_idChanging(value);
+                    this.ReportPropertyChanging("m_locator_id");
+                    this._m_locator_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_locator_id");
+                    this.Onm_locator_idChanged();
+                }
             }
         }
         private int _m_locator_id;
@@ -647,11 +653,13 @@ namespace FenriBex.BusinessEntities {
                 return this._m_attributesetinstance_id;
             }
             set {
-                this.Onm_attributesetinstance_idChanging(value);
-                this.ReportPropertyChanging("m_attributesetinstance_id");
-                this._m_attributesetinstance_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributesetinstance_id");
-                this.Onm_attributesetinstance_idChanged();
+                if (_m_attributesetinstance_id != value) {
+                    this.Onm_attributesetinstance_idChanging(value);
+                    this.ReportPropertyChanging("m_attributesetinstance_id");
+                    this._m_attributesetinstance_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributesetinstance_id");
+                    this.Onm_attributesetinstance_idChanged();
+                }
             }
         }
         private int _m_attributesetinstance_id;
@@ -794,11 +802,13 @@ namespace FenriBex.BusinessEntities {
                 return this._m_product_id;
             }
             set {
-                this.Onm_product_idChanging(value);
-                this.ReportPropertyChanging("m_product_id");
-                this._m_product_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_product_id");
-                this.Onm_product_idChanged();
+                if (_m_product_id != value) {
+                    this.Onm_product_idChanging(value);
+                    this.ReportPropertyChanging("m_product_id");
+                    this._m_product_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_product_id");
+                    this.Onm_product_idChanged();
+                }
             }
         }
         private int _m_product_id;
@@ -814,11 +824,13 @@ namespace FenriBex.BusinessEntities {
                 return this._substitute_id;
             }
             set {
-                this.Onsubstitute_idChanging(value);
-                this.ReportPropertyChanging("substitute_id");
-                this._substitute_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("substitute_id");
-                this.Onsubstitute_idChanged();
+                if (_substitute_id != value) {
+                    this.Onsubstitute_idChanging(value);
+                    this.ReportPropertyChanging("substitute_id");
+                    this._substitute_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("substitute_id");
+                    this.Onsubstitute_idChanged();
+                }
             }
         }
         private int _substitute_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_attribute_idChanging(value);
-                this.ReportPropertyChanging("m_attribute_id");
-                this._m_attribute_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attribute_id");
-                this.Onm_attribute_idChanged();
+                if (_m_attribute_id != value)
+                {
+                    this.Onm_attribute_idChanging(value);
+                    this.ReportPropertyChanging("m_attribute_id");
+                    this._m_attribute_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attribute_id");
+                    this.Onm_attribute_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attribute_id;
@@ -88,11 +91,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_attributeset_idChanging(value);
-                this.ReportPropertyChanging("m_attributeset_id");
-                this._m_attributeset_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributeset_id");
-                this.Onm_attributeset_idChanged();
+                if (_m_attributeset_id != value)
+                {
+                    this.Onm_attributeset_idChanging(value);
+                    this.ReportPropertyChanging("m_attributeset_id");
+                    this._m_attributeset_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributeset_id");
+                    this.Onm_attributeset_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributeset_id;
@@ -430,11 +436,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_attributevalue_idChanging(value);
-                this.ReportPropertyChanging("m_attributevalue_id");
-                this._m_attributevalue_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributevalue_id");
-                this.Onm_attributevalue_idChanged();
+                if (_m_attributevalue_id != value)
+                {
+                    this.Onm_attributevalue_idChanging(value);
+                    this.ReportPropertyChanging("m_attributevalue_id");
+                    this._m_attributevalue_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributevalue_id");
+                    this.Onm_attributevalue_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributevalue_id;
@@ -806,11 +815,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_bom_idChanging(value);
-                this.ReportPropertyChanging("m_bom_id");
-                this._m_bom_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_bom_id");
-                this.Onm_bom_idChanged();
+                if (_m_bom_id != value)
+                {
+                    this.Onm_bom_idChanging(value);
+                    this.ReportPropertyChanging("m_bom_id");
+                    this._m_bom_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_bom_id");
+                    this.Onm_bom_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_bom_id;

@@ -85,16 +85,19 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // ReportPropertyChanging is called before the field is written and
-                // ReportPropertyChanged after it. The change tracker records the original value
-                // between these two calls, and reversing them would lose the original value that
-                // is used when saving.
-                ReportPropertyChanging("m_edi_id");
-                // Changing the key of an entity that is already attached to a context is rejected
-                // by the change tracker. Set this value only before the object is attached or
-                // added.
-                _m_edi_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_edi_id");
+                if (_m_edi_id != value)
+                {
+                    // ReportPropertyChanging is called before the field is written and
+                    // ReportPropertyChanged after it. The change tracker records the original value
+                    // between these two calls, and reversing them would lose the original value that
+                    // is used when saving.
+                    ReportPropertyChanging("m_edi_id");
+                    // Changing the key of an entity that is already attached to a context is rejected
+                    // by the change tracker. Set this value only before the object is attached or
+                    // added.
+                    _m_edi_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_edi_id");
+                }
             }
         }
         /// <summary>
@@ -784,9 +787,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_edi_info_id");
-                _m_edi_info_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_edi_info_id");
+                if (_m_edi_info_id != value)
+                {
+                    ReportPropertyChanging("m_edi_info_id");
+                    _m_edi_info_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_edi_info_id");
+                }
             }
         }
         /// <summary>

@@ -57,9 +57,11 @@ namespace FenriBex.BusinessEntities {
                 return _m_lotctl_id;
             }
             set {
-                ReportPropertyChanging("m_lotctl_id");
-                _m_lotctl_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_lotctl_id");
+                if (_m_lotctl_id != value) {
+                    ReportPropertyChanging("m_lotctl_id");
+                    _m_lotctl_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_lotctl_id");
+                }
             }
         }
         private global::System.Int32 _m_lotctl_id;
@@ -389,9 +391,11 @@ namespace FenriBex.BusinessEntities {
                 return _m_lotctlexclude_id;
             }
             set {
-                ReportPropertyChanging("m_lotctlexclude_id");
-                _m_lotctlexclude_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_lotctlexclude_id");
+                if (_m_lotctlexclude_id != value) {
+                    ReportPropertyChanging("m_lotctlexclude_id");
+                    _m_lotctlexclude_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_lotctlexclude_id");
+                }
             }
         }
         private global::System.Int32 _m_lotctlexclude_id;
@@ -628,9 +632,11 @@ namespace FenriBex.BusinessEntities {
                 return _m_matchinv_id;
             }
             set {
-                ReportPropertyChanging("m_matchinv_id");
-                _m_matchinv_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_matchinv_id");
+                if (_m_matchinv_id != value) {
+                    ReportPropertyChanging("m_matchinv_id");
+                    _m_matchinv_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_matchinv_id");
+                }
             }
         }
         private global::System.Int32 _m_matchinv_id;

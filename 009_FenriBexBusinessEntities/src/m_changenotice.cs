@@ -64,13 +64,16 @@ namespace FenriBex.BusinessEntities
             get { return _m_changenotice_id; }
             set
             {
-                // The Changing/Changed pair must wrap the field write in this order: the context
-                // snapshots the original value on Changing and marks the property modified on
-                // Changed. Writing the field directly would skip change tracking and the update
-                // would never be saved.
-                ReportPropertyChanging("m_changenotice_id");
-                _m_changenotice_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_changenotice_id");
+                if (_m_changenotice_id != value)
+                {
+                    // The Changing/Changed pair must wrap the field write in this order: the context
+                    // snapshots the original value on Changing and marks the property modified on
+                    // Changed. Writing the field directly would skip change tracking and the update
+                    // would never be saved.
+                    ReportPropertyChanging("m_changenotice_id");
+                    _m_changenotice_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_changenotice_id");
+                }
             }
         }
 

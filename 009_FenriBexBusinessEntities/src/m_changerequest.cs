@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             get { return _m_changerequest_id; }
             set
             {
-                ReportPropertyChanging("m_changerequest_id");
-                _m_changerequest_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_changerequest_id");
+                if (_m_changerequest_id != value)
+                {
+                    ReportPropertyChanging("m_changerequest_id");
+                    _m_changerequest_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_changerequest_id");
+                }
             }
         }
 

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_client_idChanging(value);
-                this.ReportPropertyChanging("ad_client_id");
-                this._ad_client_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_client_id");
-                this.Onad_client_idChanged();
+                if (_ad_client_id != value)
+                {
+                    this.Onad_client_idChanging(value);
+                    this.ReportPropertyChanging("ad_client_id");
+                    this._ad_client_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_client_id");
+                    this.Onad_client_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_client_id;
@@ -88,11 +91,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_org_idChanging(value);
-                this.ReportPropertyChanging("ad_org_id");
-                this._ad_org_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_org_id");
-                this.Onad_org_idChanged();
+                if (_ad_org_id != value)
+                {
+                    this.Onad_org_idChanging(value);
+                    this.ReportPropertyChanging("ad_org_id");
+                    this._ad_org_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_org_id");
+                    this.Onad_org_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_org_id;
@@ -112,11 +118,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_product_idChanging(value);
-                this.ReportPropertyChanging("m_product_id");
-                this._m_product_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_product_id");
-                this.Onm_product_idChanged();
+                if (_m_product_id != value)
+                {
+                    this.Onm_product_idChanging(value);
+                    this.ReportPropertyChanging("m_product_id");
+                    this._m_product_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_product_id");
+                    this.Onm_product_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_product_id;
@@ -136,11 +145,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_costtype_idChanging(value);
-                this.ReportPropertyChanging("m_costtype_id");
-                this._m_costtype_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_costtype_id");
-                this.Onm_costtype_idChanged();
+                if (_m_costtype_id != value)
+                {
+                    this.Onm_costtype_idChanging(value);
+                    this.ReportPropertyChanging("m_costtype_id");
+                    this._m_costtype_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_costtype_id");
+                    this.Onm_costtype_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_costtype_id;
@@ -160,11 +172,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onc_acctschema_idChanging(value);
-                this.ReportPropertyChanging("c_acctschema_id");
-                this._c_acctschema_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_acctschema_id");
-                this.Onc_acctschema_idChanged();
+                if (_c_acctschema_id != value)
+                {
+                    this.Onc_acctschema_idChanging(value);
+                    this.ReportPropertyChanging("c_acctschema_id");
+                    this._c_acctschema_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_acctschema_id");
+                    this.Onc_acctschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;
@@ -184,11 +199,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_costelement_idChanging(value);
-                this.ReportPropertyChanging("m_costelement_id");
-                this._m_costelement_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_costelement_id");
-                this.Onm_costelement_idChanged();
+                if (_m_costelement_id != value)
+                {
+                    this.Onm_costelement_idChanging(value);
+                    this.ReportPropertyChanging("m_costelement_id");
+                    this._m_costelement_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_costelement_id");
+                    this.Onm_costelement_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_costelement_id;
@@ -208,11 +226,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onm_attributesetinstance_idChanging(value);
-                this.ReportPropertyChanging("m_attributesetinstance_id");
-                this._m_attributesetinstance_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_attributesetinstance_id");
-                this.Onm_attributesetinstance_idChanged();
+                if (_m_attributesetinstance_id != value)
+                {
+                    this.Onm_attributesetinstance_idChanging(value);
+                    this.ReportPropertyChanging("m_attributesetinstance_id");
+                    this._m_attributesetinstance_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_attributesetinstance_id");
+                    this.Onm_attributesetinstance_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;

@@ -63,9 +63,12 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				this.ReportPropertyChanging("m_freightcategory_id");
-				_m_freightcategory_id = StructuralObject.SetValidValue(value);
-				this.ReportPropertyChanged("m_freightcategory_id");
+				if (_m_freightcategory_id != value)
+				{
+    				this.ReportPropertyChanging("m_freightcategory_id");
+    				_m_freightcategory_id = StructuralObject.SetValidValue(value);
+    				this.ReportPropertyChanged("m_freightcategory_id");
+				}
 			}
 		}
 		private global::System.Int32 _m_freightcategory_id;

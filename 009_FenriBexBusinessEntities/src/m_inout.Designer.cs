@@ -57,9 +57,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_inout_id");
-                _m_inout_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_inout_id");
+                if (_m_inout_id != value)
+                {
+                    this.ReportPropertyChanging("m_inout_id");
+                    _m_inout_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_inout_id");
+                }
             }
         }
         private int _m_inout_id;

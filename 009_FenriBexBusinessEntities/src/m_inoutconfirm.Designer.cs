@@ -65,9 +65,11 @@ namespace FenriBex.BusinessEntities {
                 return _m_inoutconfirm_id;
             }
             set {
-                ReportPropertyChanging("m_inoutconfirm_id");
-                _m_inoutconfirm_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_inoutconfirm_id");
+                if (_m_inoutconfirm_id != value) {
+                    ReportPropertyChanging("m_inoutconfirm_id");
+                    _m_inoutconfirm_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_inoutconfirm_id");
+                }
             }
         }
         private global::System.Int32 _m_inoutconfirm_id;

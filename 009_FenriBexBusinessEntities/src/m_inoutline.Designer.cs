@@ -67,9 +67,12 @@ public class m_inoutline : global::System.Data.Objects.DataClasses.EntityObject
         }
         set
         {
-            ReportPropertyChanging("m_inoutline_id");
-            _m_inoutline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-            ReportPropertyChanged("m_inoutline_id");
+            if (_m_inoutline_id != value)
+            {
+                ReportPropertyChanging("m_inoutline_id");
+                _m_inoutline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("m_inoutline_id");
+            }
         }
     }
     private global::System.Int32 _m_inoutline_id;

@@ -71,9 +71,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_inventory_id");
-                _m_inventory_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_inventory_id");
+                if (_m_inventory_id != value)
+                {
+                    ReportPropertyChanging("m_inventory_id");
+                    _m_inventory_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_inventory_id");
+                }
             }
         }
         private global::System.Int32 _m_inventory_id;

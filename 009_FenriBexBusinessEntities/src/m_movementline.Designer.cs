@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_movementline_id");
-                _m_movementline_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_movementline_id");
+                if (_m_movementline_id != value)
+                {
+                    this.ReportPropertyChanging("m_movementline_id");
+                    _m_movementline_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_movementline_id");
+                }
             }
         }
         private global::System.Int32 _m_movementline_id;

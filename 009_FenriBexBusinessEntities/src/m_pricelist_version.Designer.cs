@@ -30,9 +30,11 @@ namespace FenriBex.BusinessEntities {
 				return _m_pricelist_version_id;
 			}
 			set {
-				ReportPropertyChanging("m_pricelist_version_id");
-				_m_pricelist_version_id = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("m_pricelist_version_id");
+				if (_m_pricelist_version_id != value) {
+    				ReportPropertyChanging("m_pricelist_version_id");
+    				_m_pricelist_version_id = StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("m_pricelist_version_id");
+				}
 			}
 		}
 		private int _m_pricelist_version_id;

@@ -96,11 +96,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnM_product_idChanging(value);
-                ReportPropertyChanging("m_product_id");
-                _m_product_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_id");
-                OnM_product_idChanged();
+                if (_m_product_id != value)
+                {
+                    OnM_product_idChanging(value);
+                    ReportPropertyChanging("m_product_id");
+                    _m_product_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_id");
+                    OnM_product_idChanged();
+                }
             }
         }
         private global::System.Int32 _m_product_id;

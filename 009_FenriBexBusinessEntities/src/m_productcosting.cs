@@ -96,15 +96,18 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                // ReportPropertyChanging must come before the assignment and ReportPropertyChanged
-                // after it. The change tracker snapshots the original value between the two calls,
-                // so reordering them would lose the old value that updates and concurrency checks
-                // rely on.
-                ReportPropertyChanging("m_productid");
-                // Changing a key property on an entity that a context already tracks makes EF
-                // throw. Only assign it while the object is detached or newly added.
-                _m_productid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_productid");
+                if (_m_productid != value)
+                {
+                    // ReportPropertyChanging must come before the assignment and ReportPropertyChanged
+                    // after it. The change tracker snapshots the original value between the two calls,
+                    // so reordering them would lose the old value that updates and concurrency checks
+                    // rely on.
+                    ReportPropertyChanging("m_productid");
+                    // Changing a key property on an entity that a context already tracks makes EF
+                    // throw. Only assign it while the object is detached or newly added.
+                    _m_productid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_productid");
+                }
             }
         }
         private global::System.Int32 _m_productid;
@@ -122,11 +125,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("c_acctschema_id");
-                // This is the second half of the composite key with m_productid. The same rule
-                // applies: no changes once the entity is tracked.
-                _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("c_acctschema_id");
+                if (_c_acctschema_id != value)
+                {
+                    ReportPropertyChanging("c_acctschema_id");
+                    // This is the second half of the composite key with m_productid. The same rule
+                    // applies: no changes once the entity is tracked.
+                    _c_acctschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("c_acctschema_id");
+                }
             }
         }
         private global::System.Int32 _c_acctschema_id;

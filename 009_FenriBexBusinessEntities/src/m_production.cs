@@ -67,9 +67,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_production_id");
-                _m_production_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_production_id");
+                if (_m_production_id != value)
+                {
+                    ReportPropertyChanging("m_production_id");
+                    _m_production_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_production_id");
+                }
             }
         }
         private global::System.Int32 _m_production_id;

@@ -74,9 +74,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_transaction_id");
-                _m_transaction_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_transaction_id");
+                if (_m_transaction_id != value)
+                {
+                    ReportPropertyChanging("m_transaction_id");
+                    _m_transaction_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_transaction_id");
+                }
             }
         }
         private global::System.Int32 _m_transaction_id;

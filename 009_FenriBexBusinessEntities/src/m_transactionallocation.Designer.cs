@@ -66,9 +66,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("m_transaction_id");
-                this._m_transaction_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_transaction_id");
+                if (_m_transaction_id != value)
+                {
+                    this.ReportPropertyChanging("m_transaction_id");
+                    this._m_transaction_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_transaction_id");
+                }
             }
         }
         private global::System.Int32 _m_transaction_id;
@@ -86,9 +89,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("allocationstrategytype");
-                this._allocationstrategytype = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("allocationstrategytype");
+                if (_allocationstrategytype != value)
+                {
+                    this.ReportPropertyChanging("allocationstrategytype");
+                    this._allocationstrategytype = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("allocationstrategytype");
+                }
             }
         }
         private global::System.String _allocationstrategytype;

@@ -69,11 +69,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onpa_sla_goal_idChanging(value);
-                this.ReportPropertyChanging("pa_sla_goal_id");
-                _pa_sla_goal_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_sla_goal_id");
-                this.Onpa_sla_goal_idChanged();
+                if (_pa_sla_goal_id != value)
+                {
+                    this.Onpa_sla_goal_idChanging(value);
+                    this.ReportPropertyChanging("pa_sla_goal_id");
+                    _pa_sla_goal_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_sla_goal_id");
+                    this.Onpa_sla_goal_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_sla_goal_id;
@@ -637,11 +640,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onpa_sla_measure_idChanging(value);
-                this.ReportPropertyChanging("pa_sla_measure_id");
-                _pa_sla_measure_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_sla_measure_id");
-                this.Onpa_sla_measure_idChanged();
+                if (_pa_sla_measure_id != value)
+                {
+                    this.Onpa_sla_measure_idChanging(value);
+                    this.ReportPropertyChanging("pa_sla_measure_id");
+                    _pa_sla_measure_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_sla_measure_id");
+                    this.Onpa_sla_measure_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_sla_measure_id;

@@ -58,11 +58,14 @@ namespace FenriBex.BusinessEntities {
             }
             set
             {
-                this.Onpa_benchmarkdata_idChanging(value);
-                this.ReportPropertyChanging("pa_benchmarkdata_id");
-                this._pa_benchmarkdata_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_benchmarkdata_id");
-                this.Onpa_benchmarkdata_idChanged();
+                if (_pa_benchmarkdata_id != value)
+                {
+                    this.Onpa_benchmarkdata_idChanging(value);
+                    this.ReportPropertyChanging("pa_benchmarkdata_id");
+                    this._pa_benchmarkdata_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_benchmarkdata_id");
+                    this.Onpa_benchmarkdata_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_benchmarkdata_id;
@@ -433,11 +436,14 @@ namespace FenriBex.BusinessEntities {
             }
             set
             {
-                this.Onpa_colorschema_idChanging(value);
-                this.ReportPropertyChanging("pa_colorschema_id");
-                this._pa_colorschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_colorschema_id");
-                this.Onpa_colorschema_idChanged();
+                if (_pa_colorschema_id != value)
+                {
+                    this.Onpa_colorschema_idChanging(value);
+                    this.ReportPropertyChanging("pa_colorschema_id");
+                    this._pa_colorschema_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_colorschema_id");
+                    this.Onpa_colorschema_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_colorschema_id;
@@ -950,11 +956,14 @@ namespace FenriBex.BusinessEntities {
             }
             set
             {
-                this.Onpa_dashboardcontent_idChanging(value);
-                this.ReportPropertyChanging("pa_dashboardcontent_id");
-                this._pa_dashboardcontent_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_dashboardcontent_id");
-                this.Onpa_dashboardcontent_idChanged();
+                if (_pa_dashboardcontent_id != value)
+                {
+                    this.Onpa_dashboardcontent_idChanging(value);
+                    this.ReportPropertyChanging("pa_dashboardcontent_id");
+                    this._pa_dashboardcontent_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_dashboardcontent_id");
+                    this.Onpa_dashboardcontent_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_dashboardcontent_id;

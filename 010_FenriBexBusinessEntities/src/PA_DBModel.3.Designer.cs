@@ -65,9 +65,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("pa_goal_id");
-                this._pa_goal_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_goal_id");
+                if (_pa_goal_id != value)
+                {
+                    this.ReportPropertyChanging("pa_goal_id");
+                    this._pa_goal_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_goal_id");
+                }
             }
         }
         [DataMember()]
@@ -590,9 +593,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("pa_goalrestriction_id");
-                this._pa_goalrestriction_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_goalrestriction_id");
+                if (_pa_goalrestriction_id != value)
+                {
+                    this.ReportPropertyChanging("pa_goalrestriction_id");
+                    this._pa_goalrestriction_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_goalrestriction_id");
+                }
             }
         }
         [DataMember()]

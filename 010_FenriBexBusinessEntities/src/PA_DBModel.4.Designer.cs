@@ -74,9 +74,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("pa_hierarchy_id");
-                _pa_hierarchy_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_hierarchy_id");
+                if (_pa_hierarchy_id != value)
+                {
+                    this.ReportPropertyChanging("pa_hierarchy_id");
+                    _pa_hierarchy_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_hierarchy_id");
+                }
             }
         }
         private int _pa_hierarchy_id;
@@ -528,9 +531,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("pa_measure_id");
-                _pa_measure_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_measure_id");
+                if (_pa_measure_id != value)
+                {
+                    this.ReportPropertyChanging("pa_measure_id");
+                    _pa_measure_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_measure_id");
+                }
             }
         }
         private int _pa_measure_id;

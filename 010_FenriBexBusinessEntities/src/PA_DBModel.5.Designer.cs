@@ -64,11 +64,13 @@ namespace FenriBex.BusinessEntities {
                 return _pa_measurecalc_id;
             }
             set {
-                this.Onpa_measurecalc_idChanging(value);
-                this.ReportPropertyChanging("pa_measurecalc_id");
-                _pa_measurecalc_id = value;
-                this.ReportPropertyChanged("pa_measurecalc_id");
-                this.Onpa_measurecalc_idChanged();
+                if (_pa_measurecalc_id != value) {
+                    this.Onpa_measurecalc_idChanging(value);
+                    this.ReportPropertyChanging("pa_measurecalc_id");
+                    _pa_measurecalc_id = value;
+                    this.ReportPropertyChanged("pa_measurecalc_id");
+                    this.Onpa_measurecalc_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_measurecalc_id;
@@ -543,11 +545,13 @@ namespace FenriBex.BusinessEntities {
                 return _pa_ratio_id;
             }
             set {
-                this.Onpa_ratio_idChanging(value);
-                this.ReportPropertyChanging("pa_ratio_id");
-                _pa_ratio_id = value;
-                this.ReportPropertyChanged("pa_ratio_id");
-                this.Onpa_ratio_idChanged();
+                if (_pa_ratio_id != value) {
+                    this.Onpa_ratio_idChanging(value);
+                    this.ReportPropertyChanging("pa_ratio_id");
+                    _pa_ratio_id = value;
+                    this.ReportPropertyChanged("pa_ratio_id");
+                    this.Onpa_ratio_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_ratio_id;

@@ -66,11 +66,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onpa_ratioelement_idChanging(value);
-                this.ReportPropertyChanging("pa_ratioelement_id");
-                _pa_ratioelement_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_ratioelement_id");
-                this.Onpa_ratioelement_idChanged();
+                if (_pa_ratioelement_id != value)
+                {
+                    this.Onpa_ratioelement_idChanging(value);
+                    this.ReportPropertyChanging("pa_ratioelement_id");
+                    _pa_ratioelement_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_ratioelement_id");
+                    this.Onpa_ratioelement_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_ratioelement_id;
@@ -615,11 +618,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onpa_report_idChanging(value);
-                this.ReportPropertyChanging("pa_report_id");
-                _pa_report_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_report_id");
-                this.Onpa_report_idChanged();
+                if (_pa_report_id != value)
+                {
+                    this.Onpa_report_idChanging(value);
+                    this.ReportPropertyChanging("pa_report_id");
+                    _pa_report_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_report_id");
+                    this.Onpa_report_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_report_id;

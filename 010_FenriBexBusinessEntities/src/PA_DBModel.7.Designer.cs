@@ -68,9 +68,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("pa_reportcolumn_id");
-                _pa_reportcolumn_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("pa_reportcolumn_id");
+                if (_pa_reportcolumn_id != value)
+                {
+                    ReportPropertyChanging("pa_reportcolumn_id");
+                    _pa_reportcolumn_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("pa_reportcolumn_id");
+                }
             }
         }
         private global::System.Int32 _pa_reportcolumn_id;
@@ -891,9 +894,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("pa_reportcolumnset_id");
-                _pa_reportcolumnset_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("pa_reportcolumnset_id");
+                if (_pa_reportcolumnset_id != value)
+                {
+                    ReportPropertyChanging("pa_reportcolumnset_id");
+                    _pa_reportcolumnset_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("pa_reportcolumnset_id");
+                }
             }
         }
         private global::System.Int32 _pa_reportcolumnset_id;

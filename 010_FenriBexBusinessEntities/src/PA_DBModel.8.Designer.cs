@@ -51,11 +51,13 @@ namespace FenriBex.BusinessEntities {
                 return _pa_reportline_id;
             }
             set {
-                pa_reportline_idChanging(value);
-                ReportPropertyChanging("pa_reportline_id");
-                _pa_reportline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("pa_reportline_id");
-                pa_reportline_idChanged();
+                if (_pa_reportline_id != value) {
+                    pa_reportline_idChanging(value);
+                    ReportPropertyChanging("pa_reportline_id");
+                    _pa_reportline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("pa_reportline_id");
+                    pa_reportline_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_reportline_id;
@@ -608,11 +610,13 @@ namespace FenriBex.BusinessEntities {
                 return _pa_reportlineset_id;
             }
             set {
-                pa_reportlineset_idChanging(value);
-                ReportPropertyChanging("pa_reportlineset_id");
-                _pa_reportlineset_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("pa_reportlineset_id");
-                pa_reportlineset_idChanged();
+                if (_pa_reportlineset_id != value) {
+                    pa_reportlineset_idChanging(value);
+                    ReportPropertyChanging("pa_reportlineset_id");
+                    _pa_reportlineset_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("pa_reportlineset_id");
+                    pa_reportlineset_idChanged();
+                }
             }
         }
         private global::System.Int32 _pa_reportlineset_id;

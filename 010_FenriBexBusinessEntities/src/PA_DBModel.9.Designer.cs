@@ -48,9 +48,11 @@ namespace FenriBex.BusinessEntities {
 				return _pa_reportsource_id;
 			}
 			set {
-				ReportPropertyChanging("pa_reportsource_id");
-				_pa_reportsource_id = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("pa_reportsource_id");
+				if (_pa_reportsource_id != value) {
+    				ReportPropertyChanging("pa_reportsource_id");
+    				_pa_reportsource_id = StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("pa_reportsource_id");
+				}
 			}
 		}
 		private global::System.Int32 _pa_reportsource_id;
@@ -444,9 +446,11 @@ namespace FenriBex.BusinessEntities {
 				return _pa_sla_criteria_id;
 			}
 			set {
-				ReportPropertyChanging("pa_sla_criteria_id");
-				_pa_sla_criteria_id = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("pa_sla_criteria_id");
+				if (_pa_sla_criteria_id != value) {
+    				ReportPropertyChanging("pa_sla_criteria_id");
+    				_pa_sla_criteria_id = StructuralObject.SetValidValue(value);
+    				ReportPropertyChanged("pa_sla_criteria_id");
+				}
 			}
 		}
 		private global::System.Int32 _pa_sla_criteria_id;

@@ -567,9 +567,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("pa_achievement_id");
-                _pa_achievement_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_achievement_id");
+                if (_pa_achievement_id != value)
+                {
+                    this.ReportPropertyChanging("pa_achievement_id");
+                    _pa_achievement_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_achievement_id");
+                }
             }
         }
         private global::System.Int32 _pa_achievement_id;
@@ -899,9 +902,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("pa_benchmark_id");
-                _pa_benchmark_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("pa_benchmark_id");
+                if (_pa_benchmark_id != value)
+                {
+                    this.ReportPropertyChanging("pa_benchmark_id");
+                    _pa_benchmark_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("pa_benchmark_id");
+                }
             }
         }
         private global::System.Int32 _pa_benchmark_id;

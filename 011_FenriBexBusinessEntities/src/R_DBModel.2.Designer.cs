@@ -49,11 +49,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_user_idChanging(value);
-                this.ReportPropertyChanging("ad_user_id");
-                this._ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
-                this.Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    this.Onad_user_idChanging(value);
+                    this.ReportPropertyChanging("ad_user_id");
+                    this._ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                    this.Onad_user_idChanged();
+                }
             }
         }
         private int _ad_user_id;
@@ -73,11 +76,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_category_idChanging(value);
-                this.ReportPropertyChanging("r_category_id");
-                this._r_category_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_category_id");
-                this.Onr_category_idChanged();
+                if (_r_category_id != value)
+                {
+                    this.Onr_category_idChanging(value);
+                    this.ReportPropertyChanging("r_category_id");
+                    this._r_category_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_category_id");
+                    this.Onr_category_idChanged();
+                }
             }
         }
         private int _r_category_id;
@@ -362,11 +368,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_interestarea_idChanging(value);
-                this.ReportPropertyChanging("r_interestarea_id");
-                this._r_interestarea_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_interestarea_id");
-                this.Onr_interestarea_idChanged();
+                if (_r_interestarea_id != value)
+                {
+                    this.Onr_interestarea_idChanging(value);
+                    this.ReportPropertyChanging("r_interestarea_id");
+                    this._r_interestarea_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_interestarea_id");
+                    this.Onr_interestarea_idChanged();
+                }
             }
         }
         private int _r_interestarea_id;
@@ -386,11 +395,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_client_idChanging(value);
-                this.ReportPropertyChanging("ad_client_id");
-                this._ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_client_id");
-                this.Onad_client_idChanged();
+                if (_ad_client_id != value)
+                {
+                    this.Onad_client_idChanging(value);
+                    this.ReportPropertyChanging("ad_client_id");
+                    this._ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_client_id");
+                    this.Onad_client_idChanged();
+                }
             }
         }
         private int _ad_client_id;
@@ -410,11 +422,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_org_idChanging(value);
-                this.ReportPropertyChanging("ad_org_id");
-                this._ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_org_id");
-                this.Onad_org_idChanged();
+                if (_ad_org_id != value)
+                {
+                    this.Onad_org_idChanging(value);
+                    this.ReportPropertyChanging("ad_org_id");
+                    this._ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_org_id");
+                    this.Onad_org_idChanged();
+                }
             }
         }
         private int _ad_org_id;
@@ -434,11 +449,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnisactiveChanging(value);
-                this.ReportPropertyChanging("isactive");
-                this._isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("isactive");
-                this.OnisactiveChanged();
+                if (_isactive != value)
+                {
+                    this.OnisactiveChanging(value);
+                    this.ReportPropertyChanging("isactive");
+                    this._isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("isactive");
+                    this.OnisactiveChanged();
+                }
             }
         }
         private string _isactive;
@@ -458,11 +476,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OncreatedChanging(value);
-                this.ReportPropertyChanging("created");
-                this._created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("created");
-                this.OncreatedChanged();
+                if (_created != value)
+                {
+                    this.OncreatedChanging(value);
+                    this.ReportPropertyChanging("created");
+                    this._created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("created");
+                    this.OncreatedChanged();
+                }
             }
         }
         private global::System.DateTime _created;
@@ -482,11 +503,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OncreatedbyChanging(value);
-                this.ReportPropertyChanging("createdby");
-                this._createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("createdby");
-                this.OncreatedbyChanged();
+                if (_createdby != value)
+                {
+                    this.OncreatedbyChanging(value);
+                    this.ReportPropertyChanging("createdby");
+                    this._createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("createdby");
+                    this.OncreatedbyChanged();
+                }
             }
         }
         private int _createdby;
@@ -506,11 +530,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnupdatedChanging(value);
-                this.ReportPropertyChanging("updated");
-                this._updated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("updated");
-                this.OnupdatedChanged();
+                if (_updated != value)
+                {
+                    this.OnupdatedChanging(value);
+                    this.ReportPropertyChanging("updated");
+                    this._updated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("updated");
+                    this.OnupdatedChanged();
+                }
             }
         }
         private global::System.DateTime _updated;
@@ -530,11 +557,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnupdatedbyChanging(value);
-                this.ReportPropertyChanging("updatedby");
-                this._updatedby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("updatedby");
-                this.OnupdatedbyChanged();
+                if (_updatedby != value)
+                {
+                    this.OnupdatedbyChanging(value);
+                    this.ReportPropertyChanging("updatedby");
+                    this._updatedby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("updatedby");
+                    this.OnupdatedbyChanged();
+                }
             }
         }
         private int _updatedby;
@@ -602,11 +632,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_user_idChanging(value);
-                this.ReportPropertyChanging("ad_user_id");
-                this._ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
-                this.Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    this.Onad_user_idChanging(value);
+                    this.ReportPropertyChanging("ad_user_id");
+                    this._ad_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                    this.Onad_user_idChanged();
+                }
             }
         }
         private int _ad_user_id;
@@ -699,11 +732,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_group_idChanging(value);
-                this.ReportPropertyChanging("r_group_id");
-                this._r_group_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_group_id");
-                this.Onr_group_idChanged();
+                if (_r_group_id != value)
+                {
+                    this.Onr_group_idChanging(value);
+                    this.ReportPropertyChanging("r_group_id");
+                    this._r_group_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_group_id");
+                    this.Onr_group_idChanged();
+                }
             }
         }
         private int _r_group_id;

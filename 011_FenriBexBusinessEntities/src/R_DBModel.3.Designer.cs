@@ -62,9 +62,12 @@ namespace FenriBex.BusinessEntities
             get { return _ad_user_id; }
             set
             {
-                this.ReportPropertyChanging("ad_user_id");
-                _ad_user_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
+                if (_ad_user_id != value)
+                {
+                    this.ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                }
             }
         }
         private global::System.Int32 _ad_user_id;
@@ -79,9 +82,12 @@ namespace FenriBex.BusinessEntities
             get { return _r_group_id; }
             set
             {
-                this.ReportPropertyChanging("r_group_id");
-                _r_group_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_group_id");
+                if (_r_group_id != value)
+                {
+                    this.ReportPropertyChanging("r_group_id");
+                    _r_group_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_group_id");
+                }
             }
         }
         private global::System.Int32 _r_group_id;
@@ -323,9 +329,12 @@ namespace FenriBex.BusinessEntities
             get { return _r_interestarea_id; }
             set
             {
-                this.ReportPropertyChanging("r_interestarea_id");
-                _r_interestarea_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_interestarea_id");
+                if (_r_interestarea_id != value)
+                {
+                    this.ReportPropertyChanging("r_interestarea_id");
+                    _r_interestarea_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_interestarea_id");
+                }
             }
         }
         private global::System.Int32 _r_interestarea_id;
@@ -600,9 +609,12 @@ namespace FenriBex.BusinessEntities
             get { return _r_issueknown_id; }
             set
             {
-                this.ReportPropertyChanging("r_issueknown_id");
-                _r_issueknown_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_issueknown_id");
+                if (_r_issueknown_id != value)
+                {
+                    this.ReportPropertyChanging("r_issueknown_id");
+                    _r_issueknown_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_issueknown_id");
+                }
             }
         }
         private global::System.Int32 _r_issueknown_id;

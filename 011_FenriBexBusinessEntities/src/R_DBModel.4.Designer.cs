@@ -16,9 +16,11 @@ namespace FenriBex.BusinessEntities {
                 return this._r_issueproject_id;
             }
             set {
-                this.ReportPropertyChanging("r_issueproject_id");
-                this._r_issueproject_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_issueproject_id");
+                if (_r_issueproject_id != value) {
+                    this.ReportPropertyChanging("r_issueproject_id");
+                    this._r_issueproject_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_issueproject_id");
+                }
             }
         }
         private int _r_issueproject_id;
@@ -245,9 +247,11 @@ namespace FenriBex.BusinessEntities {
                 return this._r_issuerecommendation_id;
             }
             set {
-                this.ReportPropertyChanging("r_issuerecommendation_id");
-                this._r_issuerecommendation_id = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("r_issuerecommendation_id");
+                if (_r_issuerecommendation_id != value) {
+                    this.ReportPropertyChanging("r_issuerecommendation_id");
+                    this._r_issuerecommendation_id = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("r_issuerecommendation_id");
+                }
             }
         }
         private string _r_issuerecommendation_id;
@@ -407,9 +411,11 @@ namespace FenriBex.BusinessEntities {
                 return this._r_issuesource_id;
             }
             set {
-                this.ReportPropertyChanging("r_issuesource_id");
-                this._r_issuesource_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_issuesource_id");
+                if (_r_issuesource_id != value) {
+                    this.ReportPropertyChanging("r_issuesource_id");
+                    this._r_issuesource_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_issuesource_id");
+                }
             }
         }
         private int _r_issuesource_id;
@@ -627,9 +633,11 @@ namespace FenriBex.BusinessEntities {
                 return this._r_issuestatus_id;
             }
             set {
-                this.ReportPropertyChanging("r_issuestatus_id");
-                this._r_issuestatus_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_issuestatus_id");
+                if (_r_issuestatus_id != value) {
+                    this.ReportPropertyChanging("r_issuestatus_id");
+                    this._r_issuestatus_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_issuestatus_id");
+                }
             }
         }
         private int _r_issuestatus_id;

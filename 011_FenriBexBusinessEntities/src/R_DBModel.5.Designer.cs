@@ -51,11 +51,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_issuesystem_idChanging(value);
-                this.ReportPropertyChanging("r_issuesystem_id");
-                _r_issuesystem_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_issuesystem_id");
-                this.Onr_issuesystem_idChanged();
+                if (_r_issuesystem_id != value)
+                {
+                    this.Onr_issuesystem_idChanging(value);
+                    this.ReportPropertyChanging("r_issuesystem_id");
+                    _r_issuesystem_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_issuesystem_id");
+                    this.Onr_issuesystem_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_issuesystem_id;
@@ -391,11 +394,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_issueuser_idChanging(value);
-                this.ReportPropertyChanging("r_issueuser_id");
-                _r_issueuser_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_issueuser_id");
-                this.Onr_issueuser_idChanged();
+                if (_r_issueuser_id != value)
+                {
+                    this.Onr_issueuser_idChanging(value);
+                    this.ReportPropertyChanging("r_issueuser_id");
+                    _r_issueuser_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_issueuser_id");
+                    this.Onr_issueuser_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_issueuser_id;
@@ -693,11 +699,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_mailtext_idChanging(value);
-                this.ReportPropertyChanging("r_mailtext_id");
-                _r_mailtext_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_mailtext_id");
-                this.Onr_mailtext_idChanged();
+                if (_r_mailtext_id != value)
+                {
+                    this.Onr_mailtext_idChanging(value);
+                    this.ReportPropertyChanging("r_mailtext_id");
+                    _r_mailtext_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_mailtext_id");
+                    this.Onr_mailtext_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_mailtext_id;

@@ -68,9 +68,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("r_requestprocessor_id");
-                _r_requestprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_requestprocessor_id");
+                if (_r_requestprocessor_id != value)
+                {
+                    ReportPropertyChanging("r_requestprocessor_id");
+                    _r_requestprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_requestprocessor_id");
+                }
             }
         }
         private global::System.Int32 _r_requestprocessor_id;
@@ -596,9 +599,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("r_requestprocessor_route_id");
-                _r_requestprocessor_route_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_requestprocessor_route_id");
+                if (_r_requestprocessor_route_id != value)
+                {
+                    ReportPropertyChanging("r_requestprocessor_route_id");
+                    _r_requestprocessor_route_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_requestprocessor_route_id");
+                }
             }
         }
         private global::System.Int32 _r_requestprocessor_route_id;

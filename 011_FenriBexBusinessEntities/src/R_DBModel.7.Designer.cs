@@ -45,9 +45,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_requestprocessor_id;
             }
             set {
-                ReportPropertyChanging("r_requestprocessor_id");
-                _r_requestprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_requestprocessor_id");
+                if (_r_requestprocessor_id != value) {
+                    ReportPropertyChanging("r_requestprocessor_id");
+                    _r_requestprocessor_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_requestprocessor_id");
+                }
             }
         }
         private int _r_requestprocessor_id;
@@ -62,9 +64,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_requestprocessorlog_id;
             }
             set {
-                ReportPropertyChanging("r_requestprocessorlog_id");
-                _r_requestprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_requestprocessorlog_id");
+                if (_r_requestprocessorlog_id != value) {
+                    ReportPropertyChanging("r_requestprocessorlog_id");
+                    _r_requestprocessorlog_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_requestprocessorlog_id");
+                }
             }
         }
         private int _r_requestprocessorlog_id;
@@ -384,9 +388,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_requesttype_id;
             }
             set {
-                ReportPropertyChanging("r_requesttype_id");
-                _r_requesttype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_requesttype_id");
+                if (_r_requesttype_id != value) {
+                    ReportPropertyChanging("r_requesttype_id");
+                    _r_requesttype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_requesttype_id");
+                }
             }
         }
         private int _r_requesttype_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_user_idChanging(value);
-                this.ReportPropertyChanging("ad_user_id");
-                _ad_user_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_user_id");
-                this.Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    this.Onad_user_idChanging(value);
+                    this.ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_user_id");
+                    this.Onad_user_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_user_id;
@@ -88,11 +91,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_requesttype_idChanging(value);
-                this.ReportPropertyChanging("r_requesttype_id");
-                _r_requesttype_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_requesttype_id");
-                this.Onr_requesttype_idChanged();
+                if (_r_requesttype_id != value)
+                {
+                    this.Onr_requesttype_idChanging(value);
+                    this.ReportPropertyChanging("r_requesttype_id");
+                    _r_requesttype_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_requesttype_id");
+                    this.Onr_requesttype_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_requesttype_id;
@@ -391,11 +397,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onr_requestupdate_idChanging(value);
-                ReportPropertyChanging("r_requestupdate_id");
-                _r_requestupdate_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_requestupdate_id");
-                Onr_requestupdate_idChanged();
+                if (_r_requestupdate_id != value)
+                {
+                    Onr_requestupdate_idChanging(value);
+                    ReportPropertyChanging("r_requestupdate_id");
+                    _r_requestupdate_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_requestupdate_id");
+                    Onr_requestupdate_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_requestupdate_id;
@@ -836,11 +845,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onad_user_idChanging(value);
-                ReportPropertyChanging("ad_user_id");
-                _ad_user_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_user_id");
-                Onad_user_idChanged();
+                if (_ad_user_id != value)
+                {
+                    Onad_user_idChanging(value);
+                    ReportPropertyChanging("ad_user_id");
+                    _ad_user_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_user_id");
+                    Onad_user_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_user_id;
@@ -860,11 +872,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onr_request_idChanging(value);
-                ReportPropertyChanging("r_request_id");
-                _r_request_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_request_id");
-                Onr_request_idChanged();
+                if (_r_request_id != value)
+                {
+                    Onr_request_idChanging(value);
+                    ReportPropertyChanging("r_request_id");
+                    _r_request_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_request_id");
+                    Onr_request_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_request_id;
@@ -1163,11 +1178,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onr_resolution_idChanging(value);
-                ReportPropertyChanging("r_resolution_id");
-                _r_resolution_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_resolution_id");
-                Onr_resolution_idChanged();
+                if (_r_resolution_id != value)
+                {
+                    Onr_resolution_idChanging(value);
+                    ReportPropertyChanging("r_resolution_id");
+                    _r_resolution_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_resolution_id");
+                    Onr_resolution_idChanged();
+                }
             }
         }
         private global::System.Int32 _r_resolution_id;

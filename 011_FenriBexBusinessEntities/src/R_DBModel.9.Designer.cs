@@ -52,9 +52,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_standardresponse_id;
             }
             set {
-                this.ReportPropertyChanging("r_standardresponse_id");
-                _r_standardresponse_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_standardresponse_id");
+                if (_r_standardresponse_id != value) {
+                    this.ReportPropertyChanging("r_standardresponse_id");
+                    _r_standardresponse_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_standardresponse_id");
+                }
             }
         }
         private global::System.Int32 _r_standardresponse_id;
@@ -300,9 +302,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_status_id;
             }
             set {
-                this.ReportPropertyChanging("r_status_id");
-                _r_status_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_status_id");
+                if (_r_status_id != value) {
+                    this.ReportPropertyChanging("r_status_id");
+                    _r_status_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_status_id");
+                }
             }
         }
         private global::System.Int32 _r_status_id;
@@ -757,9 +761,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_statuscategory_id;
             }
             set {
-                this.ReportPropertyChanging("r_statuscategory_id");
-                _r_statuscategory_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_statuscategory_id");
+                if (_r_statuscategory_id != value) {
+                    this.ReportPropertyChanging("r_statuscategory_id");
+                    _r_statuscategory_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_statuscategory_id");
+                }
             }
         }
         private global::System.Int32 _r_statuscategory_id;

@@ -816,9 +816,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("r_category_id");
-                _r_category_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_category_id");
+                if (_r_category_id != value)
+                {
+                    ReportPropertyChanging("r_category_id");
+                    _r_category_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_category_id");
+                }
             }
         }
         private global::System.Int32 _r_category_id;

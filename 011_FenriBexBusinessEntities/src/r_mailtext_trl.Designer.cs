@@ -59,9 +59,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_mailtext_id;
             }
             set {
-                this.ReportPropertyChanging("r_mailtext_id");
-                _r_mailtext_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_mailtext_id");
+                if (_r_mailtext_id != value) {
+                    this.ReportPropertyChanging("r_mailtext_id");
+                    _r_mailtext_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_mailtext_id");
+                }
             }
         }
         private int _r_mailtext_id;
@@ -76,9 +78,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                this.ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    this.ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("ad_language");
+                }
             }
         }
         private string _ad_language;

@@ -68,9 +68,11 @@ namespace FenriBex.BusinessEntities {
                 return _r_request_id;
             }
             set {
-                ReportPropertyChanging("r_request_id");
-                _r_request_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("r_request_id");
+                if (_r_request_id != value) {
+                    ReportPropertyChanging("r_request_id");
+                    _r_request_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("r_request_id");
+                }
             }
         }
         private global::System.Int32 _r_request_id;

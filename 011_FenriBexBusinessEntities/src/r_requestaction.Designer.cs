@@ -54,9 +54,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("r_requestaction_id");
-                _r_requestaction_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("r_requestaction_id");
+                if (_r_requestaction_id != value)
+                {
+                    this.ReportPropertyChanging("r_requestaction_id");
+                    _r_requestaction_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("r_requestaction_id");
+                }
             }
         }
         private global::System.Int32 _r_requestaction_id;

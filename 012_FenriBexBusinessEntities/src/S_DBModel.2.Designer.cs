@@ -66,9 +66,12 @@ namespace FenriBex.BusinessEntities {
             }
             set
             {
-                this.ReportPropertyChanging("s_resourceassignment_id");
-                _s_resourceassignment_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("s_resourceassignment_id");
+                if (_s_resourceassignment_id != value)
+                {
+                    this.ReportPropertyChanging("s_resourceassignment_id");
+                    _s_resourceassignment_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("s_resourceassignment_id");
+                }
             }
         }
         private global::System.Int32 _s_resourceassignment_id;
@@ -446,9 +449,12 @@ namespace FenriBex.BusinessEntities {
             }
             set
             {
-                this.ReportPropertyChanging("s_resourcetype_id");
-                _s_resourcetype_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("s_resourcetype_id");
+                if (_s_resourcetype_id != value)
+                {
+                    this.ReportPropertyChanging("s_resourcetype_id");
+                    _s_resourcetype_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("s_resourcetype_id");
+                }
             }
         }
         private global::System.Int32 _s_resourcetype_id;

@@ -57,9 +57,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("s_timeexpenseline_id");
-                this._s_timeexpenseline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("s_timeexpenseline_id");
+                if (_s_timeexpenseline_id != value)
+                {
+                    this.ReportPropertyChanging("s_timeexpenseline_id");
+                    this._s_timeexpenseline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("s_timeexpenseline_id");
+                }
             }
         }
         private int _s_timeexpenseline_id;
@@ -895,9 +898,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("s_timetype_id");
-                this._s_timetype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("s_timetype_id");
+                if (_s_timetype_id != value)
+                {
+                    this.ReportPropertyChanging("s_timetype_id");
+                    this._s_timetype_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("s_timetype_id");
+                }
             }
         }
         private int _s_timetype_id;

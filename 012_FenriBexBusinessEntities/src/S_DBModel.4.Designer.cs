@@ -61,9 +61,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("s_training_id");
-                _s_training_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("s_training_id");
+                if (_s_training_id != value)
+                {
+                    this.ReportPropertyChanging("s_training_id");
+                    _s_training_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("s_training_id");
+                }
             }
         }
         private global::System.Int32 _s_training_id;
@@ -492,9 +495,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.ReportPropertyChanging("s_training_class_id");
-                _s_training_class_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("s_training_class_id");
+                if (_s_training_class_id != value)
+                {
+                    this.ReportPropertyChanging("s_training_class_id");
+                    _s_training_class_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("s_training_class_id");
+                }
             }
         }
         private global::System.Int32 _s_training_class_id;

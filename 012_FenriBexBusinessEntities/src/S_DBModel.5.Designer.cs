@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("s_resourceunavailable_id");
-                _s_resourceunavailable_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("s_resourceunavailable_id");
+                if (_s_resourceunavailable_id != value)
+                {
+                    ReportPropertyChanging("s_resourceunavailable_id");
+                    _s_resourceunavailable_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("s_resourceunavailable_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("s_timeexpense_id");
-                _s_timeexpense_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("s_timeexpense_id");
+                if (_s_timeexpense_id != value)
+                {
+                    ReportPropertyChanging("s_timeexpense_id");
+                    _s_timeexpense_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("s_timeexpense_id");
+                }
             }
         }
     }

@@ -370,9 +370,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("s_expensetype_id");
-                this._s_expensetype_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("s_expensetype_id");
+                if (_s_expensetype_id != value)
+                {
+                    ReportPropertyChanging("s_expensetype_id");
+                    this._s_expensetype_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("s_expensetype_id");
+                }
             }
         }
         private global::System.Int32 _s_expensetype_id;
@@ -720,9 +723,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("s_resource_id");
-                this._s_resource_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("s_resource_id");
+                if (_s_resource_id != value)
+                {
+                    ReportPropertyChanging("s_resource_id");
+                    this._s_resource_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("s_resource_id");
+                }
             }
         }
         private global::System.Int32 _s_resource_id;

@@ -70,9 +70,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_distributionrun_id");
-                _m_distributionrun_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_distributionrun_id");
+                if (_m_distributionrun_id != value)
+                {
+                    ReportPropertyChanging("m_distributionrun_id");
+                    _m_distributionrun_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_distributionrun_id");
+                }
             }
         }
         private global::System.Int32 _m_distributionrun_id = default(global::System.Int32);
@@ -90,9 +93,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_distributionrunline_id");
-                _m_distributionrunline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_distributionrunline_id");
+                if (_m_distributionrunline_id != value)
+                {
+                    ReportPropertyChanging("m_distributionrunline_id");
+                    _m_distributionrunline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_distributionrunline_id");
+                }
             }
         }
         private global::System.Int32 _m_distributionrunline_id = default(global::System.Int32);
@@ -110,9 +116,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_distributionlist_id");
-                _m_distributionlist_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_distributionlist_id");
+                if (_m_distributionlist_id != value)
+                {
+                    ReportPropertyChanging("m_distributionlist_id");
+                    _m_distributionlist_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_distributionlist_id");
+                }
             }
         }
         private global::System.Int32 _m_distributionlist_id = default(global::System.Int32);
@@ -130,9 +139,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_distributionlistline_id");
-                _m_distributionlistline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_distributionlistline_id");
+                if (_m_distributionlistline_id != value)
+                {
+                    ReportPropertyChanging("m_distributionlistline_id");
+                    _m_distributionlistline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_distributionlistline_id");
+                }
             }
         }
         private global::System.Int32 _m_distributionlistline_id = default(global::System.Int32);
@@ -441,9 +453,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("ad_pinstance_id");
-                _ad_pinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ad_pinstance_id");
+                if (_ad_pinstance_id != value)
+                {
+                    ReportPropertyChanging("ad_pinstance_id");
+                    _ad_pinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ad_pinstance_id");
+                }
             }
         }
         private global::System.Int32 _ad_pinstance_id = default(global::System.Int32);
@@ -461,9 +476,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_warehouse_id");
-                _m_warehouse_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_warehouse_id");
+                if (_m_warehouse_id != value)
+                {
+                    ReportPropertyChanging("m_warehouse_id");
+                    _m_warehouse_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_warehouse_id");
+                }
             }
         }
         private global::System.Int32 _m_warehouse_id = default(global::System.Int32);
@@ -481,9 +499,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_product_id");
-                _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_product_id");
+                if (_m_product_id != value)
+                {
+                    ReportPropertyChanging("m_product_id");
+                    _m_product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_product_id");
+                }
             }
         }
         private global::System.Int32 _m_product_id = default(global::System.Int32);
@@ -501,9 +522,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("m_attributesetinstance_id");
-                _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("m_attributesetinstance_id");
+                if (_m_attributesetinstance_id != value)
+                {
+                    ReportPropertyChanging("m_attributesetinstance_id");
+                    _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("m_attributesetinstance_id");
+                }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id = default(global::System.Int32);

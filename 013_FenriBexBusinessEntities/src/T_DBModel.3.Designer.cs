@@ -20,9 +20,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_invoicegl_id");
-                _t_invoicegl_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_invoicegl_id");
+                if (_t_invoicegl_id != value)
+                {
+                    ReportPropertyChanging("t_invoicegl_id");
+                    _t_invoicegl_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_invoicegl_id");
+                }
             }
         }
     }
@@ -43,9 +46,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_replenish_id");
-                _t_replenish_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_replenish_id");
+                if (_t_replenish_id != value)
+                {
+                    ReportPropertyChanging("t_replenish_id");
+                    _t_replenish_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_replenish_id");
+                }
             }
         }
     }
@@ -66,9 +72,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_report_id");
-                _t_report_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_report_id");
+                if (_t_report_id != value)
+                {
+                    ReportPropertyChanging("t_report_id");
+                    _t_report_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_report_id");
+                }
             }
         }
     }
@@ -89,9 +98,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_reportstatement_id");
-                _t_reportstatement_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_reportstatement_id");
+                if (_t_reportstatement_id != value)
+                {
+                    ReportPropertyChanging("t_reportstatement_id");
+                    _t_reportstatement_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_reportstatement_id");
+                }
             }
         }
     }
@@ -112,9 +124,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_selection_id");
-                _t_selection_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_selection_id");
+                if (_t_selection_id != value)
+                {
+                    ReportPropertyChanging("t_selection_id");
+                    _t_selection_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_selection_id");
+                }
             }
         }
     }
@@ -135,9 +150,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_selection2_id");
-                _t_selection2_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_selection2_id");
+                if (_t_selection2_id != value)
+                {
+                    ReportPropertyChanging("t_selection2_id");
+                    _t_selection2_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_selection2_id");
+                }
             }
         }
     }
@@ -158,9 +176,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("t_spool_id");
-                _t_spool_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("t_spool_id");
+                if (_t_spool_id != value)
+                {
+                    ReportPropertyChanging("t_spool_id");
+                    _t_spool_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("t_spool_id");
+                }
             }
         }
     }

@@ -256,9 +256,11 @@ namespace FenriBex.BusinessEntities {
                 return this._ad_pinstance_id;
             }
             set {
-                this.ReportPropertyChanging("ad_pinstance_id");
-                this._ad_pinstance_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_pinstance_id");
+                if (_ad_pinstance_id != value) {
+                    this.ReportPropertyChanging("ad_pinstance_id");
+                    this._ad_pinstance_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_pinstance_id");
+                }
             }
         }
         private int _ad_pinstance_id;
@@ -270,9 +272,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_bpartner_id;
             }
             set {
-                this.ReportPropertyChanging("c_bpartner_id");
-                this._c_bpartner_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_bpartner_id");
+                if (_c_bpartner_id != value) {
+                    this.ReportPropertyChanging("c_bpartner_id");
+                    this._c_bpartner_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_bpartner_id");
+                }
             }
         }
         private int _c_bpartner_id;
@@ -284,9 +288,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_currency_id;
             }
             set {
-                this.ReportPropertyChanging("c_currency_id");
-                this._c_currency_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_currency_id");
+                if (_c_currency_id != value) {
+                    this.ReportPropertyChanging("c_currency_id");
+                    this._c_currency_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_currency_id");
+                }
             }
         }
         private int _c_currency_id;
@@ -298,9 +304,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_invoice_id;
             }
             set {
-                this.ReportPropertyChanging("c_invoice_id");
-                this._c_invoice_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_invoice_id");
+                if (_c_invoice_id != value) {
+                    this.ReportPropertyChanging("c_invoice_id");
+                    this._c_invoice_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_invoice_id");
+                }
             }
         }
         private int _c_invoice_id;
@@ -312,9 +320,11 @@ namespace FenriBex.BusinessEntities {
                 return this._c_invoicepayschedule_id;
             }
             set {
-                this.ReportPropertyChanging("c_invoicepayschedule_id");
-                this._c_invoicepayschedule_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("c_invoicepayschedule_id");
+                if (_c_invoicepayschedule_id != value) {
+                    this.ReportPropertyChanging("c_invoicepayschedule_id");
+                    this._c_invoicepayschedule_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("c_invoicepayschedule_id");
+                }
             }
         }
         private int _c_invoicepayschedule_id;

@@ -40,9 +40,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_pinstance_id;
             }
             set {
-                this.ReportPropertyChanging("ad_pinstance_id");
-                this._ad_pinstance_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_pinstance_id");
+                if (_ad_pinstance_id != value) {
+                    this.ReportPropertyChanging("ad_pinstance_id");
+                    this._ad_pinstance_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_pinstance_id");
+                }
             }
         }
         private global::System.Int32 _ad_pinstance_id;
@@ -54,9 +56,11 @@ namespace FenriBex.BusinessEntities {
                 return _m_transaction_id;
             }
             set {
-                this.ReportPropertyChanging("m_transaction_id");
-                this._m_transaction_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("m_transaction_id");
+                if (_m_transaction_id != value) {
+                    this.ReportPropertyChanging("m_transaction_id");
+                    this._m_transaction_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("m_transaction_id");
+                }
             }
         }
         private global::System.Int32 _m_transaction_id;

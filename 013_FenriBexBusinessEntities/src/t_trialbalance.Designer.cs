@@ -66,11 +66,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_pinstance_idChanging(value);
-                this.ReportPropertyChanging("ad_pinstance_id");
-                _ad_pinstance_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_pinstance_id");
-                this.Onad_pinstance_idChanged();
+                if (_ad_pinstance_id != value)
+                {
+                    this.Onad_pinstance_idChanging(value);
+                    this.ReportPropertyChanging("ad_pinstance_id");
+                    _ad_pinstance_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_pinstance_id");
+                    this.Onad_pinstance_idChanged();
+                }
             }
         }
         private global::System.Int32 _ad_pinstance_id;
@@ -90,11 +93,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onfact_acct_idChanging(value);
-                this.ReportPropertyChanging("fact_acct_id");
-                _fact_acct_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("fact_acct_id");
-                this.Onfact_acct_idChanged();
+                if (_fact_acct_id != value)
+                {
+                    this.Onfact_acct_idChanging(value);
+                    this.ReportPropertyChanging("fact_acct_id");
+                    _fact_acct_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("fact_acct_id");
+                    this.Onfact_acct_idChanged();
+                }
             }
         }
         private global::System.Int32 _fact_acct_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onw_basketline_idChanging(value);
-                this.ReportPropertyChanging("w_basketline_id");
-                _w_basketline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("w_basketline_id");
-                this.Onw_basketline_idChanged();
+                if (_w_basketline_id != value)
+                {
+                    this.Onw_basketline_idChanging(value);
+                    this.ReportPropertyChanging("w_basketline_id");
+                    _w_basketline_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("w_basketline_id");
+                    this.Onw_basketline_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_basketline_id;
@@ -485,11 +488,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onw_click_idChanging(value);
-                this.ReportPropertyChanging("w_click_id");
-                _w_click_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("w_click_id");
-                this.Onw_click_idChanged();
+                if (_w_click_id != value)
+                {
+                    this.Onw_click_idChanging(value);
+                    this.ReportPropertyChanging("w_click_id");
+                    _w_click_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("w_click_id");
+                    this.Onw_click_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_click_id;
@@ -980,11 +986,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onw_clickcount_idChanging(value);
-                this.ReportPropertyChanging("w_clickcount_id");
-                _w_clickcount_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("w_clickcount_id");
-                this.Onw_clickcount_idChanged();
+                if (_w_clickcount_id != value)
+                {
+                    this.Onw_clickcount_idChanging(value);
+                    this.ReportPropertyChanging("w_clickcount_id");
+                    _w_clickcount_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("w_clickcount_id");
+                    this.Onw_clickcount_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_clickcount_id;

@@ -62,11 +62,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onw_counter_idChanging(value);
-                this.ReportPropertyChanging("w_counter_id");
-                _w_counter_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("w_counter_id");
-                this.Onw_counter_idChanged();
+                if (_w_counter_id != value)
+                {
+                    this.Onw_counter_idChanging(value);
+                    this.ReportPropertyChanging("w_counter_id");
+                    _w_counter_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("w_counter_id");
+                    this.Onw_counter_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_counter_id;
@@ -557,11 +560,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onw_countercount_idChanging(value);
-                this.ReportPropertyChanging("w_countercount_id");
-                _w_countercount_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("w_countercount_id");
-                this.Onw_countercount_idChanged();
+                if (_w_countercount_id != value)
+                {
+                    this.Onw_countercount_idChanging(value);
+                    this.ReportPropertyChanging("w_countercount_id");
+                    _w_countercount_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("w_countercount_id");
+                    this.Onw_countercount_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_countercount_id;
@@ -941,11 +947,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onw_mailmsg_idChanging(value);
-                this.ReportPropertyChanging("w_mailmsg_id");
-                _w_mailmsg_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("w_mailmsg_id");
-                this.Onw_mailmsg_idChanged();
+                if (_w_mailmsg_id != value)
+                {
+                    this.Onw_mailmsg_idChanging(value);
+                    this.ReportPropertyChanging("w_mailmsg_id");
+                    _w_mailmsg_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("w_mailmsg_id");
+                    this.Onw_mailmsg_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_mailmsg_id;

@@ -389,11 +389,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onw_advertisement_idChanging(value);
-                ReportPropertyChanging("w_advertisement_id");
-                _w_advertisement_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("w_advertisement_id");
-                Onw_advertisement_idChanged();
+                if (_w_advertisement_id != value)
+                {
+                    Onw_advertisement_idChanging(value);
+                    ReportPropertyChanging("w_advertisement_id");
+                    _w_advertisement_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("w_advertisement_id");
+                    Onw_advertisement_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_advertisement_id;
@@ -1115,11 +1118,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Onw_basket_idChanging(value);
-                ReportPropertyChanging("w_basket_id");
-                _w_basket_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("w_basket_id");
-                Onw_basket_idChanged();
+                if (_w_basket_id != value)
+                {
+                    Onw_basket_idChanging(value);
+                    ReportPropertyChanging("w_basket_id");
+                    _w_basket_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("w_basket_id");
+                    Onw_basket_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_basket_id;

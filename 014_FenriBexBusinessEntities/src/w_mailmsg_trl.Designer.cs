@@ -62,9 +62,11 @@ namespace FenriBex.BusinessEntities {
                 return _w_mailmsg_id;
             }
             set {
-                ReportPropertyChanging("w_mailmsg_id");
-                _w_mailmsg_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("w_mailmsg_id");
+                if (_w_mailmsg_id != value) {
+                    ReportPropertyChanging("w_mailmsg_id");
+                    _w_mailmsg_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("w_mailmsg_id");
+                }
             }
         }
         private global::System.Int32 _w_mailmsg_id;
@@ -80,9 +82,11 @@ namespace FenriBex.BusinessEntities {
                 return _ad_language;
             }
             set {
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
+                if (_ad_language != value) {
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                }
             }
         }
         private global::System.Int32 _ad_client_id;

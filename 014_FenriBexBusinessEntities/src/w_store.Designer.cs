@@ -91,9 +91,12 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                ReportPropertyChanging("w_store_id");
-                _w_store_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("w_store_id");
+                if (_w_store_id != value)
+                {
+                    ReportPropertyChanging("w_store_id");
+                    _w_store_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("w_store_id");
+                }
             }
         }
         private global::System.Int32 _w_store_id;

@@ -64,11 +64,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnW_store_idChanging(value);
-                ReportPropertyChanging("w_store_id");
-                _w_store_id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("w_store_id");
-                OnW_store_idChanged();
+                if (_w_store_id != value)
+                {
+                    OnW_store_idChanging(value);
+                    ReportPropertyChanging("w_store_id");
+                    _w_store_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("w_store_id");
+                    OnW_store_idChanged();
+                }
             }
         }
         private global::System.Int32 _w_store_id;
@@ -88,11 +91,14 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnAd_languageChanging(value);
-                ReportPropertyChanging("ad_language");
-                _ad_language = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("ad_language");
-                OnAd_languageChanged();
+                if (_ad_language != value)
+                {
+                    OnAd_languageChanging(value);
+                    ReportPropertyChanging("ad_language");
+                    _ad_language = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ad_language");
+                    OnAd_languageChanged();
+                }
             }
         }
         private global::System.String _ad_language;

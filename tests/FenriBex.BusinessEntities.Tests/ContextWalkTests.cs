@@ -10,7 +10,8 @@ using Xunit;
 namespace FenriBex.BusinessEntities.Tests
 {
     // Walks every context of the library: each of its sets is queried and gets one new entity
-    // (required values set) through its AddTo method; all are saved, read back and deleted.
+    // (required values set) through its AddTo method; all are saved, read back, given their own
+    // keys again and deleted.
     public class ContextWalkTests
     {
         const int Key = 987654;
@@ -56,7 +57,13 @@ namespace FenriBex.BusinessEntities.Tests
             using (var ctx = (ObjectContext)Activator.CreateInstance(contextType))
             {
                 foreach (var key in keys)
-                    ctx.DeleteObject(ctx.GetObjectByKey(key));
+                {
+                    // Assigning a key its own value, as a copy from a form does, changes nothing.
+                    var entity = ctx.GetObjectByKey(key);
+                    foreach (var member in key.EntityKeyValues)
+                        entity.GetType().GetProperty(member.Key).SetValue(entity, member.Value, null);
+                    ctx.DeleteObject(entity);
+                }
                 ctx.SaveChanges();
             }
             using (var ctx = (ObjectContext)Activator.CreateInstance(contextType))
