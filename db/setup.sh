@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Installs what is missing (PostgreSQL, Mono), starts the server, makes sure of the role, recreates the
-# database `fenribex`, and loads every part's NNN_FenriBexBusinessEntities/P_Model.sql.
+# database `fenribex`, and loads every part's tables, db/P_Model.sql.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 
@@ -28,7 +28,7 @@ else
 fi
 psql_admin "-c 'CREATE DATABASE fenribex OWNER fenribex'"
 
-for f in [0-9][0-9][0-9]_FenriBexBusinessEntities/*_Model.sql; do
+for f in db/*_Model.sql; do
   [ -e "$f" ] || continue
   PGPASSWORD=fenribex psql -q -v ON_ERROR_STOP=1 -h localhost -U fenribex -d fenribex -f "$f" >/dev/null
 done
