@@ -781,16 +781,16 @@ namespace FenriBex.BusinessEntities
 			}
 			set
 			{
-				Onkeeplogdays_idChanging(value);
+				OnkeeplogdaysChanging(value);
 				ReportPropertyChanging("keeplogdays");
 				_keeplogdays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("keeplogdays");
-				Onkeeplogdays_idChanged();
+				OnkeeplogdaysChanged();
 			}
 		}
 		private global::System.Int32 _keeplogdays;
-		partial void Onkeeplogdays_idChanging(global::System.Int32 value);
-		partial void Onkeeplogdays_idChanged();
+		partial void OnkeeplogdaysChanging(global::System.Int32 value);
+		partial void OnkeeplogdaysChanged();
 	
 	    /// <summary>
 	    /// No Metadata Documentation available.

@@ -62,17 +62,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_ad_sequence_id != value)
                 {
-                    On_ad_sequence_idChanging(value);
+                    Onad_sequence_idChanging(value);
                     ReportPropertyChanging("ad_sequence_id");
                     _ad_sequence_id = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ad_sequence_id");
-                    On_ad_sequence_idChanged();
+                    Onad_sequence_idChanged();
                 }
             }
         }
         private global::System.Int32 _ad_sequence_id;
-        partial void On_ad_sequence_idChanging(global::System.Int32 value);
-        partial void On_ad_sequence_idChanged();
+        partial void Onad_sequence_idChanging(global::System.Int32 value);
+        partial void Onad_sequence_idChanged();
     
         /// <summary>
         /// There are no comments for calendaryear in the schema.
@@ -89,17 +89,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_calendaryear != value)
                 {
-                    Oncalendaryear_Char_Changing(value);
+                    OncalendaryearChanging(value);
                     ReportPropertyChanging("calendaryear");
                     _calendaryear = StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("calendaryear");
-                    Oncalendaryear_CharChanged();
+                    OncalendaryearChanged();
                 }
             }
         }
         private global::System.String _calendaryear;
-        partial void Oncalendaryear_Char_Changing(global::System.String value);
-        partial void Oncalendaryear_CharChanged();
+        partial void OncalendaryearChanging(global::System.String value);
+        partial void OncalendaryearChanged();
     
         /// <summary>
         /// There are no comments for isactive in the schema.
@@ -114,16 +114,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                On_isactive_ListChanging(value);
+                OnisactiveChanging(value);
                 ReportPropertyChanging("isactive");
                 _isactive = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isactive");
-                On_isactive_ListChanged();
+                OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void On_isactive_ListChanging(global::System.String value);
-        partial void On_isactive_ListChanged();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
     
         /// <summary>
         /// There are no comments for created in the schema.

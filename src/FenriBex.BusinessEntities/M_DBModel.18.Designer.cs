@@ -73,17 +73,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_m_product_category_id != value)
                 {
-                    Om_product_category_idChanging(value);
+                    Onm_product_category_idChanging(value);
                     ReportPropertyChanging("m_product_category_id");
                     _m_product_category_id = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("m_product_category_id");
-                    Om_product_category_idChanged();
+                    Onm_product_category_idChanged();
                 }
             }
         }
         private global::System.Int32 _m_product_category_id;
-        partial void Om_product_category_idChanging(global::System.Int32 value);
-        partial void Om_product_category_idChanged();
+        partial void Onm_product_category_idChanging(global::System.Int32 value);
+        partial void Onm_product_category_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -98,16 +98,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_client_idChanging(value);
+                Onad_client_idChanging(value);
                 ReportPropertyChanging("ad_client_id");
                 _ad_client_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_client_id");
-                Oad_client_idChanged();
+                Onad_client_idChanged();
             }
         }
         private global::System.Int32 _ad_client_id;
-        partial void Oad_client_idChanging(global::System.Int32 value);
-        partial void Oad_client_idChanged();
+        partial void Onad_client_idChanging(global::System.Int32 value);
+        partial void Onad_client_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -122,16 +122,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_org_idChanging(value);
+                Onad_org_idChanging(value);
                 ReportPropertyChanging("ad_org_id");
                 _ad_org_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_org_id");
-                Oad_org_idChanged();
+                Onad_org_idChanged();
             }
         }
         private global::System.Int32 _ad_org_id;
-        partial void Oad_org_idChanging(global::System.Int32 value);
-        partial void Oad_org_idChanged();
+        partial void Onad_org_idChanging(global::System.Int32 value);
+        partial void Onad_org_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -146,16 +146,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisactiveChanging(value);
+                OnisactiveChanging(value);
                 ReportPropertyChanging("isactive");
                 _isactive = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isactive");
-                OisactiveChanged();
+                OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void OisactiveChanging(global::System.String value);
-        partial void OisactiveChanged();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -170,16 +170,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedChanging(value);
+                OncreatedChanging(value);
                 ReportPropertyChanging("created");
                 _created = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("created");
-                OcreatedChanged();
+                OncreatedChanged();
             }
         }
         private global::System.DateTime _created;
-        partial void OcreatedChanging(global::System.DateTime value);
-        partial void OcreatedChanged();
+        partial void OncreatedChanging(global::System.DateTime value);
+        partial void OncreatedChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -194,16 +194,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedbyChanging(value);
+                OncreatedbyChanging(value);
                 ReportPropertyChanging("createdby");
                 _createdby = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdby");
-                OcreatedbyChanged();
+                OncreatedbyChanged();
             }
         }
         private global::System.Int32 _createdby;
-        partial void OcreatedbyChanging(global::System.Int32 value);
-        partial void OcreatedbyChanged();
+        partial void OncreatedbyChanging(global::System.Int32 value);
+        partial void OncreatedbyChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -218,16 +218,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedChanging(value);
+                OnupdatedChanging(value);
                 ReportPropertyChanging("updated");
                 _updated = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updated");
-                OupdatedChanged();
+                OnupdatedChanged();
             }
         }
         private global::System.DateTime _updated;
-        partial void OupdatedChanging(global::System.DateTime value);
-        partial void OupdatedChanged();
+        partial void OnupdatedChanging(global::System.DateTime value);
+        partial void OnupdatedChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -242,16 +242,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedbyChanging(value);
+                OnupdatedbyChanging(value);
                 ReportPropertyChanging("updatedby");
                 _updatedby = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updatedby");
-                OupdatedbyChanged();
+                OnupdatedbyChanged();
             }
         }
         private global::System.Int32 _updatedby;
-        partial void OupdatedbyChanging(global::System.Int32 value);
-        partial void OupdatedbyChanged();
+        partial void OnupdatedbyChanging(global::System.Int32 value);
+        partial void OnupdatedbyChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -266,16 +266,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OvalueChanging(value);
+                OnvalueChanging(value);
                 ReportPropertyChanging("value");
                 _value = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("value");
-                OvalueChanged();
+                OnvalueChanged();
             }
         }
         private global::System.String _value;
-        partial void OvalueChanging(global::System.String value);
-        partial void OvalueChanged();
+        partial void OnvalueChanging(global::System.String value);
+        partial void OnvalueChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -290,16 +290,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnameChanging(value);
+                OnnameChanging(value);
                 ReportPropertyChanging("name");
                 _name = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
-                OnameChanged();
+                OnnameChanged();
             }
         }
         private global::System.String _name;
-        partial void OnameChanging(global::System.String value);
-        partial void OnameChanged();
+        partial void OnnameChanging(global::System.String value);
+        partial void OnnameChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -314,16 +314,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OdescriptionChanging(value);
+                OndescriptionChanging(value);
                 ReportPropertyChanging("description");
                 _description = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("description");
-                OdescriptionChanged();
+                OndescriptionChanged();
             }
         }
         private global::System.String _description;
-        partial void OdescriptionChanging(global::System.String value);
-        partial void OdescriptionChanged();
+        partial void OndescriptionChanging(global::System.String value);
+        partial void OndescriptionChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -338,16 +338,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisdefaultChanging(value);
+                OnisdefaultChanging(value);
                 ReportPropertyChanging("isdefault");
                 _isdefault = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isdefault");
-                OisdefaultChanged();
+                OnisdefaultChanged();
             }
         }
         private global::System.String _isdefault;
-        partial void OisdefaultChanging(global::System.String value);
-        partial void OisdefaultChanged();
+        partial void OnisdefaultChanging(global::System.String value);
+        partial void OnisdefaultChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -362,16 +362,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OplannedmarginChanging(value);
+                OnplannedmarginChanging(value);
                 ReportPropertyChanging("plannedmargin");
                 _plannedmargin = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("plannedmargin");
-                OplannedmarginChanged();
+                OnplannedmarginChanged();
             }
         }
         private global::System.Decimal _plannedmargin;
-        partial void OplannedmarginChanging(global::System.Decimal value);
-        partial void OplannedmarginChanged();
+        partial void OnplannedmarginChanging(global::System.Decimal value);
+        partial void OnplannedmarginChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -386,16 +386,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oa_asset_group_idChanging(value);
+                Ona_asset_group_idChanging(value);
                 ReportPropertyChanging("a_asset_group_id");
                 _a_asset_group_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("a_asset_group_id");
-                Oa_asset_group_idChanged();
+                Ona_asset_group_idChanged();
             }
         }
         private Nullable<global::System.Int32> _a_asset_group_id;
-        partial void Oa_asset_group_idChanging(Nullable<global::System.Int32> value);
-        partial void Oa_asset_group_idChanged();
+        partial void Ona_asset_group_idChanging(Nullable<global::System.Int32> value);
+        partial void Ona_asset_group_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -410,16 +410,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisselfserviceChanging(value);
+                OnisselfserviceChanging(value);
                 ReportPropertyChanging("isselfservice");
                 _isselfservice = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isselfservice");
-                OisselfserviceChanged();
+                OnisselfserviceChanged();
             }
         }
         private global::System.String _isselfservice;
-        partial void OisselfserviceChanging(global::System.String value);
-        partial void OisselfserviceChanged();
+        partial void OnisselfserviceChanging(global::System.String value);
+        partial void OnisselfserviceChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -434,16 +434,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_printcolor_idChanging(value);
+                Onad_printcolor_idChanging(value);
                 ReportPropertyChanging("ad_printcolor_id");
                 _ad_printcolor_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_printcolor_id");
-                Oad_printcolor_idChanged();
+                Onad_printcolor_idChanged();
             }
         }
         private Nullable<global::System.Int32> _ad_printcolor_id;
-        partial void Oad_printcolor_idChanging(Nullable<global::System.Int32> value);
-        partial void Oad_printcolor_idChanged();
+        partial void Onad_printcolor_idChanging(Nullable<global::System.Int32> value);
+        partial void Onad_printcolor_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -458,16 +458,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OmmpolicyChanging(value);
+                OnmmpolicyChanging(value);
                 ReportPropertyChanging("mmpolicy");
                 _mmpolicy = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("mmpolicy");
-                OmmpolicyChanged();
+                OnmmpolicyChanged();
             }
         }
         private global::System.String _mmpolicy;
-        partial void OmmpolicyChanging(global::System.String value);
-        partial void OmmpolicyChanged();
+        partial void OnmmpolicyChanging(global::System.String value);
+        partial void OnmmpolicyChanged();
 
         #endregion
 
@@ -716,17 +716,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_m_product_category_id != value)
                 {
-                    Om_product_category_idChanging(value);
+                    Onm_product_category_idChanging(value);
                     ReportPropertyChanging("m_product_category_id");
                     _m_product_category_id = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("m_product_category_id");
-                    Om_product_category_idChanged();
+                    Onm_product_category_idChanged();
                 }
             }
         }
         private global::System.Int32 _m_product_category_id;
-        partial void Om_product_category_idChanging(global::System.Int32 value);
-        partial void Om_product_category_idChanged();
+        partial void Onm_product_category_idChanging(global::System.Int32 value);
+        partial void Onm_product_category_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -743,17 +743,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_c_acctschema_id != value)
                 {
-                    Oc_acctschema_idChanging(value);
+                    Onc_acctschema_idChanging(value);
                     ReportPropertyChanging("c_acctschema_id");
                     _c_acctschema_id = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("c_acctschema_id");
-                    Oc_acctschema_idChanged();
+                    Onc_acctschema_idChanged();
                 }
             }
         }
         private global::System.Int32 _c_acctschema_id;
-        partial void Oc_acctschema_idChanging(global::System.Int32 value);
-        partial void Oc_acctschema_idChanged();
+        partial void Onc_acctschema_idChanging(global::System.Int32 value);
+        partial void Onc_acctschema_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -768,16 +768,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_client_idChanging(value);
+                Onad_client_idChanging(value);
                 ReportPropertyChanging("ad_client_id");
                 _ad_client_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_client_id");
-                Oad_client_idChanged();
+                Onad_client_idChanged();
             }
         }
         private global::System.Int32 _ad_client_id;
-        partial void Oad_client_idChanging(global::System.Int32 value);
-        partial void Oad_client_idChanged();
+        partial void Onad_client_idChanging(global::System.Int32 value);
+        partial void Onad_client_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -792,16 +792,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_org_idChanging(value);
+                Onad_org_idChanging(value);
                 ReportPropertyChanging("ad_org_id");
                 _ad_org_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_org_id");
-                Oad_org_idChanged();
+                Onad_org_idChanged();
             }
         }
         private global::System.Int32 _ad_org_id;
-        partial void Oad_org_idChanging(global::System.Int32 value);
-        partial void Oad_org_idChanged();
+        partial void Onad_org_idChanging(global::System.Int32 value);
+        partial void Onad_org_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -816,16 +816,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisactiveChanging(value);
+                OnisactiveChanging(value);
                 ReportPropertyChanging("isactive");
                 _isactive = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isactive");
-                OisactiveChanged();
+                OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void OisactiveChanging(global::System.String value);
-        partial void OisactiveChanged();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -840,16 +840,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedChanging(value);
+                OncreatedChanging(value);
                 ReportPropertyChanging("created");
                 _created = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("created");
-                OcreatedChanged();
+                OncreatedChanged();
             }
         }
         private global::System.DateTime _created;
-        partial void OcreatedChanging(global::System.DateTime value);
-        partial void OcreatedChanged();
+        partial void OncreatedChanging(global::System.DateTime value);
+        partial void OncreatedChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -864,16 +864,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedbyChanging(value);
+                OncreatedbyChanging(value);
                 ReportPropertyChanging("createdby");
                 _createdby = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdby");
-                OcreatedbyChanged();
+                OncreatedbyChanged();
             }
         }
         private global::System.Int32 _createdby;
-        partial void OcreatedbyChanging(global::System.Int32 value);
-        partial void OcreatedbyChanged();
+        partial void OncreatedbyChanging(global::System.Int32 value);
+        partial void OncreatedbyChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -888,16 +888,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedChanging(value);
+                OnupdatedChanging(value);
                 ReportPropertyChanging("updated");
                 _updated = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updated");
-                OupdatedChanged();
+                OnupdatedChanged();
             }
         }
         private global::System.DateTime _updated;
-        partial void OupdatedChanging(global::System.DateTime value);
-        partial void OupdatedChanged();
+        partial void OnupdatedChanging(global::System.DateTime value);
+        partial void OnupdatedChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -912,16 +912,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedbyChanging(value);
+                OnupdatedbyChanging(value);
                 ReportPropertyChanging("updatedby");
                 _updatedby = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updatedby");
-                OupdatedbyChanged();
+                OnupdatedbyChanged();
             }
         }
         private global::System.Int32 _updatedby;
-        partial void OupdatedbyChanging(global::System.Int32 value);
-        partial void OupdatedbyChanged();
+        partial void OnupdatedbyChanging(global::System.Int32 value);
+        partial void OnupdatedbyChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -936,16 +936,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_revenue_acctChanging(value);
+                Onp_revenue_acctChanging(value);
                 ReportPropertyChanging("p_revenue_acct");
                 _p_revenue_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_revenue_acct");
-                Op_revenue_acctChanged();
+                Onp_revenue_acctChanged();
             }
         }
         private global::System.Int32 _p_revenue_acct;
-        partial void Op_revenue_acctChanging(global::System.Int32 value);
-        partial void Op_revenue_acctChanged();
+        partial void Onp_revenue_acctChanging(global::System.Int32 value);
+        partial void Onp_revenue_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -960,16 +960,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_expense_acctChanging(value);
+                Onp_expense_acctChanging(value);
                 ReportPropertyChanging("p_expense_acct");
                 _p_expense_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_expense_acct");
-                Op_expense_acctChanged();
+                Onp_expense_acctChanged();
             }
         }
         private global::System.Int32 _p_expense_acct;
-        partial void Op_expense_acctChanging(global::System.Int32 value);
-        partial void Op_expense_acctChanged();
+        partial void Onp_expense_acctChanging(global::System.Int32 value);
+        partial void Onp_expense_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -984,16 +984,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_asset_acctChanging(value);
+                Onp_asset_acctChanging(value);
                 ReportPropertyChanging("p_asset_acct");
                 _p_asset_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_asset_acct");
-                Op_asset_acctChanged();
+                Onp_asset_acctChanged();
             }
         }
         private global::System.Int32 _p_asset_acct;
-        partial void Op_asset_acctChanging(global::System.Int32 value);
-        partial void Op_asset_acctChanged();
+        partial void Onp_asset_acctChanging(global::System.Int32 value);
+        partial void Onp_asset_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1008,16 +1008,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_cogs_acctChanging(value);
+                Onp_cogs_acctChanging(value);
                 ReportPropertyChanging("p_cogs_acct");
                 _p_cogs_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_cogs_acct");
-                Op_cogs_acctChanged();
+                Onp_cogs_acctChanged();
             }
         }
         private global::System.Int32 _p_cogs_acct;
-        partial void Op_cogs_acctChanging(global::System.Int32 value);
-        partial void Op_cogs_acctChanged();
+        partial void Onp_cogs_acctChanging(global::System.Int32 value);
+        partial void Onp_cogs_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1032,16 +1032,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_purchasepricevariance_acctChanging(value);
+                Onp_purchasepricevariance_acctChanging(value);
                 ReportPropertyChanging("p_purchasepricevariance_acct");
                 _p_purchasepricevariance_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_purchasepricevariance_acct");
-                Op_purchasepricevariance_acctChanged();
+                Onp_purchasepricevariance_acctChanged();
             }
         }
         private global::System.Int32 _p_purchasepricevariance_acct;
-        partial void Op_purchasepricevariance_acctChanging(global::System.Int32 value);
-        partial void Op_purchasepricevariance_acctChanged();
+        partial void Onp_purchasepricevariance_acctChanging(global::System.Int32 value);
+        partial void Onp_purchasepricevariance_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1056,16 +1056,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_invoicepricevariance_acctChanging(value);
+                Onp_invoicepricevariance_acctChanging(value);
                 ReportPropertyChanging("p_invoicepricevariance_acct");
                 _p_invoicepricevariance_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_invoicepricevariance_acct");
-                Op_invoicepricevariance_acctChanged();
+                Onp_invoicepricevariance_acctChanged();
             }
         }
         private global::System.Int32 _p_invoicepricevariance_acct;
-        partial void Op_invoicepricevariance_acctChanging(global::System.Int32 value);
-        partial void Op_invoicepricevariance_acctChanged();
+        partial void Onp_invoicepricevariance_acctChanging(global::System.Int32 value);
+        partial void Onp_invoicepricevariance_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1080,16 +1080,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_tradediscountrec_acctChanging(value);
+                Onp_tradediscountrec_acctChanging(value);
                 ReportPropertyChanging("p_tradediscountrec_acct");
                 _p_tradediscountrec_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_tradediscountrec_acct");
-                Op_tradediscountrec_acctChanged();
+                Onp_tradediscountrec_acctChanged();
             }
         }
         private global::System.Int32 _p_tradediscountrec_acct;
-        partial void Op_tradediscountrec_acctChanging(global::System.Int32 value);
-        partial void Op_tradediscountrec_acctChanged();
+        partial void Onp_tradediscountrec_acctChanging(global::System.Int32 value);
+        partial void Onp_tradediscountrec_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1104,16 +1104,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_tradediscountgrant_acctChanging(value);
+                Onp_tradediscountgrant_acctChanging(value);
                 ReportPropertyChanging("p_tradediscountgrant_acct");
                 _p_tradediscountgrant_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_tradediscountgrant_acct");
-                Op_tradediscountgrant_acctChanged();
+                Onp_tradediscountgrant_acctChanged();
             }
         }
         private global::System.Int32 _p_tradediscountgrant_acct;
-        partial void Op_tradediscountgrant_acctChanging(global::System.Int32 value);
-        partial void Op_tradediscountgrant_acctChanged();
+        partial void Onp_tradediscountgrant_acctChanging(global::System.Int32 value);
+        partial void Onp_tradediscountgrant_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1128,16 +1128,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OprocessingChanging(value);
+                OnprocessingChanging(value);
                 ReportPropertyChanging("processing");
                 _processing = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("processing");
-                OprocessingChanged();
+                OnprocessingChanged();
             }
         }
         private global::System.String _processing;
-        partial void OprocessingChanging(global::System.String value);
-        partial void OprocessingChanged();
+        partial void OnprocessingChanging(global::System.String value);
+        partial void OnprocessingChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1152,16 +1152,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcostingmethodChanging(value);
+                OncostingmethodChanging(value);
                 ReportPropertyChanging("costingmethod");
                 _costingmethod = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("costingmethod");
-                OcostingmethodChanged();
+                OncostingmethodChanged();
             }
         }
         private global::System.String _costingmethod;
-        partial void OcostingmethodChanging(global::System.String value);
-        partial void OcostingmethodChanged();
+        partial void OncostingmethodChanging(global::System.String value);
+        partial void OncostingmethodChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1176,16 +1176,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcostinglevelChanging(value);
+                OncostinglevelChanging(value);
                 ReportPropertyChanging("costinglevel");
                 _costinglevel = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("costinglevel");
-                OcostinglevelChanged();
+                OncostinglevelChanged();
             }
         }
         private global::System.String _costinglevel;
-        partial void OcostinglevelChanging(global::System.String value);
-        partial void OcostinglevelChanged();
+        partial void OncostinglevelChanging(global::System.String value);
+        partial void OncostinglevelChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1200,16 +1200,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_inventoryclearing_acctChanging(value);
+                Onp_inventoryclearing_acctChanging(value);
                 ReportPropertyChanging("p_inventoryclearing_acct");
                 _p_inventoryclearing_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_inventoryclearing_acct");
-                Op_inventoryclearing_acctChanged();
+                Onp_inventoryclearing_acctChanged();
             }
         }
         private Nullable<global::System.Int32> _p_inventoryclearing_acct;
-        partial void Op_inventoryclearing_acctChanging(Nullable<global::System.Int32> value);
-        partial void Op_inventoryclearing_acctChanged();
+        partial void Onp_inventoryclearing_acctChanging(Nullable<global::System.Int32> value);
+        partial void Onp_inventoryclearing_acctChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1224,16 +1224,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Op_costadjustment_acctChanging(value);
+                Onp_costadjustment_acctChanging(value);
                 ReportPropertyChanging("p_costadjustment_acct");
                 _p_costadjustment_acct = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("p_costadjustment_acct");
-                Op_costadjustment_acctChanged();
+                Onp_costadjustment_acctChanged();
             }
         }
         private Nullable<global::System.Int32> _p_costadjustment_acct;
-        partial void Op_costadjustment_acctChanging(Nullable<global::System.Int32> value);
-        partial void Op_costadjustment_acctChanged();
+        partial void Onp_costadjustment_acctChanging(Nullable<global::System.Int32> value);
+        partial void Onp_costadjustment_acctChanged();
 
         #endregion
 

@@ -133,16 +133,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onisactive_Changing(value);
+                this.OnisactiveChanging(value);
                 this.ReportPropertyChanging("isactive");
                 this._isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("isactive");
-                this.Onisactive_Changed();
+                this.OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void Onisactive_Changing(global::System.String value);
-        partial void Onisactive_Changed();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -501,16 +501,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onisactive_Changing(value);
+                this.OnisactiveChanging(value);
                 this.ReportPropertyChanging("isactive");
                 this._isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("isactive");
-                this.Onisactive_Changed();
+                this.OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void Onisactive_Changing(global::System.String value);
-        partial void Onisactive_Changed();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.

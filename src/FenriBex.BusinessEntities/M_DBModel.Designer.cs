@@ -58,17 +58,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_m_attribute_id != value)
                 {
-                    Om_attribute_idChanging(value);
+                    Onm_attribute_idChanging(value);
                     ReportPropertyChanging("m_attribute_id");
                     _m_attribute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("m_attribute_id");
-                    Om_attribute_idChanged();
+                    Onm_attribute_idChanged();
                 }
             }
         }
         private global::System.Int32 _m_attribute_id;
-        partial void Om_attribute_idChanging(global::System.Int32 value);
-        partial void Om_attribute_idChanged();
+        partial void Onm_attribute_idChanging(global::System.Int32 value);
+        partial void Onm_attribute_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -80,16 +80,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_client_idChanging(value);
+                Onad_client_idChanging(value);
                 ReportPropertyChanging("ad_client_id");
                 _ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_client_id");
-                Oad_client_idChanged();
+                Onad_client_idChanged();
             }
         }
         private global::System.Int32 _ad_client_id;
-        partial void Oad_client_idChanging(global::System.Int32 value);
-        partial void Oad_client_idChanged();
+        partial void Onad_client_idChanging(global::System.Int32 value);
+        partial void Onad_client_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -101,16 +101,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_org_idChanging(value);
+                Onad_org_idChanging(value);
                 ReportPropertyChanging("ad_org_id");
                 _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_org_id");
-                Oad_org_idChanged();
+                Onad_org_idChanged();
             }
         }
         private global::System.Int32 _ad_org_id;
-        partial void Oad_org_idChanging(global::System.Int32 value);
-        partial void Oad_org_idChanged();
+        partial void Onad_org_idChanging(global::System.Int32 value);
+        partial void Onad_org_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -122,16 +122,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisactiveChanging(value);
+                OnisactiveChanging(value);
                 ReportPropertyChanging("isactive");
                 _isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isactive");
-                OisactiveChanged();
+                OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void OisactiveChanging(global::System.String value);
-        partial void OisactiveChanged();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -143,16 +143,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedChanging(value);
+                OncreatedChanging(value);
                 ReportPropertyChanging("created");
                 _created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("created");
-                OcreatedChanged();
+                OncreatedChanged();
             }
         }
         private global::System.DateTime _created;
-        partial void OcreatedChanging(global::System.DateTime value);
-        partial void OcreatedChanged();
+        partial void OncreatedChanging(global::System.DateTime value);
+        partial void OncreatedChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -164,16 +164,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedbyChanging(value);
+                OncreatedbyChanging(value);
                 ReportPropertyChanging("createdby");
                 _createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdby");
-                OcreatedbyChanged();
+                OncreatedbyChanged();
             }
         }
         private global::System.Int32 _createdby;
-        partial void OcreatedbyChanging(global::System.Int32 value);
-        partial void OcreatedbyChanged();
+        partial void OncreatedbyChanging(global::System.Int32 value);
+        partial void OncreatedbyChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -185,16 +185,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedChanging(value);
+                OnupdatedChanging(value);
                 ReportPropertyChanging("updated");
                 _updated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updated");
-                OupdatedChanged();
+                OnupdatedChanged();
             }
         }
         private global::System.DateTime _updated;
-        partial void OupdatedChanging(global::System.DateTime value);
-        partial void OupdatedChanged();
+        partial void OnupdatedChanging(global::System.DateTime value);
+        partial void OnupdatedChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -206,16 +206,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedbyChanging(value);
+                OnupdatedbyChanging(value);
                 ReportPropertyChanging("updatedby");
                 _updatedby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updatedby");
-                OupdatedbyChanged();
+                OnupdatedbyChanged();
             }
         }
         private global::System.Int32 _updatedby;
-        partial void OupdatedbyChanging(global::System.Int32 value);
-        partial void OupdatedbyChanged();
+        partial void OnupdatedbyChanging(global::System.Int32 value);
+        partial void OnupdatedbyChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -227,16 +227,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnameChanging(value);
+                OnnameChanging(value);
                 ReportPropertyChanging("name");
                 _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
-                OnameChanged();
+                OnnameChanged();
             }
         }
         private global::System.String _name;
-        partial void OnameChanging(global::System.String value);
-        partial void OnameChanged();
+        partial void OnnameChanging(global::System.String value);
+        partial void OnnameChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -248,16 +248,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OdescriptionChanging(value);
+                OndescriptionChanging(value);
                 ReportPropertyChanging("description");
                 _description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("description");
-                OdescriptionChanged();
+                OndescriptionChanged();
             }
         }
         private global::System.String _description;
-        partial void OdescriptionChanging(global::System.String value);
-        partial void OdescriptionChanged();
+        partial void OndescriptionChanging(global::System.String value);
+        partial void OndescriptionChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -269,16 +269,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OismandatoryChanging(value);
+                OnismandatoryChanging(value);
                 ReportPropertyChanging("ismandatory");
                 _ismandatory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ismandatory");
-                OismandatoryChanged();
+                OnismandatoryChanged();
             }
         }
         private global::System.String _ismandatory;
-        partial void OismandatoryChanging(global::System.String value);
-        partial void OismandatoryChanged();
+        partial void OnismandatoryChanging(global::System.String value);
+        partial void OnismandatoryChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -290,16 +290,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisinstanceattributeChanging(value);
+                OnisinstanceattributeChanging(value);
                 ReportPropertyChanging("isinstanceattribute");
                 _isinstanceattribute = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isinstanceattribute");
-                OisinstanceattributeChanged();
+                OnisinstanceattributeChanged();
             }
         }
         private global::System.String _isinstanceattribute;
-        partial void OisinstanceattributeChanging(global::System.String value);
-        partial void OisinstanceattributeChanged();
+        partial void OnisinstanceattributeChanging(global::System.String value);
+        partial void OnisinstanceattributeChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -311,16 +311,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OattributevaluetypeChanging(value);
+                OnattributevaluetypeChanging(value);
                 ReportPropertyChanging("attributevaluetype");
                 _attributevaluetype = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("attributevaluetype");
-                OattributevaluetypeChanged();
+                OnattributevaluetypeChanged();
             }
         }
         private global::System.String _attributevaluetype;
-        partial void OattributevaluetypeChanging(global::System.String value);
-        partial void OattributevaluetypeChanged();
+        partial void OnattributevaluetypeChanging(global::System.String value);
+        partial void OnattributevaluetypeChanged();
 
         #endregion
 
@@ -483,17 +483,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_m_attributesetinstance_id != value)
                 {
-                    Om_attributesetinstance_idChanging(value);
+                    Onm_attributesetinstance_idChanging(value);
                     ReportPropertyChanging("m_attributesetinstance_id");
                     _m_attributesetinstance_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("m_attributesetinstance_id");
-                    Om_attributesetinstance_idChanged();
+                    Onm_attributesetinstance_idChanged();
                 }
             }
         }
         private global::System.Int32 _m_attributesetinstance_id;
-        partial void Om_attributesetinstance_idChanging(global::System.Int32 value);
-        partial void Om_attributesetinstance_idChanged();
+        partial void Onm_attributesetinstance_idChanging(global::System.Int32 value);
+        partial void Onm_attributesetinstance_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -507,17 +507,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_m_attribute_id != value)
                 {
-                    Om_attribute_idChanging(value);
+                    Onm_attribute_idChanging(value);
                     ReportPropertyChanging("m_attribute_id");
                     _m_attribute_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("m_attribute_id");
-                    Om_attribute_idChanged();
+                    Onm_attribute_idChanged();
                 }
             }
         }
         private global::System.Int32 _m_attribute_id;
-        partial void Om_attribute_idChanging(global::System.Int32 value);
-        partial void Om_attribute_idChanged();
+        partial void Onm_attribute_idChanging(global::System.Int32 value);
+        partial void Onm_attribute_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -529,16 +529,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_client_idChanging(value);
+                Onad_client_idChanging(value);
                 ReportPropertyChanging("ad_client_id");
                 _ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_client_id");
-                Oad_client_idChanged();
+                Onad_client_idChanged();
             }
         }
         private global::System.Int32 _ad_client_id;
-        partial void Oad_client_idChanging(global::System.Int32 value);
-        partial void Oad_client_idChanged();
+        partial void Onad_client_idChanging(global::System.Int32 value);
+        partial void Onad_client_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -550,16 +550,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_org_idChanging(value);
+                Onad_org_idChanging(value);
                 ReportPropertyChanging("ad_org_id");
                 _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_org_id");
-                Oad_org_idChanged();
+                Onad_org_idChanged();
             }
         }
         private global::System.Int32 _ad_org_id;
-        partial void Oad_org_idChanging(global::System.Int32 value);
-        partial void Oad_org_idChanged();
+        partial void Onad_org_idChanging(global::System.Int32 value);
+        partial void Onad_org_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -571,16 +571,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisactiveChanging(value);
+                OnisactiveChanging(value);
                 ReportPropertyChanging("isactive");
                 _isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isactive");
-                OisactiveChanged();
+                OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void OisactiveChanging(global::System.String value);
-        partial void OisactiveChanged();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -592,16 +592,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedChanging(value);
+                OncreatedChanging(value);
                 ReportPropertyChanging("created");
                 _created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("created");
-                OcreatedChanged();
+                OncreatedChanged();
             }
         }
         private global::System.DateTime _created;
-        partial void OcreatedChanging(global::System.DateTime value);
-        partial void OcreatedChanged();
+        partial void OncreatedChanging(global::System.DateTime value);
+        partial void OncreatedChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -613,16 +613,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedbyChanging(value);
+                OncreatedbyChanging(value);
                 ReportPropertyChanging("createdby");
                 _createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdby");
-                OcreatedbyChanged();
+                OncreatedbyChanged();
             }
         }
         private global::System.Int32 _createdby;
-        partial void OcreatedbyChanging(global::System.Int32 value);
-        partial void OcreatedbyChanged();
+        partial void OncreatedbyChanging(global::System.Int32 value);
+        partial void OncreatedbyChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -634,16 +634,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedChanging(value);
+                OnupdatedChanging(value);
                 ReportPropertyChanging("updated");
                 _updated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updated");
-                OupdatedChanged();
+                OnupdatedChanged();
             }
         }
         private global::System.DateTime _updated;
-        partial void OupdatedChanging(global::System.DateTime value);
-        partial void OupdatedChanged();
+        partial void OnupdatedChanging(global::System.DateTime value);
+        partial void OnupdatedChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -655,16 +655,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedbyChanging(value);
+                OnupdatedbyChanging(value);
                 ReportPropertyChanging("updatedby");
                 _updatedby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updatedby");
-                OupdatedbyChanged();
+                OnupdatedbyChanged();
             }
         }
         private global::System.Int32 _updatedby;
-        partial void OupdatedbyChanging(global::System.Int32 value);
-        partial void OupdatedbyChanged();
+        partial void OnupdatedbyChanging(global::System.Int32 value);
+        partial void OnupdatedbyChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -676,16 +676,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OvalueChanging(value);
+                OnvalueChanging(value);
                 ReportPropertyChanging("value");
                 _value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("value");
-                OvalueChanged();
+                OnvalueChanged();
             }
         }
         private global::System.String _value;
-        partial void OvalueChanging(global::System.String value);
-        partial void OvalueChanged();
+        partial void OnvalueChanging(global::System.String value);
+        partial void OnvalueChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -697,16 +697,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OvaluenumberChanging(value);
+                OnvaluenumberChanging(value);
                 ReportPropertyChanging("valuenumber");
                 _valuenumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("valuenumber");
-                OvaluenumberChanged();
+                OnvaluenumberChanged();
             }
         }
         private global::System.Decimal? _valuenumber;
-        partial void OvaluenumberChanging(global::System.Decimal? value);
-        partial void OvaluenumberChanged();
+        partial void OnvaluenumberChanging(global::System.Decimal? value);
+        partial void OnvaluenumberChanged();
 
         #endregion
 
@@ -879,17 +879,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_m_attributesearch_id != value)
                 {
-                    Om_attributesearch_idChanging(value);
+                    Onm_attributesearch_idChanging(value);
                     ReportPropertyChanging("m_attributesearch_id");
                     _m_attributesearch_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("m_attributesearch_id");
-                    Om_attributesearch_idChanged();
+                    Onm_attributesearch_idChanged();
                 }
             }
         }
         private global::System.Int32 _m_attributesearch_id;
-        partial void Om_attributesearch_idChanging(global::System.Int32 value);
-        partial void Om_attributesearch_idChanged();
+        partial void Onm_attributesearch_idChanging(global::System.Int32 value);
+        partial void Onm_attributesearch_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -901,16 +901,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_client_idChanging(value);
+                Onad_client_idChanging(value);
                 ReportPropertyChanging("ad_client_id");
                 _ad_client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_client_id");
-                Oad_client_idChanged();
+                Onad_client_idChanged();
             }
         }
         private global::System.Int32 _ad_client_id;
-        partial void Oad_client_idChanging(global::System.Int32 value);
-        partial void Oad_client_idChanged();
+        partial void Onad_client_idChanging(global::System.Int32 value);
+        partial void Onad_client_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -922,16 +922,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                Oad_org_idChanging(value);
+                Onad_org_idChanging(value);
                 ReportPropertyChanging("ad_org_id");
                 _ad_org_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ad_org_id");
-                Oad_org_idChanged();
+                Onad_org_idChanged();
             }
         }
         private global::System.Int32 _ad_org_id;
-        partial void Oad_org_idChanging(global::System.Int32 value);
-        partial void Oad_org_idChanged();
+        partial void Onad_org_idChanging(global::System.Int32 value);
+        partial void Onad_org_idChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -943,16 +943,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OisactiveChanging(value);
+                OnisactiveChanging(value);
                 ReportPropertyChanging("isactive");
                 _isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("isactive");
-                OisactiveChanged();
+                OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void OisactiveChanging(global::System.String value);
-        partial void OisactiveChanged();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -964,16 +964,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedChanging(value);
+                OncreatedChanging(value);
                 ReportPropertyChanging("created");
                 _created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("created");
-                OcreatedChanged();
+                OncreatedChanged();
             }
         }
         private global::System.DateTime _created;
-        partial void OcreatedChanging(global::System.DateTime value);
-        partial void OcreatedChanged();
+        partial void OncreatedChanging(global::System.DateTime value);
+        partial void OncreatedChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -985,16 +985,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OcreatedbyChanging(value);
+                OncreatedbyChanging(value);
                 ReportPropertyChanging("createdby");
                 _createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdby");
-                OcreatedbyChanged();
+                OncreatedbyChanged();
             }
         }
         private global::System.Int32 _createdby;
-        partial void OcreatedbyChanging(global::System.Int32 value);
-        partial void OcreatedbyChanged();
+        partial void OncreatedbyChanging(global::System.Int32 value);
+        partial void OncreatedbyChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -1006,16 +1006,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedChanging(value);
+                OnupdatedChanging(value);
                 ReportPropertyChanging("updated");
                 _updated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updated");
-                OupdatedChanged();
+                OnupdatedChanged();
             }
         }
         private global::System.DateTime _updated;
-        partial void OupdatedChanging(global::System.DateTime value);
-        partial void OupdatedChanged();
+        partial void OnupdatedChanging(global::System.DateTime value);
+        partial void OnupdatedChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -1027,16 +1027,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OupdatedbyChanging(value);
+                OnupdatedbyChanging(value);
                 ReportPropertyChanging("updatedby");
                 _updatedby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("updatedby");
-                OupdatedbyChanged();
+                OnupdatedbyChanged();
             }
         }
         private global::System.Int32 _updatedby;
-        partial void OupdatedbyChanging(global::System.Int32 value);
-        partial void OupdatedbyChanged();
+        partial void OnupdatedbyChanging(global::System.Int32 value);
+        partial void OnupdatedbyChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -1048,16 +1048,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnameChanging(value);
+                OnnameChanging(value);
                 ReportPropertyChanging("name");
                 _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
-                OnameChanged();
+                OnnameChanged();
             }
         }
         private global::System.String _name;
-        partial void OnameChanging(global::System.String value);
-        partial void OnameChanged();
+        partial void OnnameChanging(global::System.String value);
+        partial void OnnameChanged();
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -1069,16 +1069,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OdescriptionChanging(value);
+                OndescriptionChanging(value);
                 ReportPropertyChanging("description");
                 _description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("description");
-                OdescriptionChanged();
+                OndescriptionChanged();
             }
         }
         private global::System.String _description;
-        partial void OdescriptionChanging(global::System.String value);
-        partial void OdescriptionChanged();
+        partial void OndescriptionChanging(global::System.String value);
+        partial void OndescriptionChanged();
 
         #endregion
 

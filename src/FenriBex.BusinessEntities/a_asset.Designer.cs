@@ -74,17 +74,17 @@ namespace FenriBex.BusinessEntities
                 {
                     if (_a_asset_id != value)
                     {
-                        a_assetIdChanging(value);
+                        a_asset_idChanging(value);
                         ReportPropertyChanging("a_asset_id");
                         _a_asset_id = StructuralObject.SetValidValue(value);
                         ReportPropertyChanged("a_asset_id");
-                        a_assetIdChanged();
+                        a_asset_idChanged();
                     }
                 }
             }
             private global::System.Int32 _a_asset_id;
-            partial void a_assetIdChanging(global::System.Int32 value);
-            partial void a_assetIdChanged();
+            partial void a_asset_idChanging(global::System.Int32 value);
+            partial void a_asset_idChanged();
     
             /// <summary>
             /// No Metadata Documentation available.
