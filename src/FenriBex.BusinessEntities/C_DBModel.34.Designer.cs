@@ -820,16 +820,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnoffeeramtChanging(value);
+                OnofferamtChanging(value);
                 ReportPropertyChanging("offeramt");
                 _offeramt = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("offeramt");
-                OnoffeeramtChanged();
+                OnofferamtChanged();
             }
         }
         private Nullable<global::System.Decimal> _offeramt;
-        partial void OnoffeeramtChanging(Nullable<global::System.Decimal> value);
-        partial void OnoffeeramtChanged();
+        partial void OnofferamtChanging(Nullable<global::System.Decimal> value);
+        partial void OnofferamtChanged();
     
         [EdmScalarPropertyAttribute(IsNullable=false)]
         [DataMemberAttribute()]

@@ -384,16 +384,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.OnvaltoChanging(value);
+                this.OnvalidtoChanging(value);
                 this.ReportPropertyChanging("validto");
                 _validto = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("validto");
-                this.OnvaltoChanged();
+                this.OnvalidtoChanged();
             }
         }
         private Nullable<global::System.DateTime> _validto;
-        partial void OnvaltoChanging(Nullable<global::System.DateTime> value);
-        partial void OnvaltoChanged();
+        partial void OnvalidtoChanging(Nullable<global::System.DateTime> value);
+        partial void OnvalidtoChanged();
         
         /// <summary>
         /// No Metadata Documentation available.

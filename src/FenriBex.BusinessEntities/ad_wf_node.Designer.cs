@@ -81,17 +81,17 @@ namespace FenriBex.BusinessEntities
             {
                 if (_ad_wf_node_id != value)
                 {
-                    this.Onad_wf_node_id(value);
+                    this.Onad_wf_node_idChanging(value);
                     this.ReportPropertyChanging("ad_wf_node_id");
                     _ad_wf_node_id = StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ad_wf_node_id");
-                    this.Onad_wf_node_idany();
+                    this.Onad_wf_node_idChanged();
                 }
             }
         }
         private global::System.Int32 _ad_wf_node_id;
-        partial void Onad_wf_node_id(global::System.Int32 value);
-        partial void Onad_wf_node_idany();
+        partial void Onad_wf_node_idChanging(global::System.Int32 value);
+        partial void Onad_wf_node_idChanged();
 
         #endregion
         #region isactive property
@@ -106,16 +106,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onisactive(value);
+                this.OnisactiveChanging(value);
                 this.ReportPropertyChanging("isactive");
                 _isactive = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("isactive");
-                this.Onisactiveany();
+                this.OnisactiveChanged();
             }
         }
         private global::System.String _isactive;
-        partial void Onisactive(global::System.String value);
-        partial void Onisactiveany();
+        partial void OnisactiveChanging(global::System.String value);
+        partial void OnisactiveChanged();
 
         #endregion
         #region created property
@@ -130,16 +130,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncreated(value);
+                this.OncreatedChanging(value);
                 this.ReportPropertyChanging("created");
                 _created = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("created");
-                this.Oncreatedany();
+                this.OncreatedChanged();
             }
         }
         private global::System.DateTime _created;
-        partial void Oncreated(global::System.DateTime value);
-        partial void Oncreatedany();
+        partial void OncreatedChanging(global::System.DateTime value);
+        partial void OncreatedChanged();
 
         #endregion
         #region createdby property
@@ -154,16 +154,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncreatedby(value);
+                this.OncreatedbyChanging(value);
                 this.ReportPropertyChanging("createdby");
                 _createdby = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("createdby");
-                this.Oncreatedbyany();
+                this.OncreatedbyChanged();
             }
         }
         private global::System.Int32 _createdby;
-        partial void Oncreatedby(global::System.Int32 value);
-        partial void Oncreatedbyany();
+        partial void OncreatedbyChanging(global::System.Int32 value);
+        partial void OncreatedbyChanged();
 
         #endregion
         #region updated property
@@ -178,16 +178,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onupdated(value);
+                this.OnupdatedChanging(value);
                 this.ReportPropertyChanging("updated");
                 _updated = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("updated");
-                this.Onupdatedany();
+                this.OnupdatedChanged();
             }
         }
         private global::System.DateTime _updated;
-        partial void Onupdated(global::System.DateTime value);
-        partial void Onupdatedany();
+        partial void OnupdatedChanging(global::System.DateTime value);
+        partial void OnupdatedChanged();
 
         #endregion
         #region updatedby property
@@ -202,16 +202,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onupdatedby(value);
+                this.OnupdatedbyChanging(value);
                 this.ReportPropertyChanging("updatedby");
                 _updatedby = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("updatedby");
-                this.Onupdatedbyany();
+                this.OnupdatedbyChanged();
             }
         }
         private global::System.Int32 _updatedby;
-        partial void Onupdatedby(global::System.Int32 value);
-        partial void Onupdatedbyany();
+        partial void OnupdatedbyChanging(global::System.Int32 value);
+        partial void OnupdatedbyChanged();
 
         #endregion
         #region name property
@@ -226,16 +226,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onname(value);
+                this.OnnameChanging(value);
                 this.ReportPropertyChanging("name");
                 _name = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("name");
-                this.Onnameany();
+                this.OnnameChanged();
             }
         }
         private global::System.String _name;
-        partial void Onname(global::System.String value);
-        partial void Onnameany();
+        partial void OnnameChanging(global::System.String value);
+        partial void OnnameChanged();
 
         #endregion
         #region description property
@@ -250,16 +250,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ondescription(value);
+                this.OndescriptionChanging(value);
                 this.ReportPropertyChanging("description");
                 _description = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("description");
-                this.Ondescriptionany();
+                this.OndescriptionChanged();
             }
         }
         private global::System.String _description;
-        partial void Ondescription(global::System.String value);
-        partial void Ondescriptionany();
+        partial void OndescriptionChanging(global::System.String value);
+        partial void OndescriptionChanged();
 
         #endregion
         #region help property
@@ -274,16 +274,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onhelp(value);
+                this.OnhelpChanging(value);
                 this.ReportPropertyChanging("help");
                 _help = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("help");
-                this.Onhelpany();
+                this.OnhelpChanged();
             }
         }
         private global::System.String _help;
-        partial void Onhelp(global::System.String value);
-        partial void Onhelpany();
+        partial void OnhelpChanging(global::System.String value);
+        partial void OnhelpChanged();
 
         #endregion
         #region iscentrallymaintained property
@@ -298,16 +298,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oniscentrallymaintained(value);
+                this.OniscentrallymaintainedChanging(value);
                 this.ReportPropertyChanging("iscentrallymaintained");
                 _iscentrallymaintained = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("iscentrallymaintained");
-                this.Oniscentrallymaintainedany();
+                this.OniscentrallymaintainedChanged();
             }
         }
         private global::System.String _iscentrallymaintained;
-        partial void Oniscentrallymaintained(global::System.String value);
-        partial void Oniscentrallymaintainedany();
+        partial void OniscentrallymaintainedChanging(global::System.String value);
+        partial void OniscentrallymaintainedChanged();
 
         #endregion
         #region C_action_ property
@@ -346,16 +346,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onentitytype(value);
+                this.OnentitytypeChanging(value);
                 this.ReportPropertyChanging("entitytype");
                 _entitytype = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("entitytype");
-                this.Onentitytypeany();
+                this.OnentitytypeChanged();
             }
         }
         private global::System.String _entitytype;
-        partial void Onentitytype(global::System.String value);
-        partial void Onentitytypeany();
+        partial void OnentitytypeChanging(global::System.String value);
+        partial void OnentitytypeChanged();
 
         #endregion
         #region xposition property
@@ -370,16 +370,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onxposition(value);
+                this.OnxpositionChanging(value);
                 this.ReportPropertyChanging("xposition");
                 _xposition = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("xposition");
-                this.Onxpositionany();
+                this.OnxpositionChanged();
             }
         }
         private global::System.Int32 _xposition;
-        partial void Onxposition(global::System.Int32 value);
-        partial void Onxpositionany();
+        partial void OnxpositionChanging(global::System.Int32 value);
+        partial void OnxpositionChanged();
 
         #endregion
         #region yposition property
@@ -394,16 +394,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onyposition(value);
+                this.OnypositionChanging(value);
                 this.ReportPropertyChanging("yposition");
                 _yposition = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("yposition");
-                this.Onypositionany();
+                this.OnypositionChanged();
             }
         }
         private global::System.Int32 _yposition;
-        partial void Onyposition(global::System.Int32 value);
-        partial void Onypositionany();
+        partial void OnypositionChanging(global::System.Int32 value);
+        partial void OnypositionChanged();
 
         #endregion
         #region subflowexecution property
@@ -418,16 +418,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onsubflowexecution(value);
+                this.OnsubflowexecutionChanging(value);
                 this.ReportPropertyChanging("subflowexecution");
                 _subflowexecution = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("subflowexecution");
-                this.Onsubflowexecutionany();
+                this.OnsubflowexecutionChanged();
             }
         }
         private global::System.String _subflowexecution;
-        partial void Onsubflowexecution(global::System.String value);
-        partial void Onsubflowexecutionany();
+        partial void OnsubflowexecutionChanging(global::System.String value);
+        partial void OnsubflowexecutionChanged();
 
         #endregion
         #region startmode property
@@ -442,16 +442,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onstartmode(value);
+                this.OnstartmodeChanging(value);
                 this.ReportPropertyChanging("startmode");
                 _startmode = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("startmode");
-                this.Onstartmodeany();
+                this.OnstartmodeChanged();
             }
         }
         private global::System.String _startmode;
-        partial void Onstartmode(global::System.String value);
-        partial void Onstartmodeany();
+        partial void OnstartmodeChanging(global::System.String value);
+        partial void OnstartmodeChanged();
 
         #endregion
         #region finishmode property
@@ -466,16 +466,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onfinishmode(value);
+                this.OnfinishmodeChanging(value);
                 this.ReportPropertyChanging("finishmode");
                 _finishmode = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("finishmode");
-                this.Onfinishmodeany();
+                this.OnfinishmodeChanged();
             }
         }
         private global::System.String _finishmode;
-        partial void Onfinishmode(global::System.String value);
-        partial void Onfinishmodeany();
+        partial void OnfinishmodeChanging(global::System.String value);
+        partial void OnfinishmodeChanged();
 
         #endregion
         #region C_limit_ property
@@ -514,16 +514,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onpriority(value);
+                this.OnpriorityChanging(value);
                 this.ReportPropertyChanging("priority");
                 _priority = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("priority");
-                this.Onpriorityany();
+                this.OnpriorityChanged();
             }
         }
         private Nullable<global::System.Int32> _priority;
-        partial void Onpriority(Nullable<global::System.Int32> value);
-        partial void Onpriorityany();
+        partial void OnpriorityChanging(Nullable<global::System.Int32> value);
+        partial void OnpriorityChanged();
 
         #endregion
         #region duration property
@@ -538,16 +538,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onduration(value);
+                this.OndurationChanging(value);
                 this.ReportPropertyChanging("duration");
                 _duration = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("duration");
-                this.Ondurationany();
+                this.OndurationChanged();
             }
         }
         private global::System.Int32 _duration;
-        partial void Onduration(global::System.Int32 value);
-        partial void Ondurationany();
+        partial void OndurationChanging(global::System.Int32 value);
+        partial void OndurationChanged();
 
         #endregion
         #region cost property
@@ -562,16 +562,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Oncost(value);
+                this.OncostChanging(value);
                 this.ReportPropertyChanging("cost");
                 _cost = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cost");
-                this.Oncostany();
+                this.OncostChanged();
             }
         }
         private global::System.Decimal _cost;
-        partial void Oncost(global::System.Decimal value);
-        partial void Oncostany();
+        partial void OncostChanging(global::System.Decimal value);
+        partial void OncostChanged();
 
         #endregion
         #region workingtime property
@@ -586,16 +586,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onworkingtime(value);
+                this.OnworkingtimeChanging(value);
                 this.ReportPropertyChanging("workingtime");
                 _workingtime = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("workingtime");
-                this.Onworkingtimeany();
+                this.OnworkingtimeChanged();
             }
         }
         private Nullable<global::System.Int32> _workingtime;
-        partial void Onworkingtime(Nullable<global::System.Int32> value);
-        partial void Onworkingtimeany();
+        partial void OnworkingtimeChanging(Nullable<global::System.Int32> value);
+        partial void OnworkingtimeChanged();
 
         #endregion
         #region waitingtime property
@@ -610,16 +610,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onwaitingtime(value);
+                this.OnwaitingtimeChanging(value);
                 this.ReportPropertyChanging("waitingtime");
                 _waitingtime = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("waitingtime");
-                this.Onwaitingtimeany();
+                this.OnwaitingtimeChanged();
             }
         }
         private global::System.Int32 _waitingtime;
-        partial void Onwaitingtime(global::System.Int32 value);
-        partial void Onwaitingtimeany();
+        partial void OnwaitingtimeChanging(global::System.Int32 value);
+        partial void OnwaitingtimeChanged();
 
         #endregion
         #region joinelement property
@@ -634,16 +634,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onjoinelement(value);
+                this.OnjoinelementChanging(value);
                 this.ReportPropertyChanging("joinelement");
                 _joinelement = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("joinelement");
-                this.Onjoinelementany();
+                this.OnjoinelementChanged();
             }
         }
         private global::System.String _joinelement;
-        partial void Onjoinelement(global::System.String value);
-        partial void Onjoinelementany();
+        partial void OnjoinelementChanging(global::System.String value);
+        partial void OnjoinelementChanged();
 
         #endregion
         #region splitelement property
@@ -658,16 +658,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onsplitelement(value);
+                this.OnsplitelementChanging(value);
                 this.ReportPropertyChanging("splitelement");
                 _splitelement = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("splitelement");
-                this.Onsplitelementany();
+                this.OnsplitelementChanged();
             }
         }
         private global::System.String _splitelement;
-        partial void Onsplitelement(global::System.String value);
-        partial void Onsplitelementany();
+        partial void OnsplitelementChanging(global::System.String value);
+        partial void OnsplitelementChanged();
 
         #endregion
         #region waittime property
@@ -682,16 +682,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onwaittime(value);
+                this.OnwaittimeChanging(value);
                 this.ReportPropertyChanging("waittime");
                 _waittime = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("waittime");
-                this.Onwaittimeany();
+                this.OnwaittimeChanged();
             }
         }
         private Nullable<global::System.Int32> _waittime;
-        partial void Onwaittime(Nullable<global::System.Int32> value);
-        partial void Onwaittimeany();
+        partial void OnwaittimeChanging(Nullable<global::System.Int32> value);
+        partial void OnwaittimeChanged();
 
         #endregion
         #region ad_column_id property
@@ -706,16 +706,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onad_column_id(value);
+                this.Onad_column_idChanging(value);
                 this.ReportPropertyChanging("ad_column_id");
                 _ad_column_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ad_column_id");
-                this.Onad_column_idany();
+                this.Onad_column_idChanged();
             }
         }
         private Nullable<global::System.Int32> _ad_column_id;
-        partial void Onad_column_id(Nullable<global::System.Int32> value);
-        partial void Onad_column_idany();
+        partial void Onad_column_idChanging(Nullable<global::System.Int32> value);
+        partial void Onad_column_idChanged();
 
         #endregion
         #region attributename property
@@ -730,16 +730,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onattributename(value);
+                this.OnattributenameChanging(value);
                 this.ReportPropertyChanging("attributename");
                 _attributename = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("attributename");
-                this.Onattributenameany();
+                this.OnattributenameChanged();
             }
         }
         private global::System.String _attributename;
-        partial void Onattributename(global::System.String value);
-        partial void Onattributenameany();
+        partial void OnattributenameChanging(global::System.String value);
+        partial void OnattributenameChanged();
 
         #endregion
         #region attributevalue property
@@ -754,16 +754,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onattributevalue(value);
+                this.OnattributevalueChanging(value);
                 this.ReportPropertyChanging("attributevalue");
                 _attributevalue = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("attributevalue");
-                this.Onattributevalueany();
+                this.OnattributevalueChanged();
             }
         }
         private global::System.String _attributevalue;
-        partial void Onattributevalue(global::System.String value);
-        partial void Onattributevalueany();
+        partial void OnattributevalueChanging(global::System.String value);
+        partial void OnattributevalueChanged();
 
         #endregion
         #region docaction property
@@ -778,16 +778,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ondocaction(value);
+                this.OndocactionChanging(value);
                 this.ReportPropertyChanging("docaction");
                 _docaction = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("docaction");
-                this.Ondocactionany();
+                this.OndocactionChanged();
             }
         }
         private global::System.String _docaction;
-        partial void Ondocaction(global::System.String value);
-        partial void Ondocactionany();
+        partial void OndocactionChanging(global::System.String value);
+        partial void OndocactionChanged();
 
         #endregion
         #region value property
@@ -802,16 +802,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onvalue(value);
+                this.OnvalueChanging(value);
                 this.ReportPropertyChanging("value");
                 _value = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("value");
-                this.Onvalueany();
+                this.OnvalueChanged();
             }
         }
         private global::System.String _value;
-        partial void Onvalue(global::System.String value);
-        partial void Onvalueany();
+        partial void OnvalueChanging(global::System.String value);
+        partial void OnvalueChanged();
 
         #endregion
         #region dynpriorityunit property
@@ -826,16 +826,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ondynpriorityunit(value);
+                this.OndynpriorityunitChanging(value);
                 this.ReportPropertyChanging("dynpriorityunit");
                 _dynpriorityunit = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("dynpriorityunit");
-                this.Ondynpriorityunitany();
+                this.OndynpriorityunitChanged();
             }
         }
         private global::System.String _dynpriorityunit;
-        partial void Ondynpriorityunit(global::System.String value);
-        partial void Ondynpriorityunitany();
+        partial void OndynpriorityunitChanging(global::System.String value);
+        partial void OndynpriorityunitChanged();
 
         #endregion
         #region dynprioritychange property
@@ -850,16 +850,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Ondynprioritychange(value);
+                this.OndynprioritychangeChanging(value);
                 this.ReportPropertyChanging("dynprioritychange");
                 _dynprioritychange = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("dynprioritychange");
-                this.Ondynprioritychangeany();
+                this.OndynprioritychangeChanged();
             }
         }
         private Nullable<global::System.Decimal> _dynprioritychange;
-        partial void Ondynprioritychange(Nullable<global::System.Decimal> value);
-        partial void Ondynprioritychangeany();
+        partial void OndynprioritychangeChanging(Nullable<global::System.Decimal> value);
+        partial void OndynprioritychangeChanged();
 
         #endregion
         #region emailrecipient property
@@ -874,16 +874,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onemailrecipient(value);
+                this.OnemailrecipientChanging(value);
                 this.ReportPropertyChanging("emailrecipient");
                 _emailrecipient = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("emailrecipient");
-                this.Onemailrecipientany();
+                this.OnemailrecipientChanged();
             }
         }
         private global::System.String _emailrecipient;
-        partial void Onemailrecipient(global::System.String value);
-        partial void Onemailrecipientany();
+        partial void OnemailrecipientChanging(global::System.String value);
+        partial void OnemailrecipientChanged();
 
         #endregion
         #region email property
@@ -898,16 +898,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onemail(value);
+                this.OnemailChanging(value);
                 this.ReportPropertyChanging("email");
                 _email = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("email");
-                this.Onemailany();
+                this.OnemailChanged();
             }
         }
         private global::System.String _email;
-        partial void Onemail(global::System.String value);
-        partial void Onemailany();
+        partial void OnemailChanging(global::System.String value);
+        partial void OnemailChanged();
 
         #endregion
         #region r_mailtext_id property
@@ -922,16 +922,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                this.Onr_mailtext_id(value);
+                this.Onr_mailtext_idChanging(value);
                 this.ReportPropertyChanging("r_mailtext_id");
                 _r_mailtext_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("r_mailtext_id");
-                this.Onr_mailtext_idany();
+                this.Onr_mailtext_idChanged();
             }
         }
         private Nullable<global::System.Int32> _r_mailtext_id;
-        partial void Onr_mailtext_id(Nullable<global::System.Int32> value);
-        partial void Onr_mailtext_idany();
+        partial void Onr_mailtext_idChanging(Nullable<global::System.Int32> value);
+        partial void Onr_mailtext_idChanged();
 
         #endregion
 

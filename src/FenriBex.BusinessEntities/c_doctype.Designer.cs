@@ -861,16 +861,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OndefinitesequenceidChanging(value);
+                Ondefinitesequence_idChanging(value);
                 ReportPropertyChanging("definitesequence_id");
                 _definitesequence_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("definitesequence_id");
-                OndefinitesequenceidChanged();
+                Ondefinitesequence_idChanged();
             }
         }
         private global::System.Nullable<global::System.Int32> _definitesequence_id;
-        partial void OndefinitesequenceidChanging(global::System.Nullable<global::System.Int32> value);
-        partial void OndefinitesequenceidChanged();
+        partial void Ondefinitesequence_idChanging(global::System.Nullable<global::System.Int32> value);
+        partial void Ondefinitesequence_idChanged();
 
         /// <summary>
         /// No Metadata Documentation available.

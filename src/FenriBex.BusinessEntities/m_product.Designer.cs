@@ -483,16 +483,16 @@ namespace FenriBex.BusinessEntities
             }
             set
             {
-                OnsalesrepChanging(value);
+                Onsalesrep_idChanging(value);
                 ReportPropertyChanging("salesrep_id");
                 _salesrep_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("salesrep_id");
-                OnsalesrepChanged();
+                Onsalesrep_idChanged();
             }
         }
         private Nullable<global::System.Int32> _salesrep_id;
-        partial void OnsalesrepChanging(Nullable<global::System.Int32> value);
-        partial void OnsalesrepChanged();
+        partial void Onsalesrep_idChanging(Nullable<global::System.Int32> value);
+        partial void Onsalesrep_idChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
