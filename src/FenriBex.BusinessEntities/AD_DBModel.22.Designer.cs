@@ -174,7 +174,7 @@ namespace FenriBex.BusinessEntities
         }
 
         /// <summary>
-        /// The user id who initially updated this resource.
+        /// The user id who last updated this resource.
         /// </summary>
         [EdmScalarPropertyAttribute(IsNullable=false)]
         [DataMemberAttribute()]
@@ -630,7 +630,7 @@ namespace FenriBex.BusinessEntities
         }
 
         /// <summary>
-        /// The user id who initially updated this resource.
+        /// The user id who last updated this resource.
         /// </summary>
         [EdmScalarPropertyAttribute(IsNullable=false)]
         [DataMemberAttribute()]

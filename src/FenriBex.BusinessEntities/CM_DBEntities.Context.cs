@@ -611,7 +611,7 @@ namespace FenriBex.BusinessEntities
         /// </summary>
         public void AddTocm_accesscontainer(cm_accesscontainer cm_accesscontainer)
         {
-            // Adding an entity whose key is already tracked by this context makes AddObject throw,
+            // Adding an entity whose key is already tracked by this context makes SaveChanges fail,
             // so check before adding a duplicate access row.
             base.AddObject("cm_accesscontainer", cm_accesscontainer);
         }

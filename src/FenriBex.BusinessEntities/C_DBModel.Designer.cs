@@ -831,7 +831,7 @@ namespace FenriBex.BusinessEntities
             }
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the c_acctprocessor EntityReference using the ObjectContext API. Use the c_acctprocessor property to add a new object to the reference.
+        /// Gets the EntityReference for the related c_acctprocessor.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]

@@ -203,7 +203,7 @@ namespace FenriBex.BusinessEntities {
             }
             set {
                 this.ReportPropertyChanging("updated");
-                // SetValidValue only checks for null and does not format or range-check the value.
+                // SetValidValue does not format or range-check the value.
                 // Nothing here keeps updated later than created, so callers must keep that order
                 // themselves.
                 this._updated = StructuralObject.SetValidValue(value);
